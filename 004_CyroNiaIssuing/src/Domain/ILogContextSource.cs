@@ -1,0 +1,8 @@
+namespace CyroNia.Issuing.Domain
+{
+    public interface ILogContextSource
+    {
+        string CorrelationId { get; }
+        Shop Shop { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace CyroNia.OfflineIssuing
+{
+   public interface ISessionTokenProvider
+   {
+      /// <summary>
+      /// Returns the token as a plain string.
+      /// </summary>
+      string GetSessionToken();
+   }
+}

@@ -1,0 +1,38 @@
+using System.Globalization;
+
+namespace CyroNia.OfflineIssuing
+{
+    /// <summary>
+    /// Turns a decimal into a fixed number of decimal places by formatting it and parsing it back.
+    /// </summary>
+    public class DecimalFormatProvider : IDecimalFormatProvider
+    {
+        /// <summary>
+        /// format valueTobeFormatted by forcing to as many decimal places 
+        /// as pricesion and with group and decimal separator configured in current culture
+        /// for example if we have 12.3 and pricsion is 2 the output will be 12.30 in Brazil
+        /// </summary>
+        /// <param name="valueTobeFormatted"></param>
+        /// <param name="pricision">decimal pricision</param>
+        /// <returns>formatted value</returns>
+        public decimal Format(decimal valueTobeFormatted, int pricision)
+        {
+            // The group separator is copied from the current culture, so any culture whose
+            // separators differ from the invariant ones can make the invariant parse fail or read
+            // the value wrongly.
+            NumberFormatInfo numInfo = new NumberFormatInfo
+            {
+                NumberDecimalDigits = pricision,
+                NumberDecimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator,
+                NumberGroupSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator,
+                NumberGroupSizes = CultureInfo.CurrentCulture.NumberFormat.NumberGroupSizes,
+                NumberNegativePattern = CultureInfo.CurrentCulture.NumberFormat.NumberNegativePattern,
+                NegativeSign = CultureInfo.CurrentCulture.NumberFormat.NegativeSign
+            };
+
+            // Formatting with "N" rounds to the given digits and pads with zeros, so 12.3 at
+            // precision 2 keeps its scale and comes back as 12.30.
+            return decimal.Parse(valueTobeFormatted.ToString("N", numInfo), CultureInfo.InvariantCulture);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace CyroNia.OfflineIssuing
+{
+    /// <summary>
+    /// Returns a decimal adjusted to the requested number of digits.
+    /// </summary>
+    public interface IDecimalFormatProvider
+    {
+        decimal Format(decimal valueTobeFormatted, int pricision);
+    }
+}

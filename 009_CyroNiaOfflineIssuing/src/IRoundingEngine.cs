@@ -1,0 +1,10 @@
+namespace CyroNia.OfflineIssuing
+{
+    /// <summary>
+    /// Applies rounding to a form in place.
+    /// </summary>
+    public interface IRoundingEngine
+    {
+        void Process(TaxFreeForm form);
+    }
+}

@@ -1,0 +1,15 @@
+namespace CyroNia.OfflineIssuing.Unity.PCL.NullClasses
+{
+    /// <summary>
+    /// This serves to prevent a break due to missing an implementation, any call will throw a <see cref="System.NotImplementedException"/>
+    /// </summary>
+    public class NotImplementedFileDataStorage : NotImplementedDataStorage
+    {
+        /// <see cref="NotImplementedDataStorage"/>
+        public NotImplementedFileDataStorage()
+        {
+            // Throws from the constructor, so resolving IDataStorage fails at once.
+            throw new System.NotImplementedException();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace CyroNia.OfflineIssuing.Unity.PCL.NullClasses
+{
+    /// <summary>
+    /// This serves to prevent a break due to missing an implementation, any call will throw a <see cref="System.NotImplementedException"/>
+    /// </summary>
+    public class NotImplementedSessionTokenProvider : ISessionTokenProvider
+    {
+        /// <see cref="ISessionTokenProvider.GetSessionToken"/>
+        public string GetSessionToken()
+        {
+            throw new System.NotImplementedException();
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using JWT;
+using IXVONO.MELSATIX.Common.Models;
+
+namespace IXVONO.MELSATIX.Client.Services
+{
+    /// <summary>
+    /// Reads the canary flag out of a session token without checking its signature, so any
+    /// well-formed JWT payload is accepted.
+    /// </summary>
+    public class CanaryAppender
+    {
+        public string GetCanaryFlagFromSessionToken(string sessionToken)
+        {
+            string canaryFlagValue = string.Empty;
+            try
+            {
+
+                // Passing a null key with verify set to false decodes the payload only.
+                var obj = JsonWebToken.DecodeToObject<Dictionary<string, object>>(sessionToken, (byte[])null, false);
+
+                // Takes the first claim whose name contains "stk" anywhere, not only an exact
+                // match, and stops there.
+                foreach (var key in obj.Keys.Where(key => key.Contains("stk")))
+                {
+                    // Throws if that claim is not a string, which the catch below turns into an
+                    // empty result.
+                    canaryFlagValue = (string)obj[key];
+                    break;
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+
+            // Returns an empty string when the token is null, malformed, non-string or has no
+            // matching claim.
+            return canaryFlagValue;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace IXVONO.MELSATIX.Common.Models.ExternalRefundService
+{
+    /// <summary>
+    /// Looks up the refund transaction of DocId.
+    /// </summary>
+    public class GetRefundTransaction : BaseRequest
+    {
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+
+namespace IXVONO.MELSATIX.Common.Models.TfsIssuingService
+{
+    /// <summary>
+    /// Represents the information related to a tax free shopper. Widely used within tfsissueapi endpoints.
+    /// </summary>
+    public class TouristInfo
+    {
+        public string Zip { get; set; }
+        public string LastName { get; set; }
+        public string FirstName { get; set; }
+        /// <summary>
+        /// Non-nullable, so an omitted departure date reads as DateTime.MinValue rather than null.
+        /// The same holds for ArrivalDate.
+        /// </summary>
+        public DateTime DepartureDate { get; set; }
+        public int? CountryCode { get; set; }
+        public string City { get; set; }
+        public DateTime ArrivalDate { get; set; }
+        public string Address { get; set; }
+        public string CountryName { get; set; }
+        public int? FinalDestinationCountryCode { get; set; }
+        public string FinalDestinationCountryName { get; set; }
+        public string EmailAddress { get; set; }
+        public Token TravellerToken { get; set; }
+        public int? PassportNumISOCode { get; set; }
+        public string Title { get; set; }
+        public string IdentityCardNumber { get; set; }
+        public DateTime? DateOfBirth { get; set; }
+        public long? ProfileId { get; set; }
+        public string StatusOfResidence { get; set; }
+        public string PortOfEntry { get; set; }
+        public string Gender { get; set; }
+        public string State { get; set; }
+        public string MobileNumber { get; set; }
+        /// <summary>
+        /// This is the request shape of the travel document. TouristInformation carries the
+        /// response shape instead, along with payment, shop and nationality.
+        /// </summary>
+        public TravelDocumentRequest TravelDocumentRequest { get; set; }
+        public string TaxRegistrationNumber { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace BRITELIX.Shell.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    [XamlFilePath("Views/MobileOfflineStatusReportViewPhone.xaml")]
+    public partial class MobileOfflineStatusReportViewPhone : ContentView
+    {
+        public MobileOfflineStatusReportViewPhone()
+        {
+            // Builds the compiled layout; named elements stay null until this runs.
+            InitializeComponent();
+        }
+    }
+}

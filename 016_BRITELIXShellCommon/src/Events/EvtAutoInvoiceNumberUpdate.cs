@@ -1,0 +1,7 @@
+namespace BRITELIX.Shell.Common.Events
+{
+    public class EvtAutoInvoiceNumberUpdate : BaseEvent
+    {
+        public int InvoiceNumber { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace BRITELIX.Shell.Common.Events
+{
+    public class EvtCashDispenserUpdate : BaseEvent
+    {
+        public string Message { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace BRITELIX.Shell.Common.Events
+{
+    public class EvtExitIC2Desktop : BaseEvent
+    {
+    }
+}

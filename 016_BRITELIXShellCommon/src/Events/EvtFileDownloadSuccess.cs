@@ -1,0 +1,7 @@
+namespace BRITELIX.Shell.Common.Events
+{
+    public class EvtFileDownloadSuccess : BaseEvent
+    {
+        public string FileLocation { get; set; }
+    }
+}

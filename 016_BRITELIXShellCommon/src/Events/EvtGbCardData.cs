@@ -1,0 +1,7 @@
+namespace BRITELIX.Shell.Common.Events
+{
+    public class EvtGbCardData : BaseEvent
+    {
+        public string CardNumber { get; set; }
+    }
+}

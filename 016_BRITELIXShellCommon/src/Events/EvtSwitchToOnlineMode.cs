@@ -1,0 +1,9 @@
+namespace BRITELIX.Shell.Common.Events
+{
+    /// <summary>
+    /// Switch the shell app to online mode
+    /// </summary>
+    public class EvtSwitchToOnlineMode : BaseEvent
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace BRITELIX.Shell.Common.Exceptions
+{
+    using System;
+
+    public class ImageCaptureException : Exception
+    {
+        public ImageCaptureException(string message) : base(message)
+        {
+        }
+    }
+}
