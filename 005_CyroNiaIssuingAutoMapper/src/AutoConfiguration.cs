@@ -56,13 +56,13 @@ namespace CyroNia.Issuing.AutoMapper
             // ForSourceMember only marks ShopTaxFreeCardNumber as deliberately not carried over.
             // ReverseMap also creates the Models to Domain map for Traveller.
             config.CreateMap<Domain.Traveller, Models.Traveller>()
-                .ForSourceMember(s => s.ShopTaxFreeCardNumber, opt => opt.Ignore())
+                .ForSourceMember(s => s.ShopTaxFreeCardNumber, opt => opt.DoNotValidate())
                 .ReverseMap();
 
             // ReverseMap here also registers Models.Country to Domain.Country. That pair is
             // configured again further down, where PassportCode is ignored.
             config.CreateMap<Domain.Country, Models.Country>()
-                .ForSourceMember(s => s.PassportCode, opt => opt.Ignore())
+                .ForSourceMember(s => s.PassportCode, opt => opt.DoNotValidate())
                 .ReverseMap();
 
             config.CreateMap<Models.Token, Domain.Token>()

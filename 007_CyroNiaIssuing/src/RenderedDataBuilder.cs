@@ -7,7 +7,6 @@ namespace CyroNia.Issuing
     using System.Globalization;
     using System.Linq;
     using Rendering;
-    using Resources;
     using System.Text;
     using Domain;
 
@@ -392,7 +391,7 @@ namespace CyroNia.Issuing
                     .GroupBy(x => x.ReceiptNumber);
 
                 this.data.PurchaseInformation = purchaseItemsPerReceipt
-                    .Select(x => new PurchaseItem
+                    .Select(x => new Rendering.PurchaseItem
                     {
                         GoodCategory = GetGoodCategory(CountryCode.Singapore, x.FirstOrDefault()?.GoodCategory),
                         GoodCustomsClassification = x.FirstOrDefault()?.GoodCustomsClassification,
@@ -424,7 +423,7 @@ namespace CyroNia.Issuing
             }
 
             this.data.PurchaseInformation = this.issueResult.PurchaseItems
-                .Select(x => new PurchaseItem
+                .Select(x => new Rendering.PurchaseItem
                 {
                     GoodCategory = GetGoodCategory(this.issueResult.Shop?.ShopCountryCode ?? 0, x.GoodCategory),
                     GoodCustomsClassification = x.GoodCustomsClassification,

@@ -1,4 +1,5 @@
 using System.Net;
+using IXVONO.MELSATIX.Common.Models.ERS;
 
 namespace IXVONO.MELSATIX.Common.Models.ExternalRefundService
 {

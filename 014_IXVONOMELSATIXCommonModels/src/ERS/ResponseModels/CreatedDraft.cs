@@ -1,3 +1,5 @@
+using IXVONO.MELSATIX.Common.Models.ExternalRefundService;
+
 namespace IXVONO.MELSATIX.Common.Models.ERS.ResponseModels
 {
 	public class CreatedDraft

@@ -1,0 +1,9 @@
+namespace IXVONO.MELSATIX.Common.Models.ExternalRefundService
+{
+    /// <summary>
+    /// Refund agent or lane that asks for authorization.
+    /// </summary>
+    public class RefundAgent
+    {
+    }
+}
