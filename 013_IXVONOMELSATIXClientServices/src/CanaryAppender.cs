@@ -19,7 +19,7 @@ namespace IXVONO.MELSATIX.Client.Services
             {
 
                 // Passing a null key with verify set to false decodes the payload only.
-                var obj = JsonWebToken.DecodeToObject<Dictionary<string, object>>(sessionToken, (byte[])null, false);
+                var obj = new JwtDecoder(new JWT.Serializers.JsonNetSerializer(), new JwtValidator(new JWT.Serializers.JsonNetSerializer(), new UtcDateTimeProvider()), new JwtBase64UrlEncoder()).DecodeToObject<Dictionary<string, object>>(sessionToken, (byte[])null, false);
 
                 // Takes the first claim whose name contains "stk" anywhere, not only an exact
                 // match, and stops there.

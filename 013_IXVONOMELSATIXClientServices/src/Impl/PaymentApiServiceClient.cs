@@ -1,7 +1,7 @@
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
-using IC.Common.Web;
+using IXVONO.Common.Web;
 using IXVONO.MELSATIX.Common.Models;
 using IXVONO.MELSATIX.Common.Models.PaymentApi;
 

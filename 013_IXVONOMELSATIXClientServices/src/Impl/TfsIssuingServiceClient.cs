@@ -1,10 +1,12 @@
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
-using IC.Common.Web;
+using IXVONO.Common.Web;
 using IXVONO.MELSATIX.Common.Models;
 using IXVONO.MELSATIX.Common.Models.TfsIssuingService;
 using IXVONO.MELSATIX.Common.Models.TICService;
+using Country = IXVONO.MELSATIX.Common.Models.TfsIssuingService.Country;
+using VoidResult = IXVONO.MELSATIX.Common.Models.TfsIssuingService.VoidResult;
 
 namespace IXVONO.MELSATIX.Client.Services.Impl
 {

@@ -1,0 +1,13 @@
+namespace IXVONO.MELSATIX.TokenizationEngine.Models.Models
+{
+    /// <summary>
+    /// Public certificate that card data is encrypted with before it leaves the device.
+    /// </summary>
+    public class EncryptionCertificate
+    {
+        /// <summary>
+        /// Base64 certificate body, possibly framed by PEM BEGIN/END lines.
+        /// </summary>
+        public string Certifcate { get; set; }
+    }
+}
