@@ -83,7 +83,7 @@ namespace IO.Pelmerel.View
         /// Each call converts the Java ArrayList returned by getAllScanViewPlugins into a managed
         /// list. Cache the result when it is read often.
         /// </summary>
-        public override IList<AbstractScanViewPlugin> AllScanViewPlugins
+        public override unsafe IList<AbstractScanViewPlugin> AllScanViewPlugins
         {
             [Register("getAllScanViewPlugins", "()Ljava/util/ArrayList;", "GetGetAllScanViewPluginsHandler")]
             get
@@ -174,7 +174,7 @@ namespace IO.Pelmerel.View
         }
 
         static Delegate cb_setCancelOnResult_Z;
-        protected override CutoutRect CutoutRect
+        protected override unsafe CutoutRect CutoutRect
         {
             [Register("getCutoutRect", "()Lio/pelmerel/view/CutoutRect;", "GetGetCutoutRectHandler")]
             get
@@ -203,7 +203,7 @@ namespace IO.Pelmerel.View
         }
 
         static Delegate cb_getCutoutRect;
-        public override string Id
+        public override unsafe string Id
         {
             [Register("getId", "()Ljava/lang/String;", "GetGetIdHandler")]
             get
@@ -232,7 +232,7 @@ namespace IO.Pelmerel.View
         }
 
         static Delegate cb_getId;
-        public virtual AT.Zalnelix.Pelmerel.IImageProvider ImageProvider
+        public virtual unsafe AT.Zalnelix.Pelmerel.IImageProvider ImageProvider
         {
             [Register("getImageProvider", "()Lat/zalnelix/pelmerel/ImageProvider;", "GetGetImageProviderHandler")]
             get

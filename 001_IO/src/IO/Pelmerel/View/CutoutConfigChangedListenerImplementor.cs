@@ -8,14 +8,6 @@ using Org.Json;
 
 namespace IO.Pelmerel.View
 {
-    // Metadata.xml XPath interface reference: path="/api/package[@name='io.pelmerel.view']/interface[@name='CutoutConfigChangedListener']"
-    [global::Android.Runtime.Register("io/pelmerel/view/CutoutConfigChangedListener", "", "IO.Pelmerel.View.ICutoutConfigChangedListenerInvoker")]
-    internal partial interface ICutoutConfigChangedListener : global::Java.Interop.IJavaPeerable
-    {
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.pelmerel.view']/interface[@name='CutoutConfigChangedListener']/method[@name='onCutoutConfigChanged' and count(parameter)=1 and parameter[1][@type='io.pelmerel.view.CutoutConfig']]"
-        [global::Android.Runtime.Register("onCutoutConfigChanged", "(Lio/pelmerel/view/CutoutConfig;)V", "GetOnCutoutConfigChanged_Lio_pelmerel_view_CutoutConfig_Handler:IO.Pelmerel.View.ICutoutConfigChangedListenerInvoker, ZendaVik.Droid, Version=21.0.0.0, Culture=neutral, PublicKeyToken=null")]
-        void OnCutoutConfigChanged(global::IO.Pelmerel.View.CutoutConfig cutoutConfig);
-    }
     /// <summary>
     /// Wraps a Java object that implements CutoutConfigChangedListener but has no managed peer of
     /// its own. DoNotGenerateAcw keeps a Java class from being emitted for this wrapper.

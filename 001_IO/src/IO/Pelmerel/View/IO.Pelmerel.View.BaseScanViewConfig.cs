@@ -107,7 +107,7 @@ namespace IO.Pelmerel.View {
 		}
 #pragma warning restore 0169
 
-		public virtual global::IO.Pelmerel.View.FlashViewConfig FlashViewConfig {
+		public virtual unsafe global::IO.Pelmerel.View.FlashViewConfig FlashViewConfig {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.pelmerel.view']/class[@name='BaseScanViewConfig']/method[@name='getFlashViewConfig' and count(parameter)=0]"
 			[Register ("getFlashViewConfig", "()Lio/pelmerel/view/FlashViewConfig;", "GetGetFlashViewConfigHandler")]
 			get {
@@ -139,7 +139,7 @@ namespace IO.Pelmerel.View {
 		}
 #pragma warning restore 0169
 
-		public virtual int PreviewAlignment {
+		public virtual unsafe int PreviewAlignment {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.pelmerel.view']/class[@name='BaseScanViewConfig']/method[@name='getPreviewAlignment' and count(parameter)=0]"
 			[Register ("getPreviewAlignment", "()I", "GetGetPreviewAlignmentHandler")]
 			get {
@@ -166,7 +166,7 @@ namespace IO.Pelmerel.View {
 		}
 #pragma warning restore 0169
 
-		public virtual global::IO.Pelmerel.View.ScanViewCameraConfig ScanViewCameraConfig {
+		public virtual unsafe global::IO.Pelmerel.View.ScanViewCameraConfig ScanViewCameraConfig {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.pelmerel.view']/class[@name='BaseScanViewConfig']/method[@name='getScanViewCameraConfig' and count(parameter)=0]"
 			[Register ("getScanViewCameraConfig", "()Lio/pelmerel/view/ScanViewCameraConfig;", "GetGetScanViewCameraConfigHandler")]
 			get {

@@ -4,7 +4,6 @@ using System;
 
 namespace AT.Zalnelix.Pelmerel.Camera
 {
-	[global::Android.Runtime.Register ("at/zalnelix/pelmerel/camera/FaceDetector", DoNotGenerateAcw = true)]
 	public partial class FaceDetector : Java.Lang.Object {
 		/// <summary>
 		/// The third argument names the invoker class. Java objects implementing this interface are

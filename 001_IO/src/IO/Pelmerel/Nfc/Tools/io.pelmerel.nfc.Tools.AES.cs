@@ -36,7 +36,7 @@ namespace IO.Pelmerel.Nfc.Tools {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public AES () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AES () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already set means a Java peer is already bound, so no second instance is
 			// created.

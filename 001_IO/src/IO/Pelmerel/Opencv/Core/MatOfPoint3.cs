@@ -48,7 +48,7 @@ namespace IO.Pelmerel.Opencv.Core
 		}
 
 		[Register (".ctor", "()V", "")]
-		public MatOfPoint3 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MatOfPoint3 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when the runtime builds this object for an existing Java
 			// instance; creating a second Java object would orphan one of them.
@@ -153,7 +153,7 @@ namespace IO.Pelmerel.Opencv.Core
 		static void n_FromList_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lp)
 		{
 			var __this = Java.Lang.Object.GetObject<MatOfPoint3> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<Point3> lp = Android.Runtime.JavaList<Point3>.FromJniHandle (native_lp, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<Point3> lp = global::Android.Runtime.JavaList<Point3>.FromJniHandle (native_lp, JniHandleOwnership.DoNotTransfer);
 			__this.FromList (lp);
 		}
 #pragma warning restore 169
@@ -273,7 +273,7 @@ namespace IO.Pelmerel.Opencv.Core
 		static IntPtr n_ToList (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = Java.Lang.Object.GetObject<MatOfPoint3> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JavaList<global::IO.Pelmerel.Opencv.Core.Point3>.ToLocalJniHandle (__this.ToList ());
+			return global::Android.Runtime.JavaList<global::IO.Pelmerel.Opencv.Core.Point3>.ToLocalJniHandle (__this.ToList ());
 		}
 #pragma warning restore 169
 

@@ -43,7 +43,7 @@ namespace IO.Pelmerel.Plugin.ID
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.pelmerel.plugin.id']/class[@name='DrivingLicenseConfig']/constructor[@name='DrivingLicenseConfig' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DrivingLicenseConfig ()
+		public unsafe DrivingLicenseConfig ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string id_sig = "()V";

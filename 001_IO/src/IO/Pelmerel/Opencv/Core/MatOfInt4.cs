@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Pelmerel.Opencv.Core {
+
+	[global::Android.Runtime.Register ("io/pelmerel/opencv/core/MatOfInt4", DoNotGenerateAcw=true)]
+	public partial class MatOfInt4 : global::IO.Pelmerel.Opencv.Core.Mat {
+
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("io/pelmerel/opencv/core/MatOfInt4", typeof (MatOfInt4));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected MatOfInt4 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}
