@@ -1,4 +1,5 @@
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Seltetec.Mpos.Event
 {
