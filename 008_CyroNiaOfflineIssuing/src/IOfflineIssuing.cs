@@ -11,7 +11,7 @@ namespace CyroNia.OfflineIssuing
       /// </summary>
       TaxFreeFormInfo Calculate(TaxFreeFormInput taxFreeFormInput);
 
-      CalculatedResult Calculate(TaxFreeForm taxFreeForm);
+      CalculatedResult Calculate(CyroNia.Issuing.Models.TaxFreeForm taxFreeForm);
 
       TaxFreeFormInfo Issue(TaxFreeFormInput taxFreeFormInput);
 
@@ -20,7 +20,7 @@ namespace CyroNia.OfflineIssuing
       /// </summary>
       TaxFreeFormInfo IssueRendered(TaxFreeFormInput taxFreeFormInput);
 
-      RenderedResult IssueRendered(TaxFreeForm taxFreeForm);
+      RenderedResult IssueRendered(CyroNia.Issuing.Models.TaxFreeForm taxFreeForm);
 
       ReprintTaxFreeFormInfo Reprint(ReprintTaxFreeFormInput reprintTaxFreeFormInput);
 

@@ -1,4 +1,4 @@
-namespace CyroNia.OfflineIssuing
+namespace CyroNia.OfflineIssuing.Data
 {
     /// <summary>
     /// Represents the base amount of the TaxFreeForm

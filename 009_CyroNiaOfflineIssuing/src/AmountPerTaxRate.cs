@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace CyroNia.OfflineIssuing
+namespace CyroNia.OfflineIssuing.Data
 {
     /// <summary>
     /// Represents a totalization of the amounts for a specific tax rate

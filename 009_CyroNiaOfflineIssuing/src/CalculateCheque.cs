@@ -1,6 +1,5 @@
 using System.Globalization;
 using CyroNia.OfflineIssuing.Abstractions;
-using CyroNia.Rendering.Mapping.Abstraction;
 
 namespace CyroNia.OfflineIssuing
 {

@@ -1,6 +1,5 @@
 namespace CyroNia.OfflineIssuing
 {
-    using CyroNia.Offline.Common.Diagnostics;
 
     public class CustomsDataGeneratorFactory : ICustomsDataGeneratorFactory
     {

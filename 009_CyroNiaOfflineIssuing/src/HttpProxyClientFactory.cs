@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Net.Http;
+using CyroNia.Offline.Common.Proxy;
 
 namespace CyroNia.OfflineIssuing
 {

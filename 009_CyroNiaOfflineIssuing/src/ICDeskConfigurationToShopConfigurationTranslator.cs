@@ -1,14 +1,14 @@
 using System;
 using System.Linq;
 using IXVONO.MELSATIX.Common.Models.TfsIssuingService;
-using ChildShop = CyroNia.Issuing.Models.ChildShop;
-using DeskConfiguration = CyroNia.Issuing.Models.DeskConfiguration;
-using ExtendedInfo = IXVONO.MELSATIX.Common.Models.TfsIssuingService.ExtendedInfo;
-using ExtInfo = CyroNia.Issuing.Models.ExtInfo;
-using GoodCategory = CyroNia.Issuing.Models.GoodCategory;
-using Service = CyroNia.Issuing.Models.Service;
-using ServicePenalty = IXVONO.MELSATIX.Common.Models.TfsIssuingService.ServicePenalty;
-using ShopDetails = CyroNia.Issuing.Models.ShopDetails;
+using ChildShop = IXVONO.MELSATIX.Common.Models.TfsIssuingService.ChildShop;
+using DeskConfiguration = IXVONO.MELSATIX.Common.Models.TfsIssuingService.DeskConfiguration;
+using ExtendedInfo = IXVONO.MELSATIX.Common.Models.TICService.ExtendedInfo;
+using ExtInfo = CyroNia.OfflineIssuing.ExtInfo;
+using GoodCategory = CyroNia.OfflineIssuing.GoodCategory;
+using Service = CyroNia.OfflineIssuing.Service;
+using ServicePenalty = IXVONO.MELSATIX.Common.Models.TfsIssuingService.Penalty;
+using ShopDetails = CyroNia.OfflineIssuing.ShopDetails;
 
 namespace CyroNia.OfflineIssuing
 {

@@ -1,3 +1,5 @@
+using CyroNia.OfflineIssuing.Data;
+
 namespace CyroNia.OfflineIssuing
 {
     /// <summary>

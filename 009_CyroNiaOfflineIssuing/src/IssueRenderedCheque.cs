@@ -3,7 +3,6 @@ namespace CyroNia.OfflineIssuing
     using System;
     using CyroNia.OfflineIssuing.Abstractions;
     using CyroNia.OfflineIssuing.Abstractions.Services;
-    using CyroNia.Offline.Common.Diagnostics;
     using CyroNia.Rendering;
 
     /// <summary>

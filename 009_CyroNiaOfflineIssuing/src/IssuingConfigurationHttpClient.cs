@@ -3,7 +3,6 @@ namespace CyroNia.OfflineIssuing
     using System;
     using System.Net.Http;
     using System.Threading.Tasks;
-    using CyroNia.Offline.Common.Diagnostics;
     using CyroNia.Offline.Common.Proxy;
     using CyroNia.OfflineIssuing.Abstractions;
     using CyroNia.OfflineIssuing.Abstractions.Services;

@@ -163,7 +163,7 @@ namespace CyroNia.OfflineIssuing
                 .Substring(0, documentIdentifier.NumericCode.Length - 1);
             // Customs data is built after the document numbers are set, so it sees the final form.
             taxFreeFormInfo.CustomsInfo = GetCustomsInformation(taxFreeFormInfo);
-            taxFreeFormInfo.IssuedStatus = Issuing.Abstractions.IssueStatusTypes.Issued;
+            taxFreeFormInfo.IssuedStatus = IssueStatusTypes.Issued;
         }
 
         private void MapPrintData(TaxFreeFormInfo taxFreeFormInfo)

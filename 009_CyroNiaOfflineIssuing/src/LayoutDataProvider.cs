@@ -1,6 +1,5 @@
 using AutoMapper;
 using CyroNia.Issuing.Abstractions;
-using CyroNia.Logging.Abstractions;
 using CyroNia.OfflineIssuing.Abstractions;
 using CyroNia.Rendering;
 using CyroNia.Rendering.Mapping;

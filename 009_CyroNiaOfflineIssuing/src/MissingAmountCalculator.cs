@@ -46,13 +46,13 @@ namespace CyroNia.OfflineIssuing
             switch (shopConfiguration.Rounding.RoundingMethod)
             {
                 case "Up":
-                    ruleSet.DefaultRoundingRule.RoundingMethod = Issuing.RoundingMethod.Up;
+                    ruleSet.DefaultRoundingRule.RoundingMethod = RoundingMethod.Up;
                     break;
                 case "Math":
-                    ruleSet.DefaultRoundingRule.RoundingMethod = Issuing.RoundingMethod.Math;
+                    ruleSet.DefaultRoundingRule.RoundingMethod = RoundingMethod.Math;
                     break;
                 case "Down":
-                    ruleSet.DefaultRoundingRule.RoundingMethod = Issuing.RoundingMethod.Down;
+                    ruleSet.DefaultRoundingRule.RoundingMethod = RoundingMethod.Down;
                     break;
             }
 
@@ -76,13 +76,13 @@ namespace CyroNia.OfflineIssuing
             switch (shopConfiguration.Rounding.RoundingLevel)
             {
                 case "Item":
-                    ruleSet.DefaultRoundingRule.RoundingLevel = Issuing.RoundingLevel.Item;
+                    ruleSet.DefaultRoundingRule.RoundingLevel = RoundingLevel.Item;
                     break;
                 case "Receipt":
-                    ruleSet.DefaultRoundingRule.RoundingLevel = Issuing.RoundingLevel.Receipt;
+                    ruleSet.DefaultRoundingRule.RoundingLevel = RoundingLevel.Receipt;
                     break;
                 case "Transaction":
-                    ruleSet.DefaultRoundingRule.RoundingLevel = Issuing.RoundingLevel.Transaction;
+                    ruleSet.DefaultRoundingRule.RoundingLevel = RoundingLevel.Transaction;
                     break;
             }
 

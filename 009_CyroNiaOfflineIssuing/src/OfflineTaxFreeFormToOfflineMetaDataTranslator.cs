@@ -6,6 +6,10 @@ using CyroNia.OfflineIssuing.Abstractions;
 using IXVONO.MELSATIX.Common.Models.TICService;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
+using ExtendedInfo = CyroNia.Issuing.Models.ExtendedInfo;
+using OfflineMetaData = CyroNia.Issuing.Models.OfflineMetaData;
+using TransactionMetaDataInfo = CyroNia.Issuing.Models.TransactionMetaDataInfo;
+using OfflineTaxFreeForm = IXVONO.MELSATIX.Common.Models.TICService.OfflineTaxFreeForm;
 
 namespace CyroNia.OfflineIssuing
 {

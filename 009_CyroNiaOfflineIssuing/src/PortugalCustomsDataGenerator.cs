@@ -3,10 +3,8 @@ namespace CyroNia.OfflineIssuing
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using CyroNia.Offline.Common.Diagnostics;
     using CyroNia.OfflineIssuing.Abstractions;
     using CyroNia.OfflineIssuing.Abstractions.Services;
-    using CyroNia.OfflineIssuing.Models.Storage;
     using Newtonsoft.Json;
 
     /// <summary>

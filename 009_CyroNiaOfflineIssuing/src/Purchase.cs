@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace CyroNia.OfflineIssuing
+namespace CyroNia.OfflineIssuing.Data
 {
     /// <summary>
     /// Represents the purchase made with a specific VAT Rate and its total amounts

@@ -1,4 +1,4 @@
-namespace CyroNia.OfflineIssuing
+namespace CyroNia.OfflineIssuing.Data
 {
     /// <summary>
     /// Represents a single item of a purchase and its total amount

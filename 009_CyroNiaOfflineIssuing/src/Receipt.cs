@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace CyroNia.OfflineIssuing
+namespace CyroNia.OfflineIssuing.Data
 {
     /// <summary>
     /// The items of one receipt, grouped by VAT rate.

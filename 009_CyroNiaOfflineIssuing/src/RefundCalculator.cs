@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Linq;
 using System.Security;
 using CyroNia.Issuing;
-using ServiceType = CyroNia.OfflineIssuing.Enumerations.ServiceType;
+using ServiceType = CyroNia.Issuing.ServiceType;
 
 namespace CyroNia.OfflineIssuing
 {

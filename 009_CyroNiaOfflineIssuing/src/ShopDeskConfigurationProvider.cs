@@ -5,16 +5,12 @@ using System.Threading.Tasks;
 using IXVONO.MELSATIX.Client;
 using IXVONO.MELSATIX.Client.Factories;
 using IXVONO.MELSATIX.Client.Services;
-using IXVONO.MELSATIX.Common.Interfaces;
 using IXVONO.MELSATIX.Common.Models.TfsIssuingService;
 
 using CyroNia.Issuing.Abstractions;
-using CyroNia.Logging.Abstractions;
 using CyroNia.OfflineIssuing.Abstractions;
 
-using IXVONO.MELSATIX.Common.Models.TplConfigService;
 using Newtonsoft.Json;
-using Client = IXVONO.MELSATIX.Client.Client;
 using AutoMapper;
 
 namespace CyroNia.OfflineIssuing

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using CyroNia.OfflineIssuing.Data;
 
-namespace CyroNia.OfflineIssuing
+namespace CyroNia.OfflineIssuing.Data
 {
     /// <summary>
     /// Represents the application of a RoundingRule to the TaxFreeForm (TaxFreeForm)

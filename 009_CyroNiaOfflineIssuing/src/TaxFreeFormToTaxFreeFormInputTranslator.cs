@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using CyroNia.Issuing.Domain;
 using IXVONO.MELSATIX.Common;
-using IXVONO.MELSATIX.Common.Logging;
 using TaxFreeForm = CyroNia.Issuing.Domain.TaxFreeForm;
 
 namespace CyroNia.OfflineIssuing

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using CyroNia.Rendering;
-using CyroNia.Rendering.LocalizationProviderOptions;
+using static CyroNia.Rendering.LocalizationProviderOptions;
 
 namespace CyroNia.OfflineIssuing.Unity.PCL.NullClasses
 {
