@@ -6,9 +6,6 @@ namespace Android.Hardware {
 		Back = 0,
 		Front = 1,
 	}
-}
-
-namespace Android.Hardware {
 
 	public partial class Camera {
 		public static int NumberOfCameras => 0;

@@ -48,11 +48,13 @@ namespace BRITELIX.Shell.Common.Infrastructure
             // Set services
             servicesManager.RegisterService<IIssuingService, ShopService>();
             servicesManager.RegisterService<IIssuingService, CFDService>();
+            servicesManager.RegisterService<IIssuingService, OfflineStatusService>();
             servicesManager.RegisterService<IUserAccountService, UserAccountService>();
             servicesManager.RegisterService<ISidebarService, SidebarService>();
             servicesManager.RegisterService<IApiGatewayService, ApiGatewayService>();
             servicesManager.RegisterService<IWebInterfaceService, WebInterfaceService>();
             servicesManager.RegisterService<IProxySettingsService, ProxySettingsService>();
+            servicesManager.RegisterService<IOfflineStatusReportService, OfflineStatusReportService>();
 
         }
     }

@@ -9,6 +9,7 @@ namespace BRITELIX.Shell.Common.Services
     using IXVONO.MELSATIX.Common.Models.TfsIssuingService;
     using IXVONO.MELSATIX.Common.Models.UserAuthentication;
     using IXVONO.MELSATIX.TokenizationEngine.Models.Models;
+    using GenericPaymentTarget = IXVONO.MELSATIX.Common.Models.GenericPaymentTarget;
 
     using BRITELIX.Shell.Common.Assets.Resources;
     using BRITELIX.Shell.Common.Infrastructure;
@@ -36,7 +37,7 @@ namespace BRITELIX.Shell.Common.Services
 
         private ICWebApiConfig _config;
 
-        [Unity.Attributes.Dependency]
+        [Unity.Dependency]
         public EmbeddedResourceLoader EmbeddedResourceLoader { get; set; }
 
         private IUserDialogService DialogService { get; }

@@ -9,6 +9,7 @@ namespace BRITELIX.Shell.Common.Services
     using Newtonsoft.Json;
 
     using PCLStorage;
+    using FileAccess = PCLStorage.FileAccess;
 
     /// <summary>
     /// Synchronous file access over PCLStorage. Each async call is blocked on, so it must not run

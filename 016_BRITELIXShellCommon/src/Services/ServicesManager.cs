@@ -5,7 +5,6 @@ using System.Reflection;
 using BRITELIX.Shell.Common.Configuration.Attributes;
 using BRITELIX.Shell.Common.Configuration.Models;
 using BRITELIX.Shell.Common.Events;
-using BRITELIX.Shell.Common.Logging;
 using BRITELIX.Shell.Common.Validation;
 using BRITELIX.Shell.Common.ViewModels;
 using BRITELIX.Shell.Common.Wrappers;
@@ -70,7 +69,7 @@ namespace BRITELIX.Shell.Common.Services
             if (lifetimeManager == null)
                 Container.RegisterType<TFrom, TTo>();
             else
-                Container.RegisterType<TFrom, TTo>(lifetimeManager);
+                Container.RegisterType<TFrom, TTo>((ITypeLifetimeManager)lifetimeManager);
         }
 
         /// <summary>

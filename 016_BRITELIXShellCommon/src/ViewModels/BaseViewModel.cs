@@ -6,7 +6,7 @@ using BRITELIX.Shell.Common.Models;
 using BRITELIX.Shell.Common.Services;
 using Prism.Mvvm;
 using Unity;
-using Unity.Attributes;
+using DependencyAttribute = Unity.DependencyAttribute;
 
 namespace BRITELIX.Shell.Common.ViewModels
 {

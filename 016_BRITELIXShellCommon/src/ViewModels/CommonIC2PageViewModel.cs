@@ -652,7 +652,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                                             // thermal printer.
                                             var mimeType = string.IsNullOrEmpty(exportListRenderedResponse.MimeType) ||
                                                     (!string.IsNullOrEmpty(exportListRenderedResponse.MimeType)
-                                                       && exportListRenderedResponse.MimeType.ToUpper().Contains("PDF")) ? MimeType.Pdf : MimeType.Thermal;
+                                                       && exportListRenderedResponse.MimeType.ToUpper().Contains("PDF")) ? MimeType.ApplicationPdf : MimeType.PlainText;
 
                                             Print(mimeType, numericDocIdentifier, exportListRenderedResponse.Data, exportListRenderedResponse.Encoding, PrintScopeType.PackagePrint);
                                         }
@@ -1303,11 +1303,11 @@ namespace BRITELIX.Shell.Common.ViewModels
             {
                 // Any MimeType value other than these two leaves both filename and job null. The
                 // unsupported-type notice is then shown.
-                case MimeType.Pdf:
+                case MimeType.ApplicationPdf:
                     filename = Constants.TEMPDIR + GetDocumentFileName(docId, ".pdf");
                     printjob = new PdfPrintJob();
                     break;
-                case MimeType.Thermal:
+                case MimeType.PlainText:
                     filename = Constants.TEMPDIR + GetDocumentFileName(docId, ".txt");
                     printjob = new ThermalPrintJob();
                     break;
@@ -2413,7 +2413,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                         // app.
                         short CountryOfResidence = Convert.ToInt16(issueModelRequest.TravellerAddress.CountryOfResidence);
                         tfRequest.Traveller.Address.CountryCode = CountryOfResidence;
-                        tfRequest.Traveller.CountryOfResidence = new Country() { CountryCode = CountryOfResidence };
+                        tfRequest.Traveller.CountryOfResidence = new CyroNia.OfflineIssuing.Country() { CountryCode = CountryOfResidence };
                     }
 
                     tfRequest.Traveller.Address.City = issueModelRequest.TravellerAddress.City;
@@ -2581,7 +2581,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                         LoggerUtility.Info(this, "Offline Library Initialization Started..", true);
 
                         Task<InitializationResult> initOfflineLibTask = null;
-                        Task<UploadResult> uploadTask = null;
+                        Task<Models.UploadResult> uploadTask = null;
                         bool uploadOfflineTxns = false;
                         try
                         {

@@ -1,5 +1,4 @@
 using System;
-using CyroNia.ErrorHandling.PCL.Model;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -110,7 +109,7 @@ namespace BRITELIX.Shell.Common.ViewModels
             stringBuilder.Append("/forgotpassword/login/");
             // The web app's base URL is URL-encoded because it becomes a single path segment of
             // the portal link.
-            stringBuilder.Append(IC.Common.Web.HttpRequestMessageUtils.UrlEncode(IC2WebConfig.BaseUrl));
+            stringBuilder.Append(IXVONO.Common.Web.HttpRequestMessageUtils.UrlEncode(IC2WebConfig.BaseUrl));
             stringBuilder.Append("/en-gb");
             SystemUtilities.OpenUriInPlatform(new Uri(stringBuilder.ToString()));
         }

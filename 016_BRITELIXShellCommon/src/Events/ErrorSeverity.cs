@@ -1,0 +1,12 @@
+namespace BRITELIX.Shell.Common.Events
+{
+    /// <summary>
+    /// Severity carried by EvtError.
+    /// </summary>
+    public enum ErrorSeverity
+    {
+        Information,
+        Warning,
+        Error
+    }
+}
