@@ -84,6 +84,7 @@ namespace BRITELIX.Shell.Common.Services
             // An instance registration makes Unity return this same object. The registry entry is
             // keyed by the runtime type of the instance, not by TFrom.
             Container.RegisterInstance<TFrom>(instance);
+            Container.RegisterInstance(instance.GetType(), instance);
         }
 
         private void RegisterService(Type tfromType, Type ttoType)
