@@ -11,7 +11,6 @@ using BRITELIX.Shell.Common.Events;
 using BRITELIX.Shell.Common.Services;
 using BRITELIX.Shell.Services;
 using BRITELIX.Shell.Common.Infrastructure;
-using BRITELIX.Shell.Common.Infrastructure.Events;
 using BRITELIX.Shell.Common.ViewModels;
 
 namespace BRITELIX.Shell

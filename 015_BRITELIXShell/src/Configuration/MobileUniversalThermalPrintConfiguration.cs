@@ -137,7 +137,7 @@ namespace BRITELIX.Shell.Configuration
             }
         }
 
-        [EditableConfigurationProperty(DisplayName = "PrinterSettings", Description = "PrinterSettings", PropertyType = PropertyTypes.ClassSettings, DataContextType = typeof(Models.MobileEpsonWifiPrinterSettingsModel), InstaBind = true)]
+        [EditableConfigurationProperty(DisplayName = "PrinterSettings", Description = "PrinterSettings", PropertyType = PropertyTypes.DataContext, DataContextType = typeof(Models.MobileEpsonWifiPrinterSettingsModel), InstaBind = true)]
         public string EpsonPrinterSettings
         {
             // Empty input is ignored by the setter, so once set, this string cannot be cleared
@@ -172,12 +172,12 @@ namespace BRITELIX.Shell.Configuration
         {
             // Epson and EpsonAutomatic over Wifi use the Epson Wifi panel. Both fields must be
             // non-null here, which the defaults ensure until something assigns null directly.
-            EpsonPrinterSettingsVisibility = _connectionMode.Equals(PrinterConnectionMode.Wifi.ToString()) 
+            EpsonPrinterSettingsVisibility = _connectionMode.Equals(PrinterConnectionMode.WiFi.ToString()) 
                 && (_emulation.Equals(PrinterEmulation.Epson.ToString()) 
                     || _emulation.Equals(PrinterEmulation.EpsonAutomatic.ToString()));
         }
 
-        [EditableConfigurationProperty(DisplayName = "PrinterSettings", Description = "PrinterSettings", PropertyType = PropertyTypes.ClassSettings, DataContextType = typeof(Models.MobileStarBluetoothPrinterSettingsModel), InstaBind = true)]
+        [EditableConfigurationProperty(DisplayName = "PrinterSettings", Description = "PrinterSettings", PropertyType = PropertyTypes.DataContext, DataContextType = typeof(Models.MobileStarBluetoothPrinterSettingsModel), InstaBind = true)]
         public string StarPrinterSettings
         {
             get => _starPrinterSettings;
@@ -213,7 +213,7 @@ namespace BRITELIX.Shell.Configuration
             StarPrinterSettingsVisibility = _connectionMode.Equals(PrinterConnectionMode.Ethernet.ToString()) && _emulation.Equals(PrinterEmulation.CbiOriginal.ToString());
         }
 
-        [EditableConfigurationProperty(DisplayName = "PrinterSettings", Description = "PrinterSettings", PropertyType = PropertyTypes.ClassSettings, DataContextType = typeof(Models.MobileStarWifiPrinterSettingsModel), InstaBind = true)]
+        [EditableConfigurationProperty(DisplayName = "PrinterSettings", Description = "PrinterSettings", PropertyType = PropertyTypes.DataContext, DataContextType = typeof(Models.MobileStarWifiPrinterSettingsModel), InstaBind = true)]
         public string StarPrinterWifiSettings
         {
             get => _starPrinterWifiSettings;
@@ -246,10 +246,10 @@ namespace BRITELIX.Shell.Configuration
         {
             // CbiOriginal over Wifi shows the Star Wifi panel, so the two CbiOriginal panels are
             // never visible together.
-            StarPrinterWifiSettingsVisibility = _connectionMode.Equals(PrinterConnectionMode.Wifi.ToString()) && _emulation.Equals(PrinterEmulation.CbiOriginal.ToString());
+            StarPrinterWifiSettingsVisibility = _connectionMode.Equals(PrinterConnectionMode.WiFi.ToString()) && _emulation.Equals(PrinterEmulation.CbiOriginal.ToString());
         }
 
-        [EditableConfigurationProperty(DisplayName = "PrinterSettings", Description = "PrinterSettings", PropertyType = PropertyTypes.ClassSettings, DataContextType = typeof(Models.MobileEpsonBluetoothPrinterSettingsModel), InstaBind = true)]
+        [EditableConfigurationProperty(DisplayName = "PrinterSettings", Description = "PrinterSettings", PropertyType = PropertyTypes.DataContext, DataContextType = typeof(Models.MobileEpsonBluetoothPrinterSettingsModel), InstaBind = true)]
         public string EpsonBluetoothPrinterSettings
         {
             get { return _epsonBluetoothPrinterSettings; }

@@ -15,7 +15,7 @@ using BRITELIX.Shell.Configuration;
 using BRITELIX.Shell.Common.Infrastructure;
 using BRITELIX.Shell.Common.Validation;
 
-using Unity.Attributes;
+using DependencyAttribute = Unity.DependencyAttribute;
 using BRITELIX.Shell.Common.Models;
 
 namespace BRITELIX.Shell.Services

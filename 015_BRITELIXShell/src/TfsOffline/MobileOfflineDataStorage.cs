@@ -9,7 +9,7 @@ namespace BRITELIX.Shell.TfsOffline
     /// Offline issuing storage that keeps every object under one subfolder of the file storage
     /// service.
     /// </summary>
-    public class MobileOfflineDataStorage : IDataStorage
+    public class MobileOfflineDataStorage : IDataStorage, ISecureStorage
     {
         /// <summary>
         /// All ids are stored beneath this folder, so "abc" becomes "tfssecure/abc" on a platform

@@ -1,8 +1,6 @@
 using BRITELIX.Shell.Common;
 using BRITELIX.Shell.Common.Assets.Resources;
-using BRITELIX.Shell.Common.Factory.Dialogs;
 using BRITELIX.Shell.Common.Infrastructure;
-using BRITELIX.Shell.Common.Infrastructure.Configuration;
 using BRITELIX.Shell.Common.Models;
 using BRITELIX.Shell.Common.Services;
 using BRITELIX.Shell.Common.Validation;

@@ -3,16 +3,15 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using BRITELIX.Shell.Common.Assets.Resources;
 using BRITELIX.Shell.Common.Configuration;
-using BRITELIX.Shell.Common.Factory.Dialogs;
 using BRITELIX.Shell.Common.Infrastructure;
 using BRITELIX.Shell.Common.Models;
-using BRITELIX.Shell.Common.Models.Currency;
 using BRITELIX.Shell.Common.Services;
 using BRITELIX.Shell.Common.ViewModels;
 using Prism.Commands;
 using Xamarin.Forms;
 using BRITELIX.Shell.Services;
 using System.Threading.Tasks;
+using CyroNia.OfflineIssuing.Abstractions.PCL.Models;
 
 namespace BRITELIX.Shell.ViewModels
 {

@@ -1,11 +1,9 @@
 using BRITELIX.Shell.Common.Assets.Resources;
 using BRITELIX.Shell.Common.Configuration;
 using BRITELIX.Shell.Common.Events;
-using BRITELIX.Shell.Common.Factory.Dialogs;
 using Prism.Events;
 using Unity;
 using BRITELIX.Shell.Common.Infrastructure;
-using BRITELIX.Shell.Common.Infrastructure.Configuration;
 using BRITELIX.Shell.Common.Services;
 using BRITELIX.Shell.Common.ViewModels;
 using Prism.Commands;

@@ -1,6 +1,5 @@
 using BRITELIX.Shell.Common.Assets.Resources;
 using BRITELIX.Shell.Common.Events;
-using BRITELIX.Shell.Common.Infrastructure.Events;
 using BRITELIX.Shell.Common.Infrastructure;
 using BRITELIX.Shell.Common.Models;
 using BRITELIX.Shell.Common.ViewModels;
@@ -64,9 +63,9 @@ namespace BRITELIX.Shell.ViewModels
                 switch (Device.RuntimePlatform)
                 {
                     case Device.Android:
-                        return Resources.i18n.BarcodeScannerGoogleVision;
+                        return i18n.BarcodeScannerGoogleVision;
                     case Device.iOS:
-                        return Resources.i18n.BarcodeScannerAVFramework;
+                        return i18n.BarcodeScannerAVFramework;
                 }
                 return "";
             }

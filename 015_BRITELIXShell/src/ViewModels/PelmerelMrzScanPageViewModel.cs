@@ -11,6 +11,7 @@ using BRITELIX.Shell.Common.Models;
 using BRITELIX.Shell.Common.Validation;
 using BRITELIX.Shell.Utilities;
 using BRITELIX.Shell.Services;
+using BRITELIX.Shell.Infrastructure;
 
 namespace BRITELIX.Shell.ViewModels
 {

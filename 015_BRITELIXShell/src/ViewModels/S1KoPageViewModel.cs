@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using Prism.Commands;
 using Prism.Navigation;
 using Prism.Unity;
-using BRITELIX.Shell.Common.Factory.Dialogs;
 using BRITELIX.Shell.Common.Infrastructure;
 using BRITELIX.Shell.Common.ViewModels;
 using BRITELIX.Shell.Infrastructure;

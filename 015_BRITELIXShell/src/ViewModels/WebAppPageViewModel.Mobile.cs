@@ -1,3 +1,4 @@
+using System.Reflection;
 using Prism.Navigation;
 
 using BRITELIX.Shell.Common.Events;
@@ -45,5 +46,13 @@ namespace BRITELIX.Shell.ViewModels
         }
 
         #endregion
+
+        /// <summary>
+        /// The page hosts the IC2 web app, so its address filter comes from the IC2 web config.
+        /// </summary>
+        protected override WebAppConfig GetWebAppConfig()
+        {
+            return EmbeddedResourceLoader.GetEmbeddedJsonObject<IC2WebConfig>(typeof(CommonWebAppViewModel).GetTypeInfo().Assembly, @"Assets\Configuration\IC2WebConfig.json");
+        }
     }
 }

@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace BRITELIX.Shell.Views {
-	[XamlCompilation (XamlCompilationOptions.Compile)]
 	public partial class MobileOfflineStatusReportViewPhone : ContentView {
 		void __InitComponentRuntime () {
 			Xamarin.Forms.Xaml.Extensions.LoadFromXaml (this, typeof(MobileOfflineStatusReportViewPhone));

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 namespace BRITELIX.Shell.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views/MobileOfflineStatusReportViewPhone.xaml")]
     public partial class MobileOfflineStatusReportViewPhone : ContentView
     {
         public MobileOfflineStatusReportViewPhone()

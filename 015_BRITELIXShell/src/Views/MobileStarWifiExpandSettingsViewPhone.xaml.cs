@@ -1,4 +1,3 @@
-using BRITELIX.Shell.ViewModels.MobilePrinterConfigViewModels.Star;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using BRITELIX.Shell.Converters;

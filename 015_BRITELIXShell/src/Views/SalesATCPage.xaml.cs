@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 namespace BRITELIX.Shell.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views/NativeBarcodeScanPage.xaml")]
     public partial class NativeBarcodeScanPage : ContentPage
     {
         public NativeBarcodeScanPage()

@@ -25,11 +25,6 @@ namespace BRITELIX.Shell.Views
         public ListView ControlsList;
         public CollectionView SubEntriesList;
 
-        public SettingsDetailsPage()
-        {
-            InitializeComponent();
-        }
-
         private void InitializeComponent()
         {
             var stringToUpperConverter = new StringToUpperConverter();
@@ -37,17 +32,17 @@ namespace BRITELIX.Shell.Views
             var booleanToSelectionModeConverter = new BooleanToSelectionModeConverter();
             var selectedItemColorConverter = new CollectionViewSelectedItemColorConverter();
 
-            var selectControlTemplate = new DataTemplate(LoadSelectControlTemplate);
-            var selectControlTemplatePhone = new DataTemplate(LoadSelectControlTemplatePhone);
-            var inputControlTemplate = new DataTemplate(LoadInputControlTemplate);
-            var inputControlTemplatePhone = new DataTemplate(LoadInputControlTemplatePhone);
-            var checkControlTemplate = new DataTemplate(LoadCheckControlTemplate);
-            var checkControlTemplatePhone = new DataTemplate(LoadCheckControlTemplatePhone);
-            var separatorTemplate = new DataTemplate(LoadSeparatorTemplate);
-            var deskIdConfigTemplate = new DataTemplate(LoadDeskIdConfigTemplate);
-            var deskIdConfigTemplateMobile = new DataTemplate(LoadDeskIdConfigTemplateMobile);
-            var offlineStatusReportTemplate = new DataTemplate(LoadOfflineStatusReportTemplate);
-            var offlineStatusReportTemplatePhone = new DataTemplate(LoadOfflineStatusReportTemplatePhone);
+            var selectControlTemplate = CreatePickerTemplate(false);
+            var selectControlTemplatePhone = CreatePickerTemplate(true);
+            var inputControlTemplate = CreateEntryTemplate(false);
+            var inputControlTemplatePhone = CreateEntryTemplate(true);
+            var checkControlTemplate = CreateSwitchTemplate(false);
+            var checkControlTemplatePhone = CreateSwitchTemplate(true);
+            var separatorTemplate = CreateSeparatorTemplate();
+            var deskIdConfigTemplate = CreateMobileDeskIdTemplate();
+            var deskIdConfigTemplateMobile = CreateDeskIdConfigTemplateMobile();
+            var offlineStatusReportTemplate = CreateOfflineStatusReportTemplate();
+            var offlineStatusReportTemplatePhone = CreateOfflineStatusReportTemplatePhone();
 
             var templateSelector = new SettingsDetailsControlTemplateSelector
             {
@@ -108,7 +103,7 @@ namespace BRITELIX.Shell.Views
 
             var backButton = new Button
             {
-                FontFamily = (string)Application.Current.Resources["FontAwesome"],
+                FontFamily = (OnPlatform<string>)Application.Current.Resources["FontAwesome"],
                 Text = "\uF053",
                 FontSize = 14,
                 TextColor = Color.White,
@@ -155,7 +150,7 @@ namespace BRITELIX.Shell.Views
                 Footer = "",
                 BackgroundColor = Color.Transparent,
                 ItemsLayout = new LinearItemsLayout(ItemsLayoutOrientation.Horizontal) { ItemSpacing = 10 },
-                ItemTemplate = new DataTemplate(LoadSubEntryTemplate)
+                ItemTemplate = CreateSelectableItemTemplate()
             };
             if (SubEntriesList.StyleId == null)
             {

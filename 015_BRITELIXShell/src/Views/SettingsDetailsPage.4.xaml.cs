@@ -6,7 +6,6 @@ namespace BRITELIX.Shell.Views
     /// <summary>
     /// code behind of a settings details page
     /// </summary>
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SettingsDetailsPage : BaseContentPage
     {
         /// <summary>
