@@ -9,5 +9,10 @@ namespace IXVONO.MELSATIX.TokenizationEngine.Models.Models
         /// Base64 certificate body, possibly framed by PEM BEGIN/END lines.
         /// </summary>
         public string Certifcate { get; set; }
+
+        /// <summary>
+        /// Subject key id of the certificate, sent back with the encrypted data.
+        /// </summary>
+        public string Skid { get; set; }
     }
 }
