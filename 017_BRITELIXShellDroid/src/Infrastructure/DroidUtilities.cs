@@ -5,6 +5,7 @@ using Android.Runtime;
 using Android.Util;
 using Java.Lang;
 using System.Linq;
+using CameraFacing = Android.Hardware.CameraFacing;
 
 namespace BRITELIX.Shell.Droid.Infrastructure
 {

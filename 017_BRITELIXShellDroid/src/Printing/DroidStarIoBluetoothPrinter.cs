@@ -4,6 +4,7 @@ using BRITELIX.Shell.Common.Exceptions;
 using BRITELIX.Shell.Common.Infrastructure;
 using BRITELIX.Shell.Common.Services;
 using BRITELIX.Shell.Common.Utilities;
+using Assets = BRITELIX.Shell.Common.Assets;
 using BRITELIX.Shell.Configuration;
 using BRITELIX.Shell.Models;
 using Newtonsoft.Json;

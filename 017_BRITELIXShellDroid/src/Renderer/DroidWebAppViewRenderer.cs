@@ -4,8 +4,6 @@ using Android.Webkit;
 using Android.Widget;
 using BRITELIX.Shell.Common;
 using BRITELIX.Shell.Droid.Services;
-using BRITELIX.Shell.Sidecar;
-using BRITELIX.Shell.Utils;
 using BRITELIX.Shell.ViewModels;
 using BRITELIX.Shell.Views;
 using System;

@@ -1,0 +1,471 @@
+// The Android host's stand-in (there is no Android runtime here): starts part 017's MainActivity as
+// Android would (OnCreate, OnStart, OnResume), shows the page on screen as text and turns typed
+// commands into the screen's touches: tap, type, back, and scan for the camera of the ZXing
+// scanner view. Nothing is drawn beyond that text.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using BRITELIX.Shell.Droid;
+using Xamarin.Forms;
+using ZXing.Net.Mobile.Forms;
+
+namespace AndroidHost
+{
+    public class AndroidScreen
+    {
+        private const BindingFlags Instance = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public MainActivity Activity { get; private set; }
+
+        /// <summary>
+        /// Set while a dialog waits for an answer from another thread; the screen is then still.
+        /// </summary>
+        public volatile bool DialogPending;
+
+        /// <summary>
+        /// Creates the activity and runs its start-up as Android does.
+        /// </summary>
+        public void Start()
+        {
+            Activity = new MainActivity();
+            Call(Activity, "OnCreate", new object[] { null });
+            Call(Activity, "OnStart");
+            Call(Activity, "OnResume");
+        }
+
+        public bool IsFinishing => Activity?.IsFinishing == true;
+
+        private static void Call(object target, string method, object[] args = null)
+        {
+            var m = target.GetType().GetMethods(Instance).First(x => x.Name == method && x.GetParameters().Length == (args?.Length ?? 0));
+            try
+            {
+                m.Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException ?? e;
+            }
+        }
+
+        /// <summary>
+        /// Waits until the screen stops changing (the app's awaited work has finished), at most
+        /// the given time, and returns it.
+        /// </summary>
+        public string WaitForScreen(int timeoutMs = 15000)
+        {
+            var until = DateTime.UtcNow.AddMilliseconds(timeoutMs);
+            string last = Render();
+            int stable = 0;
+            while (DateTime.UtcNow < until && stable < 4 && !DialogPending)
+            {
+                Thread.Sleep(100);
+                string now = Render();
+                stable = now == last ? stable + 1 : 0;
+                last = now;
+            }
+
+            return last;
+        }
+
+        /// <summary>
+        /// The page on screen as text: the top modal page, else the main page.
+        /// </summary>
+        public string Render()
+        {
+            for (int attempt = 0; ; attempt++)
+            {
+                try
+                {
+                    var sb = new StringBuilder();
+                    var page = CurrentPage();
+                    if (page == null)
+                    {
+                        sb.AppendLine("(no page)");
+                    }
+                    else
+                    {
+                        RenderPage(page, sb, "");
+                    }
+
+                    return sb.ToString();
+                }
+                catch (InvalidOperationException) when (attempt < 5)
+                {
+                    // The app changed a collection while it was read; read again.
+                    Thread.Sleep(50);
+                }
+            }
+        }
+
+        private static Page CurrentPage()
+        {
+            var main = Application.Current?.MainPage;
+            return main?.Navigation.ModalStack.LastOrDefault() ?? main;
+        }
+
+        private void RenderPage(Page page, StringBuilder sb, string indent)
+        {
+            sb.AppendLine($"{indent}=== {page.GetType().Name}{(string.IsNullOrEmpty(page.Title) ? "" : " \"" + page.Title + "\"")} ===");
+            foreach (var item in page.ToolbarItems)
+            {
+                sb.AppendLine($"{indent}  [toolbar] {item.Text}");
+            }
+
+            switch (page)
+            {
+                case NavigationPage navigation:
+                    if (navigation.CurrentPage != null)
+                        RenderPage(navigation.CurrentPage, sb, indent + "  ");
+                    break;
+                case FlyoutPage flyout:
+                    if (flyout.IsPresented && flyout.Flyout != null)
+                        RenderPage(flyout.Flyout, sb, indent + "  ");
+                    if (flyout.Detail != null)
+                        RenderPage(flyout.Detail, sb, indent + "  ");
+                    break;
+                case MultiPage<Page> multi:
+                    if (multi.CurrentPage != null)
+                        RenderPage(multi.CurrentPage, sb, indent + "  ");
+                    break;
+                case ContentPage content:
+                    if (content.Content != null)
+                        RenderView(content.Content, sb, indent + "  ");
+                    break;
+            }
+        }
+
+        private void RenderView(Element element, StringBuilder sb, string indent)
+        {
+            if (element is VisualElement visual && !visual.IsVisible)
+                return;
+
+            switch (element)
+            {
+                case Label label:
+                    var text = LabelText(label);
+                    if (!string.IsNullOrWhiteSpace(text))
+                        sb.AppendLine($"{indent}{(IsTappable(label) ? "[tap] " : "")}{text}");
+                    return;
+                case Button button:
+                    sb.AppendLine($"{indent}[button{(button.IsEnabled ? "" : ", disabled")}] {button.Text}");
+                    return;
+                case Entry entry:
+                    sb.AppendLine($"{indent}[entry \"{entry.Placeholder}\"] {(entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? new string('*', entry.Text.Length) : entry.Text)}");
+                    return;
+                case Editor editor:
+                    sb.AppendLine($"{indent}[editor \"{editor.Placeholder}\"] {editor.Text}");
+                    return;
+                case SearchBar search:
+                    sb.AppendLine($"{indent}[entry \"{search.Placeholder}\"] {search.Text}");
+                    return;
+                case Switch toggle:
+                    sb.AppendLine($"{indent}[switch] {(toggle.IsToggled ? "on" : "off")}");
+                    return;
+                case Picker picker:
+                    sb.AppendLine($"{indent}[picker \"{picker.Title}\"] {picker.SelectedItem}");
+                    return;
+                case ActivityIndicator indicator:
+                    if (indicator.IsRunning)
+                        sb.AppendLine($"{indent}[busy]");
+                    return;
+                case ListView list:
+                    sb.AppendLine($"{indent}[list]");
+                    foreach (var row in ListRows(list))
+                        sb.AppendLine($"{indent}  - {row.Text}");
+                    return;
+                case ZXingScannerView scanner:
+                    sb.AppendLine($"{indent}[camera{(scanner.IsScanning ? ", scanning: type scan <image file>" : "")}]");
+                    return;
+            }
+
+            var uri = element.GetType().GetProperty("Uri")?.GetValue(element);
+            if (uri != null)
+                sb.AppendLine($"{indent}[{element.GetType().Name}] {uri}");
+
+            foreach (var child in ((IElementController)element).LogicalChildren.ToList())
+            {
+                RenderView(child, sb, indent);
+            }
+        }
+
+        private static string LabelText(Label label)
+        {
+            return label.FormattedText != null ? label.FormattedText.ToString() : label.Text;
+        }
+
+        private static bool IsTappable(View view)
+        {
+            return view.GestureRecognizers.OfType<TapGestureRecognizer>().Any();
+        }
+
+        private class Row
+        {
+            public ListView List;
+            public object Item;
+            public int Group;
+            public int Index;
+            public string Text;
+        }
+
+        /// <summary>
+        /// The list's rows as their cells show them (the item template with the item bound), else
+        /// as the item's text.
+        /// </summary>
+        private static IEnumerable<Row> ListRows(ListView list)
+        {
+            if (list.ItemsSource == null)
+                yield break;
+
+            var groups = list.IsGroupingEnabled ? list.ItemsSource.Cast<object>().ToList() : new List<object> { list.ItemsSource };
+            for (int g = 0; g < groups.Count; g++)
+            {
+                int i = 0;
+                foreach (var item in (groups[g] as IEnumerable ?? new object[0]).Cast<object>().ToList())
+                {
+                    yield return new Row { List = list, Item = item, Group = list.IsGroupingEnabled ? g : -1, Index = i++, Text = CellText(list, item) };
+                }
+            }
+        }
+
+        private static string CellText(ListView list, object item)
+        {
+            try
+            {
+                var template = list.ItemTemplate;
+                if (template is DataTemplateSelector selector)
+                    template = selector.SelectTemplate(item, list);
+                if (template?.CreateContent() is Cell cell)
+                {
+                    cell.BindingContext = item;
+                    var parts = new List<string>();
+                    switch (cell)
+                    {
+                        case TextCell textCell:
+                            parts.Add(textCell.Text);
+                            parts.Add(textCell.Detail);
+                            break;
+                        case SwitchCell switchCell:
+                            parts.Add($"{switchCell.Text} [{(switchCell.On ? "on" : "off")}]");
+                            break;
+                        case EntryCell entryCell:
+                            parts.Add($"{entryCell.Label} {entryCell.Text}");
+                            break;
+                        case ViewCell viewCell when viewCell.View != null:
+                            CollectTexts(viewCell.View, parts);
+                            break;
+                    }
+
+                    var text = string.Join(" | ", parts.Where(p => !string.IsNullOrWhiteSpace(p)));
+                    if (!string.IsNullOrEmpty(text))
+                        return text;
+                }
+            }
+            catch (Exception)
+            {
+                // A template that needs more than its item falls back to the item's text.
+            }
+
+            return item?.ToString();
+        }
+
+        private static void CollectTexts(Element element, List<string> parts)
+        {
+            if (element is VisualElement visual && !visual.IsVisible)
+                return;
+            if (element is Label label)
+                parts.Add(LabelText(label));
+            else if (element is Button button)
+                parts.Add(button.Text);
+            foreach (var child in ((IElementController)element).LogicalChildren.ToList())
+                CollectTexts(child, parts);
+        }
+
+        private static IEnumerable<Element> Elements(Page page)
+        {
+            switch (page)
+            {
+                case NavigationPage navigation:
+                    return navigation.CurrentPage == null ? Enumerable.Empty<Element>() : Elements(navigation.CurrentPage);
+                case FlyoutPage flyout:
+                    return (flyout.IsPresented && flyout.Flyout != null ? Elements(flyout.Flyout) : Enumerable.Empty<Element>())
+                        .Concat(flyout.Detail != null ? Elements(flyout.Detail) : Enumerable.Empty<Element>());
+                case MultiPage<Page> multi:
+                    return multi.CurrentPage == null ? Enumerable.Empty<Element>() : Elements(multi.CurrentPage);
+                case ContentPage content:
+                    return content.Content == null ? Enumerable.Empty<Element>() : Descendants(content.Content);
+                default:
+                    return Enumerable.Empty<Element>();
+            }
+        }
+
+        private static IEnumerable<Page> Pages(Page page)
+        {
+            yield return page;
+            IEnumerable<Page> inner = Enumerable.Empty<Page>();
+            switch (page)
+            {
+                case NavigationPage navigation when navigation.CurrentPage != null:
+                    inner = Pages(navigation.CurrentPage);
+                    break;
+                case FlyoutPage flyout:
+                    inner = (flyout.IsPresented && flyout.Flyout != null ? Pages(flyout.Flyout) : Enumerable.Empty<Page>())
+                        .Concat(flyout.Detail != null ? Pages(flyout.Detail) : Enumerable.Empty<Page>());
+                    break;
+                case MultiPage<Page> multi when multi.CurrentPage != null:
+                    inner = Pages(multi.CurrentPage);
+                    break;
+            }
+
+            foreach (var p in inner)
+                yield return p;
+        }
+
+        private static IEnumerable<Element> Descendants(Element element)
+        {
+            if (element is VisualElement visual && !visual.IsVisible)
+                yield break;
+            yield return element;
+            foreach (var child in ((IElementController)element).LogicalChildren.ToList())
+                foreach (var d in Descendants(child))
+                    yield return d;
+        }
+
+        /// <summary>
+        /// Runs one typed line; returns false for quit.
+        /// </summary>
+        public bool Execute(string line)
+        {
+            line = line.Trim();
+            if (line.Length == 0)
+                return true;
+
+            var space = line.IndexOf(' ');
+            var command = (space < 0 ? line : line.Substring(0, space)).ToLowerInvariant();
+            var argument = space < 0 ? "" : line.Substring(space + 1).Trim();
+
+            switch (command)
+            {
+                case "quit":
+                    return false;
+                case "tap":
+                    Tap(argument);
+                    return true;
+                case "type":
+                    Type(argument);
+                    return true;
+                case "back":
+                    Activity.OnBackPressed();
+                    return !IsFinishing;
+                case "scan":
+                    var result = ZXingScannerView.ScanImageFile(argument);
+                    Console.WriteLine(result == null ? "[scan] no barcode found" : $"[scan] {result.BarcodeFormat}: {result.Text}");
+                    return true;
+                default:
+                    Console.WriteLine("commands: tap <button text> | type <entry placeholder> <text> | back | scan <image file> | quit");
+                    return true;
+            }
+        }
+
+        private void Tap(string text)
+        {
+            var page = CurrentPage();
+            if (page == null)
+                return;
+
+            var elements = Elements(page).ToList();
+
+            var button = elements.OfType<Button>().FirstOrDefault(b => Same(b.Text, text));
+            if (button != null)
+            {
+                if (button.IsEnabled)
+                    button.SendClicked();
+                else
+                    Console.WriteLine($"[{text}] is disabled");
+                return;
+            }
+
+            var toolbarItem = Pages(page).SelectMany(p => p.ToolbarItems).FirstOrDefault(t => Same(t.Text, text));
+            if (toolbarItem != null)
+            {
+                ((IMenuItemController)toolbarItem).Activate();
+                return;
+            }
+
+            var row = elements.OfType<ListView>().SelectMany(ListRows).FirstOrDefault(r => Same(r.Text, text) || Same(r.Item?.ToString(), text));
+            if (row != null)
+            {
+                row.List.SelectedItem = row.Item;
+                row.List.NotifyRowTapped(row.Group < 0 ? 0 : row.Group, row.Index, null);
+                return;
+            }
+
+            var tappable = elements.OfType<View>().Where(IsTappable).FirstOrDefault(v =>
+            {
+                var parts = new List<string>();
+                CollectTexts(v, parts);
+                return parts.Any(p => Same(p, text));
+            });
+            if (tappable != null)
+            {
+                foreach (var recognizer in tappable.GestureRecognizers.OfType<TapGestureRecognizer>())
+                {
+                    typeof(TapGestureRecognizer).GetMethod("SendTapped", Instance)?.Invoke(recognizer, new object[] { tappable });
+                }
+                return;
+            }
+
+            Console.WriteLine($"nothing to tap named \"{text}\"");
+        }
+
+        /// <summary>
+        /// "type Placeholder some text": the entry whose placeholder starts the argument gets the
+        /// rest as its text (the longest placeholder that fits wins).
+        /// </summary>
+        private void Type(string argument)
+        {
+            var page = CurrentPage();
+            if (page == null)
+                return;
+
+            var inputs = Elements(page).Select(e => new
+            {
+                Element = e,
+                Placeholder = (e as Entry)?.Placeholder ?? (e as Editor)?.Placeholder ?? (e as SearchBar)?.Placeholder,
+                IsInput = e is Entry || e is Editor || e is SearchBar
+            }).Where(x => x.IsInput && !string.IsNullOrEmpty(x.Placeholder))
+              .Where(x => argument.StartsWith(x.Placeholder, StringComparison.OrdinalIgnoreCase))
+              .OrderByDescending(x => x.Placeholder.Length)
+              .FirstOrDefault();
+
+            if (inputs == null)
+            {
+                Console.WriteLine("no entry with that placeholder");
+                return;
+            }
+
+            var text = argument.Substring(inputs.Placeholder.Length).Trim();
+            switch (inputs.Element)
+            {
+                case Entry entry:
+                    entry.Text = text;
+                    break;
+                case Editor editor:
+                    editor.Text = text;
+                    break;
+                case SearchBar search:
+                    search.Text = text;
+                    break;
+            }
+        }
+
+        private static bool Same(string a, string b)
+        {
+            return a != null && string.Equals(a.Trim(), b.Trim(), StringComparison.OrdinalIgnoreCase);
+        }
+    }
+}

@@ -1,0 +1,120 @@
+// The Android host's stand-in, the program the README starts (dotnet run --project stubs/AndroidHost):
+// starts the app as Android would, prints each screen as text and reads the screen's touches from
+// standard input, one command a line; the end of input quits. A dialog that waits for an answer
+// (Acr.UserDialogs stand-in) takes the next line as the label of the button pressed.
+using System;
+using System.Collections.Concurrent;
+using System.Threading;
+using System.Threading.Tasks;
+using Acr.UserDialogs;
+
+namespace AndroidHost
+{
+    public static class Program
+    {
+        private static readonly BlockingCollection<string> Lines = new BlockingCollection<string>();
+        private static TaskCompletionSource<string> _pendingAnswer;
+        private static int _hostThreadId;
+        private static bool _echo;
+        private static string _shown;
+
+        public static int Main(string[] args)
+        {
+            _hostThreadId = Environment.CurrentManagedThreadId;
+            _echo = Console.IsInputRedirected;
+
+            var reader = new Thread(() =>
+            {
+                string line;
+                while ((line = Console.ReadLine()) != null)
+                    Lines.Add(line);
+                Lines.CompleteAdding();
+            }) { IsBackground = true };
+            reader.Start();
+
+            var screen = new AndroidScreen();
+            UserDialogs.AnswerProvider = dialog => Answer(screen);
+
+            screen.Start();
+            Show(screen);
+
+            while (true)
+            {
+                if (!Lines.TryTake(out string line, 100))
+                {
+                    if (Lines.IsCompleted)
+                        break;
+
+                    // The app moved on by itself (awaited work, a timer): show the new screen.
+                    if (!screen.DialogPending && screen.Render() != _shown)
+                        Show(screen);
+                    continue;
+                }
+
+                if (_echo)
+                    Console.WriteLine(line);
+
+                var pending = Interlocked.Exchange(ref _pendingAnswer, null);
+                if (pending != null)
+                {
+                    screen.DialogPending = false;
+                    pending.SetResult(line);
+                    Show(screen);
+                    continue;
+                }
+
+                bool goOn;
+                try
+                {
+                    goOn = screen.Execute(line);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine($"[error] {e.GetType().Name}: {e.Message}");
+                    goOn = true;
+                }
+
+                if (!goOn)
+                    break;
+
+                Show(screen);
+            }
+
+            // Any dialog still waiting takes its default answer.
+            Interlocked.Exchange(ref _pendingAnswer, null)?.TrySetResult(null);
+            Environment.Exit(0);
+            return 0;
+        }
+
+        private static void Show(AndroidScreen screen)
+        {
+            _shown = screen.WaitForScreen();
+            Console.Write(_shown);
+            Console.Write("> ");
+            Console.Out.Flush();
+        }
+
+        /// <summary>
+        /// The dialog has written itself; the next line is its answer. On the host's own thread the
+        /// line is read here; from the app's other threads it is handed over by the command loop.
+        /// </summary>
+        private static string Answer(AndroidScreen screen)
+        {
+            Console.Write("answer> ");
+            if (Environment.CurrentManagedThreadId == _hostThreadId)
+            {
+                var line = Lines.TryTake(out string answer, Timeout.Infinite) ? answer : null;
+                if (_echo && line != null)
+                    Console.WriteLine(line);
+                return line;
+            }
+
+            var pending = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
+            Interlocked.Exchange(ref _pendingAnswer, pending);
+            screen.DialogPending = true;
+            if (Lines.IsCompleted)
+                return null;
+            return pending.Task.Result;
+        }
+    }
+}
