@@ -35,6 +35,9 @@ namespace BRITELIX.Shell
             container.RegisterType<ILogger, MobileTfsOfflineLogger>();
             container.RegisterType<ICustomLogger, MobileTfsOfflineCustomLogger>();
             container.RegisterType<IIssuingLogger, IssuingPlainLogger>();
+            container.RegisterType<IConfigurationReader, MobileOfflineConfigurationReader>();
+            container.RegisterType<ISessionTokenProvider, MobileSessionTokenProvider>();
+            container.RegisterType<ICountryInfoReader, MobileCountryInfoReader>();
 
             var servicesManager = container.Resolve<ServicesManager>();
             servicesManager.RegisterService<IUserDialogService, MobileUserUserDialog>();

@@ -103,8 +103,6 @@ namespace BRITELIX.Shell.Tests
             entry.OnSelected.Execute(entry);
             var detailsPage = await ShellApp.WaitForPage<SettingsDetailsPage>();
 
-            configuration.ConnectionMode = "Ethernet";
-
             var panel = ((Grid)detailsPage.Content).Children.OfType<Grid>().SelectMany(g => g.Children).OfType<SettingsExpandPanel>().Single();
             var view = Assert.Single(panel.Children, v => v.IsVisible);
             Assert.StartsWith(nameof(MobileStarBluetoothExpandSettingsView), view.GetType().Name);

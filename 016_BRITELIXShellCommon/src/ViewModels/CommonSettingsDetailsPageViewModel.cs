@@ -438,7 +438,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                         AddExpandSettingsControl(target, property, displayName,
                             description, valueObject != null ? valueObject.ToString() : null, null,
                             ControlTypes.None, regEx, maxLength, readOnly, instaBind: propertyAttribute.InstaBind,
-                            emptyValue: null,dataContext: valueObject, dataConextType: type);
+                            emptyValue: null,dataContext: valueObject, dataConextType: type, isVisible: isPropertyVisible);
                     }
                     else if (propertyAttribute.PropertyType == PropertyTypes.HyperLinkView || propertyAttribute.PropertyType == PropertyTypes.TextWithButton)
                     {
@@ -705,7 +705,7 @@ namespace BRITELIX.Shell.Common.ViewModels
         /// <param name="dataConextType"></param>
         private void AddExpandSettingsControl(BaseConfiguration target, PropertyInfo property, string displayName, string description, object currentValue, IList valuesList,
                         ControlTypes type, string regEx, int maxLength, Boolean readOnly, bool instaBind, string emptyValue = null,
-                        object dataContext = null, Type dataConextType = null)
+                        object dataContext = null, Type dataConextType = null, bool isVisible = true)
         {
             SettingsExpandControl settingsControl = new SettingsExpandControl
             {
@@ -725,7 +725,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                 EmptyValue = emptyValue,
                 ViewMapperService = ExpandSettingsMapperService,
                 DeviceType = GetDeviceType(),
-               
+                IsVisible = isVisible
             };
 
             // Collected in a temporary list and published to SettingsExpandControls only after all
