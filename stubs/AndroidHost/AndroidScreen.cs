@@ -1,7 +1,8 @@
 // The Android host's stand-in (there is no Android runtime here): starts part 017's MainActivity as
 // Android would (OnCreate, OnStart, OnResume), shows the page on screen as text and turns typed
 // commands into the screen's touches: tap, type, back, and scan for the camera of the ZXing
-// scanner view. Nothing is drawn beyond that text.
+// scanner view; web plays the web app's side of the JS bridge of the page's web view. Nothing is
+// drawn beyond that text.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,7 +10,11 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using Android.Webkit;
 using BRITELIX.Shell.Droid;
+using BRITELIX.Shell.Droid.Renderer;
+using BRITELIX.Shell.Views;
+using Java.Interop;
 using Xamarin.Forms;
 using ZXing.Net.Mobile.Forms;
 
@@ -365,8 +370,11 @@ namespace AndroidHost
                     var result = ZXingScannerView.ScanImageFile(argument);
                     Console.WriteLine(result == null ? "[scan] no barcode found" : $"[scan] {result.BarcodeFormat}: {result.Text}");
                     return true;
+                case "web":
+                    Web(argument);
+                    return true;
                 default:
-                    Console.WriteLine("commands: tap <button text> | type <entry placeholder> <text> | back | scan <image file> | quit");
+                    Console.WriteLine("commands: tap <button text> | type <entry placeholder> <text> | back | scan <image file> | web <event json> | quit");
                     return true;
             }
         }
@@ -420,6 +428,27 @@ namespace AndroidHost
             }
 
             Console.WriteLine($"nothing to tap named \"{text}\"");
+        }
+
+        /// <summary>
+        /// "web {json}": what the web app's JavaScript does, window.JSBridge.JSB_SendEvent(json): the
+        /// JSON goes to the method exported as JSB_SendEvent of the JS interface (JSBridge) that the
+        /// bridge of the current page's web view registered.
+        /// </summary>
+        private void Web(string json)
+        {
+            var page = CurrentPage();
+            var bridge = page == null ? null : Elements(page).OfType<WebAppView>().Select(v => v.WebAppBridge).FirstOrDefault(b => b != null);
+            var jsInterface = bridge?.GetType().GetFields(Instance).Select(f => f.GetValue(bridge)).OfType<JSBridge>().FirstOrDefault();
+            var method = jsInterface?.GetType().GetMethods().FirstOrDefault(m =>
+                m.GetCustomAttribute<JavascriptInterfaceAttribute>() != null && m.GetCustomAttribute<ExportAttribute>()?.Name == "JSB_SendEvent");
+            if (method == null)
+            {
+                Console.WriteLine("no web view with a JS bridge on this page");
+                return;
+            }
+
+            method.Invoke(jsInterface, new object[] { json });
         }
 
         /// <summary>

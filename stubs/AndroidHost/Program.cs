@@ -1,12 +1,21 @@
 // The Android host's stand-in, the program the README starts (dotnet run --project stubs/AndroidHost):
 // starts the app as Android would, prints each screen as text and reads the screen's touches from
 // standard input, one command a line; the end of input quits. A dialog that waits for an answer
-// (Acr.UserDialogs stand-in) takes the next line as the label of the button pressed.
+// (Acr.UserDialogs stand-in) takes the next line as the label of the button pressed. When nothing
+// listens at the API gateway address that the app's settings name, the sign-in service's stand-in
+// (MelsatixGateway) is started there first, so that a user can log in.
 using System;
 using System.Collections.Concurrent;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
+using BRITELIX.Shell.Common.Models;
+using BRITELIX.Shell.Common.Services;
+using MelsatixGateway;
+using Newtonsoft.Json;
+using Plugin.EmbeddedResource;
 
 namespace AndroidHost
 {
@@ -31,6 +40,8 @@ namespace AndroidHost
                 Lines.CompleteAdding();
             }) { IsBackground = true };
             reader.Start();
+
+            StartSignInService();
 
             var screen = new AndroidScreen();
             UserDialogs.AnswerProvider = dialog => Answer(screen);
@@ -84,6 +95,29 @@ namespace AndroidHost
             Interlocked.Exchange(ref _pendingAnswer, null)?.TrySetResult(null);
             Environment.Exit(0);
             return 0;
+        }
+
+        /// <summary>
+        /// The API gateway address that the app's shipped settings (ICWebApiConfig.json) name.
+        /// </summary>
+        public static string WebApiBaseUrl()
+        {
+            var json = ResourceLoader.GetEmbeddedResourceString(typeof(ApiGatewayService).Assembly, "Assets.Configuration.ICWebApiConfig.json");
+            return JsonConvert.DeserializeObject<ICWebApiConfig>(json).BaseUrl;
+        }
+
+        private static void StartSignInService()
+        {
+            var address = WebApiBaseUrl();
+            try
+            {
+                var service = new SignInService(address);
+                Console.WriteLine($"[stand-in] MELSATIX sign-in service at {service.BaseUrl}: any user name with a password signs in");
+            }
+            catch (Exception e) when (e is HttpListenerException || e is SocketException)
+            {
+                // Something already listens there: the app uses that.
+            }
         }
 
         private static void Show(AndroidScreen screen)

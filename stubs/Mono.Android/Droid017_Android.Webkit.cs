@@ -50,6 +50,7 @@ namespace Android.Webkit {
 		public virtual void SetWebViewClient (WebViewClient client) { }
 		public virtual void SetWebChromeClient (WebChromeClient client) { }
 		public virtual void AddJavascriptInterface (Java.Lang.Object @object, string name) { }
-		public virtual void EvaluateJavascript (string script, IValueCallback resultCallback) { }
+		// No page runs here: the script that would run in it is written out, one line.
+		public virtual void EvaluateJavascript (string script, IValueCallback resultCallback) { System.Console.WriteLine ("[web view] " + script); }
 	}
 }

@@ -1,7 +1,8 @@
 // Stand-in for Xamarin.Forms' Android platform (Xamarin.Forms.Platform.Android): the activity that hosts
-// a Forms Application. There is no screen here, so LoadApplication only makes the application
-// current (a host program reaches its pages through Application.Current.MainPage); the lifecycle
-// and the back button are passed to the application and its pages as Forms does.
+// a Forms Application. There is no screen here, so LoadApplication makes the application current
+// (a host program reaches its pages through Application.Current.MainPage) and starts the platform
+// that makes the renderers of the pages shown; the lifecycle and the back button are passed to the
+// application and its pages as Forms does.
 using System.Linq;
 using Android.Support.V7.App;
 
@@ -10,6 +11,7 @@ namespace Xamarin.Forms.Platform.Android
     public class FormsAppCompatActivity : AppCompatActivity
     {
         Application _application;
+        Platform _platform;
         bool _paused;
 
         protected void LoadApplication(Application application)
@@ -19,6 +21,7 @@ namespace Xamarin.Forms.Platform.Android
 
             Application.SetCurrentApplication(application);
             _application = application;
+            _platform = new Platform(this, application);
         }
 
         protected override void OnStart()

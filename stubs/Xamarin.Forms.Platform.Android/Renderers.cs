@@ -1,7 +1,7 @@
 // Stand-in for Xamarin.Forms' Android platform (Xamarin.Forms.Platform.Android): the renderer bases that
 // part 017 derives from. There is no screen here: a renderer keeps its element and native control,
-// raises OnElementChanged when given an element and OnElementPropertyChanged when the element
-// changes, and draws nothing.
+// raises OnElementChanged when given an element (by the platform, see Platform) and
+// OnElementPropertyChanged when the element changes, and draws nothing.
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -30,7 +30,7 @@ namespace Xamarin.Forms.Platform.Android
         }
     }
 
-    public abstract class VisualElementRenderer<TElement> : FormsViewGroup where TElement : VisualElement
+    public abstract class VisualElementRenderer<TElement> : FormsViewGroup, IVisualElementRenderer where TElement : VisualElement
     {
         protected VisualElementRenderer(Context context) : base(context)
         {
@@ -56,6 +56,13 @@ namespace Xamarin.Forms.Platform.Android
                 element.PropertyChanged += OnElementPropertyChanged;
 
             OnElementChanged(new ElementChangedEventArgs<TElement>(oldElement, element));
+        }
+
+        VisualElement IVisualElementRenderer.Element => Element;
+
+        void IVisualElementRenderer.SetElement(VisualElement element)
+        {
+            SetElement((TElement)element);
         }
 
         public virtual SizeRequest GetDesiredSize(int widthConstraint, int heightConstraint)

@@ -1,9 +1,8 @@
-using System.Collections.Generic;
+using System;
 using System.IO;
-using System.Net;
-using System.Text;
-using System.Threading.Tasks;
-using Newtonsoft.Json;
+using System.Threading;
+using AndroidHost;
+using MelsatixGateway;
 using Xunit;
 
 namespace BRITELIX.Shell.Droid.Tests
@@ -19,60 +18,35 @@ namespace BRITELIX.Shell.Droid.Tests
         }
 
         [Fact]
-        public void StartShowsStartupPageThenLoginAndATypedLoginOpensTheMainPage()
+        public void StartShowsStartupPageThenLoginAndATypedLoginOpensTheIC2PageWhoseWebAppGetsItsEventsAnswered()
         {
             Assert.Contains("=== StartupPage", _app.FirstScreen);
             Assert.Contains("[button] LOG IN", _app.WaitForScreen("=== LoginPage"));
 
-            using (var gateway = new Gateway())
+            using (new SignInService(Program.WebApiBaseUrl()))
             {
                 _app.Screen.Execute("type USERNAME anna");
                 _app.Screen.Execute("type PASSWORD secret");
                 _app.Screen.Execute("tap LOG IN");
 
-                Assert.Contains("=== MainMasterDetailPage", _app.WaitForScreen("=== MainMasterDetailPage"));
+                Assert.Contains("=== MainMasterDetailPage", _app.WaitForScreen("=== IC2Page"));
             }
-        }
 
-        /// <summary>
-        /// The API gateway at the address the shipped settings name (127.0.0.1:8081), answering the
-        /// two login requests.
-        /// </summary>
-        private sealed class Gateway : System.IDisposable
-        {
-            private readonly HttpListener _listener = new HttpListener();
-
-            public Gateway()
+            var console = Console.Out;
+            var output = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(output));
+            try
             {
-                var session = Part(new { alg = "none", typ = "JWT" }) + "." +
-                              Part(new Dictionary<string, object> { ["username"] = "anna", ["id.domain"] = "SHOP", ["isactive"] = "true", ["exp"] = System.DateTimeOffset.UtcNow.AddHours(1).ToUnixTimeSeconds() }) + ".";
-                var replies = new Dictionary<string, string>
-                {
-                    ["/api/UserAuthentication/RequestUserToken"] = JsonConvert.SerializeObject(new { Token = "user-token", UserStatusCode = 0 }),
-                    ["/api/UserAuthentication/GenerateSessionToken"] = JsonConvert.SerializeObject(new { Token = session }),
-                };
-                _listener.Prefixes.Add("http://127.0.0.1:8081/");
-                _listener.Start();
-                Task.Run(async () =>
-                {
-                    while (_listener.IsListening)
-                    {
-                        HttpListenerContext context;
-                        try { context = await _listener.GetContextAsync(); } catch { return; }
-                        using (var reader = new StreamReader(context.Request.InputStream)) await reader.ReadToEndAsync();
-                        var found = replies.TryGetValue(context.Request.Url.AbsolutePath, out var reply);
-                        var bytes = Encoding.UTF8.GetBytes(found ? reply : "{}");
-                        context.Response.StatusCode = found ? 200 : 404;
-                        context.Response.ContentType = "application/json";
-                        await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length);
-                        context.Response.Close();
-                    }
-                });
+                _app.Screen.Execute("web {\"Type\":\"EvtOfflineGetTotals\",\"Data\":{}}");
+                for (var waited = 0; waited < 50 && !output.ToString().Contains("[web view] JSB_ReceiveEvent({\"Type\":\"EvtOfflineGetTotals\""); waited++)
+                    Thread.Sleep(100);
+            }
+            finally
+            {
+                Console.SetOut(console);
             }
 
-            private static string Part(object o) => System.Convert.ToBase64String(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(o))).TrimEnd('=').Replace('+', '-').Replace('/', '_');
-
-            public void Dispose() => _listener.Close();
+            Assert.Contains("[web view] JSB_ReceiveEvent({\"Type\":\"EvtOfflineGetTotals\"", output.ToString());
         }
     }
 }
