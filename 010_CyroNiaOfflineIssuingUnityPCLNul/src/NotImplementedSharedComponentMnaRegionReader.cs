@@ -1,14 +1,15 @@
 namespace CyroNia.OfflineIssuing.Unity.PCL.NullClasses
 {
     /// <summary>
-    /// This serves to prevent a break due to missing an implementation, any call will throw a <see cref="System.NotImplementedException"/>
+    /// This serves to prevent a break due to missing an implementation: it knows no MNA regions, so the
+    /// traveller's address country is kept
     /// </summary>
     public class NotImplementedSharedComponentMnaRegionReader : IMnaRegionReader
     {
         /// <see cref="IMnaRegionReader.GetMnaCountryCodeByZipcodeAndCountryCode(string, short)"/>
         public short? GetMnaCountryCodeByZipcodeAndCountryCode(string zipCode, short countryCode)
         {
-            throw new System.NotImplementedException();
+            return null;
         }
     }
 }

@@ -40,9 +40,10 @@ namespace BRITELIX.Shell.Droid.Tests
         {
             var settings = ((PrismApplicationBase)Application.Current).Container.GetContainer().Resolve<ISettingsManager>();
             var configuration = settings.GetConfiguration<MobileUniversalThermalPrintConfiguration>();
-            configuration.Emulation = PrinterEmulation.EpsonThermal.ToString();
+            configuration.Emulation = PrinterEmulation.Epson.ToString();
             configuration.ConnectionMode = PrinterConnectionMode.WiFi.ToString();
             configuration.EpsonPrinterSettings = JsonConvert.SerializeObject(new[] { new { PrinterName = "Desk", IPAddress = "127.0.0.1", Port = port.ToString() } });
+            Assert.True(configuration.EpsonPrinterSettingsVisibility);
             return _app.Service<IPrintThermalService>();
         }
 

@@ -88,6 +88,7 @@ namespace CyroNia.OfflineIssuing.Tests
             var text = Encoding.UTF8.GetString(result.Content.Data);
             Assert.Contains("Watch", text);
             Assert.Contains("620.1234.000000000001", text);
+            Assert.DoesNotContain("01.01.0001", text); // a traveller without a birth date prints none
         }
 
         [Fact]

@@ -78,7 +78,7 @@ namespace CyroNia.OfflineIssuing.Tests
                 {
                     FirstName = "John",
                     LastName = "Smith",
-                    Address = new AddressInput { CountryCode = 840, City = "Boston" },
+                    Address = new AddressInput { CountryCode = 840, City = "Boston", PostalCode = "02101" },
                     TravelDocument = new TravelDocumentInput { DocumentNumber = "P1234567", DocumentCountryCode = "US", DocumentType = "Passport" }
                 }
             };

@@ -75,17 +75,20 @@ namespace BRITELIX.Shell.Droid.Services
 
         /// <summary>
         /// Returns null when no printer is found, when the emulation is unsupported, or when the
-        /// connection mode is neither Bluetooth nor WiFi. Each branch sets _printerCommunication
-        /// before discovery, because DiscoverPrinterAsync uses it.
+        /// connection mode is neither Ethernet nor WiFi. Modes and emulations are read under the
+        /// names the settings pair with each printer list: Ethernet for the Bluetooth printers,
+        /// CbiOriginal for StarLine, Star for StarDotMatrix, Epson and EpsonAutomatic for
+        /// EpsonThermal and EpsonDotMatrix. Each branch sets _printerCommunication before
+        /// discovery, because DiscoverPrinterAsync uses it.
         /// </summary>
         protected override async Task<BaseThermalPrintJobProcessor> GetPrintJobProcessorAsync(ThermalPrintJob printjob)
         {
             BaseThermalPrintJobProcessor jobProcessor = null;
             // _configuration is dereferenced here without ?. so a null configuration throws and
             // ends up in the catch in Print.
-            if (_configuration.ConnectionMode == PrinterConnectionMode.Bluetooth.ToString())
+            if (_configuration.ConnectionMode == PrinterConnectionMode.Ethernet.ToString())
             {
-                if (_configuration?.Emulation == PrinterEmulation.StarLine.ToString())
+                if (_configuration?.Emulation == PrinterEmulation.CbiOriginal.ToString())
                 {
                     _printerCommunication = new DroidStarIoBluetoothPrinter(PrinterConnectionMode.Bluetooth, _configuration);
 
@@ -99,7 +102,7 @@ namespace BRITELIX.Shell.Droid.Services
                         jobProcessor = new DroidStarIoPrintJobProcessor(_selectedPrinterInfo.Emulation, printjob);
                     }
                 }
-                else if (_configuration?.Emulation == PrinterEmulation.EpsonDotMatrix.ToString())
+                else if (_configuration?.Emulation == PrinterEmulation.EpsonAutomatic.ToString())
                 {
                     _printerCommunication = new DroidEpsonBluetoothPrinter(_configuration);
 
@@ -111,7 +114,7 @@ namespace BRITELIX.Shell.Droid.Services
                         jobProcessor = new DroidUniversalThermalPrintJobProcessor(PrinterEmulation.EpsonDotMatrix, printjob);
                     }
                 }
-                else if (_configuration?.Emulation == PrinterEmulation.StarDotMatrix.ToString())
+                else if (_configuration?.Emulation == PrinterEmulation.Star.ToString())
                 {
                     // StarDotMatrix is only handled over Bluetooth. Over WiFi it falls to the
                     // unsupported-settings failure.
@@ -125,7 +128,7 @@ namespace BRITELIX.Shell.Droid.Services
                         jobProcessor = new DroidUniversalThermalPrintJobProcessor(PrinterEmulation.StarDotMatrix, printjob);
                     }
                 }
-                else if (_configuration?.Emulation == PrinterEmulation.EpsonThermal.ToString())
+                else if (_configuration?.Emulation == PrinterEmulation.Epson.ToString())
                 {
                     _printerCommunication = new DroidEpsonBluetoothPrinter(_configuration);
 
@@ -140,7 +143,7 @@ namespace BRITELIX.Shell.Droid.Services
             }
             else if (_configuration.ConnectionMode == PrinterConnectionMode.WiFi.ToString())
             {
-                if (_configuration?.Emulation == PrinterEmulation.StarLine.ToString())
+                if (_configuration?.Emulation == PrinterEmulation.CbiOriginal.ToString())
                 {
                     _printerCommunication = new DroidStarWifiPrinter(PrinterConnectionMode.WiFi, _configuration);
 
@@ -152,7 +155,7 @@ namespace BRITELIX.Shell.Droid.Services
                         jobProcessor = new DroidStarIoPrintJobProcessor(_selectedPrinterInfo.Emulation, printjob);
                     }
                 }
-                else if (_configuration?.Emulation == PrinterEmulation.EpsonDotMatrix.ToString())
+                else if (_configuration?.Emulation == PrinterEmulation.EpsonAutomatic.ToString())
                 {
                     _printerCommunication = new DroidEpsonWifiPrinter(PrinterConnectionMode.WiFi, _configuration);
 
@@ -164,7 +167,7 @@ namespace BRITELIX.Shell.Droid.Services
                         jobProcessor = new DroidUniversalThermalPrintJobProcessor(PrinterEmulation.EpsonDotMatrix, printjob);
                     }
                 }
-                else if (_configuration?.Emulation == PrinterEmulation.EpsonThermal.ToString())
+                else if (_configuration?.Emulation == PrinterEmulation.Epson.ToString())
                 {
                     _printerCommunication = new DroidEpsonWifiPrinter(PrinterConnectionMode.WiFi, _configuration);
 
