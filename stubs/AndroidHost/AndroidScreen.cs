@@ -1,8 +1,10 @@
 // The Android host's stand-in (there is no Android runtime here): starts part 017's MainActivity as
 // Android would (OnCreate, OnStart, OnResume), shows the page on screen as text and turns typed
-// commands into the screen's touches: tap, type, back, and scan for the camera of the ZXing
-// scanner view; web plays the web app's side of the JS bridge of the page's web view. Nothing is
-// drawn beyond that text.
+// commands into the screen's touches: tap (buttons, toolbar items, list rows and the buttons in
+// them, tabs, tappable views), type (an entry by its placeholder, or the input a list row's label
+// names), back, and scan for the camera of the ZXing scanner view; web plays the web app's side of
+// the JS bridge of the page's web view. Work the app posts to the main thread runs on the host's
+// thread between touches, as on Android's main looper. Nothing is drawn beyond that text.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -27,6 +29,12 @@ namespace AndroidHost
         public MainActivity Activity { get; private set; }
 
         /// <summary>
+        /// The main thread's queue (Android's main looper): work the app posts to the main thread
+        /// runs on the host's thread, after the touch that caused it.
+        /// </summary>
+        private readonly System.Collections.Concurrent.ConcurrentQueue<Action> _mainQueue = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+
+        /// <summary>
         /// Set while a dialog waits for an answer from another thread; the screen is then still.
         /// </summary>
         public volatile bool DialogPending;
@@ -36,6 +44,7 @@ namespace AndroidHost
         /// </summary>
         public void Start()
         {
+            Forms.MainLooper = _mainQueue.Enqueue;
             Activity = new MainActivity();
             Call(Activity, "OnCreate", new object[] { null });
             Call(Activity, "OnStart");
@@ -43,6 +52,24 @@ namespace AndroidHost
         }
 
         public bool IsFinishing => Activity?.IsFinishing == true;
+
+        /// <summary>
+        /// Runs the work posted to the main thread so far.
+        /// </summary>
+        public void RunPosted()
+        {
+            while (_mainQueue.TryDequeue(out Action action))
+            {
+                try
+                {
+                    action();
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine($"[error] {e.GetType().Name}: {e.Message}");
+                }
+            }
+        }
 
         private static void Call(object target, string method, object[] args = null)
         {
@@ -64,11 +91,13 @@ namespace AndroidHost
         public string WaitForScreen(int timeoutMs = 15000)
         {
             var until = DateTime.UtcNow.AddMilliseconds(timeoutMs);
+            RunPosted();
             string last = Render();
             int stable = 0;
             while (DateTime.UtcNow < until && stable < 4 && !DialogPending)
             {
                 Thread.Sleep(100);
+                RunPosted();
                 string now = Render();
                 stable = now == last ? stable + 1 : 0;
                 last = now;
@@ -183,6 +212,11 @@ namespace AndroidHost
                     foreach (var row in ListRows(list))
                         sb.AppendLine($"{indent}  - {row.Text}");
                     return;
+                case SelectableItemsView items:
+                    sb.AppendLine($"{indent}[tabs]");
+                    foreach (var item in Items(items))
+                        sb.AppendLine($"{indent}  {(IsSelected(items, item) ? "*" : "-")} {ItemText(items, item)}");
+                    return;
                 case ZXingScannerView scanner:
                     sb.AppendLine($"{indent}[camera{(scanner.IsScanning ? ", scanning: type scan <image file>" : "")}]");
                     return;
@@ -212,70 +246,65 @@ namespace AndroidHost
         {
             public ListView List;
             public object Item;
+            public Cell Cell;
             public int Group;
             public int Index;
             public string Text;
         }
 
         /// <summary>
-        /// The list's rows as their cells show them (the item template with the item bound), else
-        /// as the item's text.
+        /// The list's rows as the list's own cells show them (the item template with the item
+        /// bound; touches and typing go to these cells), else as the item's text.
         /// </summary>
         private static IEnumerable<Row> ListRows(ListView list)
         {
             if (list.ItemsSource == null)
                 yield break;
 
-            var groups = list.IsGroupingEnabled ? list.ItemsSource.Cast<object>().ToList() : new List<object> { list.ItemsSource };
+            var templated = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            var groups = list.IsGroupingEnabled ? Enumerable.Range(0, templated.Count).Select(g => templated.GetGroup(g)).ToList() : new List<ITemplatedItemsList<Cell>> { templated };
             for (int g = 0; g < groups.Count; g++)
             {
-                int i = 0;
-                foreach (var item in (groups[g] as IEnumerable ?? new object[0]).Cast<object>().ToList())
+                List<Cell> cells;
+                try
                 {
-                    yield return new Row { List = list, Item = item, Group = list.IsGroupingEnabled ? g : -1, Index = i++, Text = CellText(list, item) };
+                    cells = groups[g].ToList();
+                }
+                catch (Exception e)
+                {
+                    // A template that fails to make its cell: the list shows that instead of rows.
+                    cells = new List<Cell> { new TextCell { Text = $"(no rows: {e.GetType().Name}: {e.Message})" } };
+                }
+
+                for (int i = 0; i < cells.Count; i++)
+                {
+                    yield return new Row { List = list, Item = cells[i].BindingContext, Cell = cells[i], Group = list.IsGroupingEnabled ? g : -1, Index = i, Text = CellText(cells[i]) };
                 }
             }
         }
 
-        private static string CellText(ListView list, object item)
+        private static string CellText(Cell cell)
         {
-            try
+            var parts = new List<string>();
+            switch (cell)
             {
-                var template = list.ItemTemplate;
-                if (template is DataTemplateSelector selector)
-                    template = selector.SelectTemplate(item, list);
-                if (template?.CreateContent() is Cell cell)
-                {
-                    cell.BindingContext = item;
-                    var parts = new List<string>();
-                    switch (cell)
-                    {
-                        case TextCell textCell:
-                            parts.Add(textCell.Text);
-                            parts.Add(textCell.Detail);
-                            break;
-                        case SwitchCell switchCell:
-                            parts.Add($"{switchCell.Text} [{(switchCell.On ? "on" : "off")}]");
-                            break;
-                        case EntryCell entryCell:
-                            parts.Add($"{entryCell.Label} {entryCell.Text}");
-                            break;
-                        case ViewCell viewCell when viewCell.View != null:
-                            CollectTexts(viewCell.View, parts);
-                            break;
-                    }
-
-                    var text = string.Join(" | ", parts.Where(p => !string.IsNullOrWhiteSpace(p)));
-                    if (!string.IsNullOrEmpty(text))
-                        return text;
-                }
-            }
-            catch (Exception)
-            {
-                // A template that needs more than its item falls back to the item's text.
+                case TextCell textCell:
+                    parts.Add(textCell.Text);
+                    parts.Add(textCell.Detail);
+                    break;
+                case SwitchCell switchCell:
+                    parts.Add($"{switchCell.Text} [{(switchCell.On ? "on" : "off")}]");
+                    break;
+                case EntryCell entryCell:
+                    parts.Add($"{entryCell.Label} {entryCell.Text}");
+                    break;
+                case ViewCell viewCell when viewCell.View != null:
+                    CollectTexts(viewCell.View, parts);
+                    break;
             }
 
-            return item?.ToString();
+            var text = string.Join(" | ", parts.Where(p => !string.IsNullOrWhiteSpace(p)));
+            return !string.IsNullOrEmpty(text) ? text : cell.BindingContext?.ToString();
         }
 
         private static void CollectTexts(Element element, List<string> parts)
@@ -286,6 +315,12 @@ namespace AndroidHost
                 parts.Add(LabelText(label));
             else if (element is Button button)
                 parts.Add(button.Text);
+            else if (element is Entry entry)
+                parts.Add($"[entry] {entry.Text}");
+            else if (element is Switch toggle)
+                parts.Add($"[switch] {(toggle.IsToggled ? "on" : "off")}");
+            else if (element is Picker picker)
+                parts.Add($"[picker] {picker.SelectedItem}");
             foreach (var child in ((IElementController)element).LogicalChildren.ToList())
                 CollectTexts(child, parts);
         }
@@ -341,9 +376,21 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// Runs one typed line; returns false for quit.
+        /// Runs one typed line, then the main-thread work it posted; returns false for quit.
         /// </summary>
         public bool Execute(string line)
+        {
+            try
+            {
+                return Touch(line);
+            }
+            finally
+            {
+                RunPosted();
+            }
+        }
+
+        private bool Touch(string line)
         {
             line = line.Trim();
             if (line.Length == 0)
@@ -404,11 +451,43 @@ namespace AndroidHost
                 return;
             }
 
-            var row = elements.OfType<ListView>().SelectMany(ListRows).FirstOrDefault(r => Same(r.Text, text) || Same(r.Item?.ToString(), text));
+            var rows = elements.OfType<ListView>().SelectMany(ListRows).ToList();
+            var inRow = rows.Select(r => (r.Cell as ViewCell)?.View).Where(v => v != null).SelectMany(Descendants).ToList();
+            var rowButton = inRow.OfType<Button>().FirstOrDefault(b => Same(b.Text, text));
+            if (rowButton != null)
+            {
+                if (rowButton.IsEnabled)
+                    rowButton.SendClicked();
+                else
+                    Console.WriteLine($"[{text}] is disabled");
+                return;
+            }
+
+            var rowTappable = inRow.OfType<View>().Where(IsTappable).FirstOrDefault(v =>
+            {
+                var texts = new List<string>();
+                CollectTexts(v, texts);
+                return texts.Any(t => Same(t, text));
+            });
+            if (rowTappable != null)
+            {
+                SendTapped(rowTappable);
+                return;
+            }
+
+            var row = rows.FirstOrDefault(r => Same(r.Text, text) || Same(r.Text?.Split(" | ")[0], text) || Same(r.Item?.ToString(), text));
             if (row != null)
             {
                 row.List.SelectedItem = row.Item;
                 row.List.NotifyRowTapped(row.Group < 0 ? 0 : row.Group, row.Index, null);
+                return;
+            }
+
+            var tab = elements.OfType<SelectableItemsView>().SelectMany(v => Items(v).Select(i => new { View = v, Item = i }))
+                .FirstOrDefault(x => Same(ItemText(x.View, x.Item), text));
+            if (tab != null)
+            {
+                Select(tab.View, tab.Item);
                 return;
             }
 
@@ -420,14 +499,19 @@ namespace AndroidHost
             });
             if (tappable != null)
             {
-                foreach (var recognizer in tappable.GestureRecognizers.OfType<TapGestureRecognizer>())
-                {
-                    typeof(TapGestureRecognizer).GetMethod("SendTapped", Instance)?.Invoke(recognizer, new object[] { tappable });
-                }
+                SendTapped(tappable);
                 return;
             }
 
             Console.WriteLine($"nothing to tap named \"{text}\"");
+        }
+
+        private static void SendTapped(View view)
+        {
+            foreach (var recognizer in view.GestureRecognizers.OfType<TapGestureRecognizer>())
+            {
+                typeof(TapGestureRecognizer).GetMethod("SendTapped", Instance)?.Invoke(recognizer, new object[] { view });
+            }
         }
 
         /// <summary>
@@ -471,6 +555,9 @@ namespace AndroidHost
               .OrderByDescending(x => x.Placeholder.Length)
               .FirstOrDefault();
 
+            if (inputs == null && TypeInRow(page, argument))
+                return;
+
             if (inputs == null)
             {
                 Console.WriteLine("no entry with that placeholder");
@@ -488,6 +575,110 @@ namespace AndroidHost
                     break;
                 case SearchBar search:
                     search.Text = text;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// "type Label value": in a list row, the input (entry, switch on/off, picker item) that
+        /// the label which starts the argument names gets the rest (the selected row first).
+        /// </summary>
+        private static bool TypeInRow(Page page, string argument)
+        {
+            var rows = Elements(page).OfType<ListView>().SelectMany(ListRows).OrderBy(r => Equals(r.List.SelectedItem, r.Item) ? 0 : 1);
+            foreach (var row in rows)
+            {
+                if (!(row.Cell is ViewCell cell) || cell.View == null)
+                    continue;
+                var elements = Descendants(cell.View).ToList();
+                for (int i = 0; i < elements.Count; i++)
+                {
+                    var title = (elements[i] as Label) == null ? null : LabelText((Label)elements[i])?.Trim();
+                    if (string.IsNullOrEmpty(title) || !argument.StartsWith(title, StringComparison.OrdinalIgnoreCase))
+                        continue;
+                    var value = argument.Substring(title.Length).Trim();
+                    switch (InputOf((Label)elements[i], elements.Skip(i + 1).Where(e => e is Entry || e is Switch || e is Picker).ToList()))
+                    {
+                        case Entry entry:
+                            entry.Text = value;
+                            return true;
+                        case Switch toggle:
+                            toggle.IsToggled = Same(value, "on");
+                            return true;
+                        case Picker picker:
+                            var item = picker.ItemsSource?.Cast<object>().FirstOrDefault(x => Same(x?.ToString(), value));
+                            if (item == null)
+                                Console.WriteLine($"[{title}] offers: {string.Join(", ", picker.ItemsSource?.Cast<object>() ?? new object[0])}");
+                            else
+                                picker.SelectedItem = item;
+                            return true;
+                    }
+                }
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// The input that a label names: in a grid, the one under it or beside it; else the next.
+        /// </summary>
+        private static Element InputOf(Label label, List<Element> inputs)
+        {
+            int row = Grid.GetRow(label), column = Grid.GetColumn(label);
+            return inputs.FirstOrDefault(e => e.Parent == label.Parent && label.Parent is Grid
+                    && ((Grid.GetRow((BindableObject)e) == row + 1 && Grid.GetColumn((BindableObject)e) == column) || (Grid.GetRow((BindableObject)e) == row && Grid.GetColumn((BindableObject)e) > column)))
+                ?? inputs.FirstOrDefault();
+        }
+
+        private static IEnumerable<object> Items(ItemsView view)
+        {
+            return (view.ItemsSource as IEnumerable)?.Cast<object>().ToList() ?? new List<object>();
+        }
+
+        private static string ItemText(ItemsView view, object item)
+        {
+            try
+            {
+                var template = view.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, view) : view.ItemTemplate;
+                if (template?.CreateContent() is View content)
+                {
+                    content.BindingContext = item;
+                    var parts = new List<string>();
+                    CollectTexts(content, parts);
+                    var text = string.Join(" | ", parts.Where(p => !string.IsNullOrWhiteSpace(p)));
+                    if (!string.IsNullOrEmpty(text))
+                        return text;
+                }
+            }
+            catch (Exception)
+            {
+                // As for list rows: the item's text.
+            }
+
+            return item?.ToString();
+        }
+
+        private static bool IsSelected(SelectableItemsView view, object item)
+        {
+            return view.SelectionMode == SelectionMode.Multiple ? view.SelectedItems?.Contains(item) == true : Equals(view.SelectedItem, item);
+        }
+
+        /// <summary>
+        /// A touch on an item: single selection selects it, multiple selection toggles it.
+        /// </summary>
+        private static void Select(SelectableItemsView view, object item)
+        {
+            switch (view.SelectionMode)
+            {
+                case SelectionMode.Single:
+                    view.SelectedItem = item;
+                    break;
+                case SelectionMode.Multiple:
+                    if (!view.SelectedItems.Remove(item))
+                        view.SelectedItems.Add(item);
+                    break;
+                default:
+                    Console.WriteLine("[the list takes no selection]");
                     break;
             }
         }

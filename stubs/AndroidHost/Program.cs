@@ -51,6 +51,7 @@ namespace AndroidHost
 
             while (true)
             {
+                screen.RunPosted();
                 if (!Lines.TryTake(out string line, 100))
                 {
                     if (Lines.IsCompleted)

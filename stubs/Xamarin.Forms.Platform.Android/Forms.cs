@@ -1,5 +1,6 @@
 // Stand-in for Xamarin.Forms' Android platform (Xamarin.Forms.Platform.Android): Forms.Init. There is no
-// Android device here, so Init installs headless platform services: main-thread work runs inline,
+// Android device here, so Init installs headless platform services: main-thread work is posted to the
+// host's main loop as to Android's main looper (inline when no host loop runs, as in tests),
 // timers and the animation ticker run on System.Threading timers, named font sizes are Android's,
 // and Application gets empty system resources. Init may be called with null arguments (tests).
 using System;
@@ -22,6 +23,11 @@ namespace Xamarin.Forms
         public static Context Context { get; private set; }
 
         public static bool IsInitialized { get; private set; }
+
+        /// <summary>
+        /// The host's main loop, when one runs: BeginInvokeOnMainThread posts the work to it.
+        /// </summary>
+        public static Action<Action> MainLooper { get; set; }
 
         public static void Init(Context activity, Bundle bundle)
         {
@@ -56,7 +62,10 @@ namespace Xamarin.Forms
 
             public void BeginInvokeOnMainThread(Action action)
             {
-                action();
+                if (MainLooper != null)
+                    MainLooper(action);
+                else
+                    action();
             }
 
             public Ticker CreateTicker()

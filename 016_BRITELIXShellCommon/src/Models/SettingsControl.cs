@@ -96,9 +96,9 @@ namespace BRITELIX.Shell.Common.Models
                     if (isVisibleObj is bool isVisible)
                     {
                         IsVisible = isVisible;
-                        // Labels change visibility but are never added to or removed from the
-                        // details page's control list.
-                        if ((this.Type != ControlTypes.Label))
+                        // Labels and expand controls change visibility but are never added to or
+                        // removed from the details page's control list (expand controls keep Id 0).
+                        if ((this.Type != ControlTypes.Label) && !(this is SettingsExpandControl))
                         {
                             if (isVisible)
                             {
