@@ -23,6 +23,6 @@ namespace Plugin.DeviceInfo.Abstractions
 
     public enum Idiom
     {
-        Desktop,
+        Phone,
     }
 }

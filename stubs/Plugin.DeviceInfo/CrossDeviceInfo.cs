@@ -1,5 +1,5 @@
 // Stand-in for Plugin.DeviceInfo: answers with this machine: its operating system and version,
-// its name as the model, and the desktop idiom.
+// its name as the model; the idiom is a phone, as the Android host stand-in plays one.
 using System;
 using Plugin.DeviceInfo.Abstractions;
 
@@ -21,7 +21,7 @@ namespace Plugin.DeviceInfo
 
             public string Model => Environment.MachineName;
 
-            public Idiom Idiom => Idiom.Desktop;
+            public Idiom Idiom => Idiom.Phone;
         }
     }
 }

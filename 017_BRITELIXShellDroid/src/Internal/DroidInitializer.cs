@@ -34,6 +34,7 @@ namespace BRITELIX.Shell.Droid.Internal
                 servicesManager.RegisterService<IPrintThermalService, DroidPrintThermalService>();
                 servicesManager.RegisterService<ICardReaderService, DroidCardIoService>();
                 servicesManager.RegisterService<IBarcodeScannerService, NativeBarcodeScannerService>();
+                servicesManager.RegisterService<IPassportScannerService, PelmerelPassportScannerService>();
 
                 // The null-conditional is redundant here, since the container was already
                 // dereferenced above; a missing settings manager ends setup quietly.
