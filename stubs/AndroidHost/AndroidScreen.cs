@@ -150,27 +150,10 @@ namespace AndroidHost
                 sb.AppendLine($"{indent}  [toolbar] {item.Text}");
             }
 
-            switch (page)
-            {
-                case NavigationPage navigation:
-                    if (navigation.CurrentPage != null)
-                        RenderPage(navigation.CurrentPage, sb, indent + "  ");
-                    break;
-                case FlyoutPage flyout:
-                    if (flyout.IsPresented && flyout.Flyout != null)
-                        RenderPage(flyout.Flyout, sb, indent + "  ");
-                    if (flyout.Detail != null)
-                        RenderPage(flyout.Detail, sb, indent + "  ");
-                    break;
-                case MultiPage<Page> multi:
-                    if (multi.CurrentPage != null)
-                        RenderPage(multi.CurrentPage, sb, indent + "  ");
-                    break;
-                case ContentPage content:
-                    if (content.Content != null)
-                        RenderView(content.Content, sb, indent + "  ");
-                    break;
-            }
+            foreach (var inner in InnerPages(page))
+                RenderPage(inner, sb, indent + "  ");
+            if (page is ContentPage content && content.Content != null)
+                RenderView(content.Content, sb, indent + "  ");
         }
 
         private void RenderView(Element element, StringBuilder sb, string indent)
@@ -327,42 +310,31 @@ namespace AndroidHost
 
         private static IEnumerable<Element> Elements(Page page)
         {
-            switch (page)
-            {
-                case NavigationPage navigation:
-                    return navigation.CurrentPage == null ? Enumerable.Empty<Element>() : Elements(navigation.CurrentPage);
-                case FlyoutPage flyout:
-                    return (flyout.IsPresented && flyout.Flyout != null ? Elements(flyout.Flyout) : Enumerable.Empty<Element>())
-                        .Concat(flyout.Detail != null ? Elements(flyout.Detail) : Enumerable.Empty<Element>());
-                case MultiPage<Page> multi:
-                    return multi.CurrentPage == null ? Enumerable.Empty<Element>() : Elements(multi.CurrentPage);
-                case ContentPage content:
-                    return content.Content == null ? Enumerable.Empty<Element>() : Descendants(content.Content);
-                default:
-                    return Enumerable.Empty<Element>();
-            }
+            return Pages(page).OfType<ContentPage>().Where(c => c.Content != null).SelectMany(c => Descendants(c.Content));
         }
 
         private static IEnumerable<Page> Pages(Page page)
         {
-            yield return page;
-            IEnumerable<Page> inner = Enumerable.Empty<Page>();
+            return new[] { page }.Concat(InnerPages(page).SelectMany(Pages));
+        }
+
+        /// <summary>
+        /// The pages on screen inside a container page: a navigation page's current page, a
+        /// flyout's menu (while presented) and detail, a tabbed page's current page.
+        /// </summary>
+        private static IEnumerable<Page> InnerPages(Page page)
+        {
             switch (page)
             {
-                case NavigationPage navigation when navigation.CurrentPage != null:
-                    inner = Pages(navigation.CurrentPage);
-                    break;
+                case NavigationPage navigation:
+                    return new[] { navigation.CurrentPage }.Where(p => p != null);
                 case FlyoutPage flyout:
-                    inner = (flyout.IsPresented && flyout.Flyout != null ? Pages(flyout.Flyout) : Enumerable.Empty<Page>())
-                        .Concat(flyout.Detail != null ? Pages(flyout.Detail) : Enumerable.Empty<Page>());
-                    break;
-                case MultiPage<Page> multi when multi.CurrentPage != null:
-                    inner = Pages(multi.CurrentPage);
-                    break;
+                    return new[] { flyout.IsPresented ? flyout.Flyout : null, flyout.Detail }.Where(p => p != null);
+                case MultiPage<Page> multi:
+                    return new[] { multi.CurrentPage }.Where(p => p != null);
+                default:
+                    return Enumerable.Empty<Page>();
             }
-
-            foreach (var p in inner)
-                yield return p;
         }
 
         private static IEnumerable<Element> Descendants(Element element)
