@@ -87,6 +87,8 @@ namespace BRITELIX.Shell.Tests
             var details = (SettingsDetailsPageViewModel)detailsPage.BindingContext;
             Assert.Equal(entry.DisplayName, details.DisplayName, ignoreCase: true);
             Assert.NotEmpty(details.SettingsControls);
+            var emulation = details.SettingsControls.Single(c => c.PropertyTarget.Name == nameof(MobileUniversalThermalPrintConfiguration.Emulation));
+            Assert.Equal(ControlTypes.Select, emulation.Type);
 
             details.GoBack.Execute();
             await ShellApp.WaitForPage<SettingsPage>();

@@ -473,9 +473,9 @@ namespace BRITELIX.Shell.Common.ViewModels
                     }
                     else
                     {
-                        if (propertyAttribute.PropertyType == PropertyTypes.Composite)
+                        if (propertyAttribute.PropertyType == PropertyTypes.Composite || propertyAttribute.PropertyType == PropertyTypes.Choice)
                         {
-                            // Composite properties take their choices from the "<Name>Values"
+                            // Composite and Choice properties take their choices from the "<Name>Values"
                             // sibling, e.g. SelectedCompany reads CompanyValues. A missing sibling
                             // or a value that is not an IList leaves valuesList null, and a string
                             // property then falls back to a text box.
