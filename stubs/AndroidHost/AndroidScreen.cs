@@ -2,9 +2,10 @@
 // Android would (OnCreate, OnStart, OnResume), shows the page on screen as text and turns typed
 // commands into the screen's touches: tap (buttons, toolbar items, list rows and the buttons in
 // them, tabs, tappable views), type (an entry by its placeholder, or the input a list row's label
-// names), back, and scan for the camera of the ZXing scanner view; web plays the web app's side of
-// the JS bridge of the page's web view. Work the app posts to the main thread runs on the host's
-// thread between touches, as on Android's main looper. Nothing is drawn beyond that text.
+// names), back, and scan for the camera of the ZXing scanner view; card plays card.io's scan
+// activity answering the pending activity result; web plays the web app's side of the JS bridge of
+// the page's web view. Work the app posts to the main thread runs on the host's thread between
+// touches, as on Android's main looper. Nothing is drawn beyond that text.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,6 +17,7 @@ using Android.Webkit;
 using BRITELIX.Shell.Droid;
 using BRITELIX.Shell.Droid.Renderer;
 using BRITELIX.Shell.Views;
+using Card.IO;
 using Java.Interop;
 using Xamarin.Forms;
 using ZXing.Net.Mobile.Forms;
@@ -389,11 +391,14 @@ namespace AndroidHost
                     var result = ZXingScannerView.ScanImageFile(argument);
                     Console.WriteLine(result == null ? "[scan] no barcode found" : $"[scan] {result.BarcodeFormat}: {result.Text}");
                     return true;
+                case "card":
+                    Card(argument);
+                    return true;
                 case "web":
                     Web(argument);
                     return true;
                 default:
-                    Console.WriteLine("commands: tap <button text> | type <entry placeholder> <text> | back | scan <image file> | web <event json> | quit");
+                    Console.WriteLine("commands: tap <button text> | type <entry placeholder> <text> | back | scan <image file> | card <number> <MM/YYYY> <holder name> | web <event json> | quit");
                     return true;
             }
         }
@@ -484,6 +489,27 @@ namespace AndroidHost
             {
                 typeof(TapGestureRecognizer).GetMethod("SendTapped", Instance)?.Invoke(recognizer, new object[] { view });
             }
+        }
+
+        /// <summary>
+        /// "card 4111111111111111 12/2030 JOHN SMITH": what card.io's scan activity hands back: the
+        /// pending activity result (the request code and intent of the last StartActivityForResult)
+        /// with the card as its scan result extra, through MainActivity.OnActivityResult.
+        /// </summary>
+        private void Card(string argument)
+        {
+            var parts = argument.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            var expiry = parts.Length < 2 ? new string[0] : parts[1].Split('/');
+            var intent = Activity.PendingIntent;
+            if (intent == null || expiry.Length != 2 || !int.TryParse(expiry[0], out int month) || !int.TryParse(expiry[1], out int year))
+            {
+                Console.WriteLine(intent == null ? "no activity waits for a result" : "card <number> <MM/YYYY> <holder name>");
+                return;
+            }
+
+            Activity.PendingIntent = null;
+            intent.PutExtra(CardIOActivity.ExtraScanResult, new CreditCard { CardNumber = parts[0], ExpiryMonth = month, ExpiryYear = year, CardholderName = parts.Length > 2 ? parts[2] : null });
+            Call(Activity, "OnActivityResult", new object[] { Activity.PendingRequestCode, Android.App.Result.Ok, intent });
         }
 
         /// <summary>

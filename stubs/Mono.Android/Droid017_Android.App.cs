@@ -45,7 +45,14 @@ namespace Android.App {
 		public virtual void OnBackPressed () => Finish ();
 		public virtual void Finish () => IsFinishing = true;
 
-		// No other activity can be started here, so no result ever comes back.
-		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode) { }
+		// No other activity runs here: the request waits until the host answers it through OnActivityResult.
+		public Android.Content.Intent PendingIntent { get; set; }
+		public int PendingRequestCode { get; private set; }
+
+		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode)
+		{
+			PendingIntent = intent;
+			PendingRequestCode = requestCode;
+		}
 	}
 }

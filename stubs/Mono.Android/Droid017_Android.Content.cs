@@ -17,6 +17,7 @@ namespace Android.Content {
 
 		public virtual Intent PutExtra (string name, bool value) { extras [name] = value; return this; }
 		public virtual Intent PutExtra (string name, int value) { extras [name] = value; return this; }
+		public virtual Intent PutExtra (string name, IParcelable value) { extras [name] = value; return this; }
 
 		public virtual IParcelable GetParcelableExtra (string name)
 		{

@@ -1,6 +1,7 @@
 // Stand-in for the card.io Android binding (Xamarin.CardIO.Android: namespace Card.IO), the parts that
 // part 017 uses: the scan activity's intent extra names and the scanned card. There is no camera
-// and no Android runtime on this host, so the activity never runs and no card is ever scanned.
+// and no Android runtime on this host, so the activity never runs: the host's card command hands
+// back the card a scan would give, as the activity's result.
 using Android.OS;
 
 namespace Card.IO

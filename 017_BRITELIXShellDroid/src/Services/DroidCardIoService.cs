@@ -155,7 +155,7 @@ namespace BRITELIX.Shell.Droid.Services
                         }
                     }
 
-                    byte[] encryptedData = (publicKey?.PublicKey?.Key as RSACryptoServiceProvider)?.Encrypt(Encoding.ASCII.GetBytes(plainCC), false);
+                    byte[] encryptedData = publicKey?.GetRSAPublicKey()?.Encrypt(Encoding.ASCII.GetBytes(plainCC), RSAEncryptionPadding.Pkcs1);
 
                     if (encryptedData != null)
                     {
