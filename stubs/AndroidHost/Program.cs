@@ -45,6 +45,7 @@ namespace AndroidHost
 
             var screen = new AndroidScreen();
             UserDialogs.AnswerProvider = dialog => Answer(screen);
+            Xamarin.Forms.Platform.Android.Platform.AnswerProvider = dialog => Answer(screen);
 
             screen.Start();
             Show(screen);

@@ -1,5 +1,6 @@
 // Stand-in for the Android host (Mono.Android's Android.Content): there is no Android runtime here.
-// Only the members the bindings call are present; they answer default values.
+// Only the members the bindings call are present; they answer default values, except that
+// GetSystemService (PrintService) gives the print manager (Android.Print).
 using System;
 using Android.Runtime;
 
@@ -17,7 +18,7 @@ namespace Android.Content {
 		public virtual Java.IO.File CacheDir => null;
 		public virtual Java.IO.File FilesDir => null;
 		public virtual Java.IO.File GetExternalFilesDir (string type) => null;
-		public virtual Java.Lang.Object GetSystemService (string name) => null;
+		public virtual Java.Lang.Object GetSystemService (string name) => name == PrintService ? new Android.Print.PrintManager () : null;
 		public virtual string GetString (int resId) => null;
 	}
 

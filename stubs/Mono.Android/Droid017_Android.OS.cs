@@ -44,7 +44,9 @@ namespace Android.OS {
 
 	[Register ("android/os/ParcelFileDescriptor", DoNotGenerateAcw = true)]
 	public class ParcelFileDescriptor : Java.Lang.Object {
+		readonly Java.IO.FileDescriptor fileDescriptor;
+		internal ParcelFileDescriptor (Java.IO.FileDescriptor fileDescriptor) { this.fileDescriptor = fileDescriptor; }
 		protected ParcelFileDescriptor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public virtual Java.IO.FileDescriptor FileDescriptor => null;
+		public virtual Java.IO.FileDescriptor FileDescriptor => fileDescriptor;
 	}
 }

@@ -1,5 +1,7 @@
 // Stand-in for the Android host (Mono.Android's Android.Print, the parts that part 017 uses): there is
-// no Android runtime and no print service here, so a print request starts no job.
+// no Android runtime and no printer here. PrintManager.Print takes the job as the print service does:
+// the adapter lays the document out and writes it to a spool file; one console line names the job,
+// the document and that file, and the job is returned. Nothing is rendered or sent to a printer.
 using System;
 using Android.OS;
 using Android.Runtime;
@@ -76,7 +78,32 @@ namespace Android.Print {
 
 	[Register ("android/print/PrintManager", DoNotGenerateAcw = true)]
 	public sealed class PrintManager : Java.Lang.Object {
+		internal PrintManager () { }
 		public PrintManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public PrintJob Print (string printJobName, PrintDocumentAdapter documentAdapter, PrintAttributes attributes) => null;
+
+		public PrintJob Print (string printJobName, PrintDocumentAdapter documentAdapter, PrintAttributes attributes)
+		{
+			var layout = new LayoutResult ();
+			documentAdapter.OnLayout (null, attributes, new CancellationSignal (), layout, null);
+			var spool = System.IO.Path.GetTempFileName ();
+			var write = new WriteResult ();
+			using (var file = System.IO.File.OpenWrite (spool))
+				documentAdapter.OnWrite (new [] { PageRange.AllPages }, new ParcelFileDescriptor (new Java.IO.FileDescriptor (file)), new CancellationSignal (), write);
+			var written = write.Finished ? $"{new System.IO.FileInfo (spool).Length} bytes spooled to {spool}" : "the document was not written";
+			Console.WriteLine ($"[print] {printJobName}: {layout.Info?.Name}, {written}");
+			return new PrintJob (IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+		}
+
+		class LayoutResult : PrintDocumentAdapter.LayoutResultCallback {
+			public LayoutResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+			public PrintDocumentInfo Info { get; private set; }
+			public override void OnLayoutFinished (PrintDocumentInfo info, bool changed) { Info = info; }
+		}
+
+		class WriteResult : PrintDocumentAdapter.WriteResultCallback {
+			public WriteResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+			public bool Finished { get; private set; }
+			public override void OnWriteFinished (PageRange[] pages) { Finished = true; }
+		}
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for the Android host (Mono.Android's Java.IO file streams, which part 017 uses): there is no
-// Java VM here, so the streams are empty peers.
+// Java VM here, so the streams read and write the files through .NET; a FileDescriptor holds the
+// stream of a file that the print service stand-in opened.
 using System;
 using Android.Runtime;
 
@@ -8,18 +9,44 @@ namespace Java.IO {
 	[Register ("java/io/FileDescriptor", DoNotGenerateAcw = true)]
 	public sealed class FileDescriptor : Java.Lang.Object {
 		public FileDescriptor () { }
+		internal FileDescriptor (System.IO.Stream stream) { Stream = stream; }
+		internal System.IO.Stream Stream { get; }
 	}
 
 	[Register ("java/io/FileInputStream", DoNotGenerateAcw = true)]
 	public class FileInputStream : InputStream {
-		public FileInputStream (string name) { }
+		readonly System.IO.Stream stream;
+
+		public FileInputStream (string name)
+		{
+			try {
+				stream = System.IO.File.OpenRead (name);
+			} catch (System.IO.IOException e) {
+				throw new FileNotFoundException (e.Message);
+			}
+		}
+
 		protected FileInputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public override int Read (byte[] b)
+		{
+			int read = stream.Read (b, 0, b.Length);
+			return read > 0 ? read : -1;
+		}
+
+		public override void Close () => stream?.Dispose ();
 	}
 
 	[Register ("java/io/FileOutputStream", DoNotGenerateAcw = true)]
 	public class FileOutputStream : OutputStream {
-		public FileOutputStream (FileDescriptor fdObj) { }
+		readonly System.IO.Stream stream;
+
+		public FileOutputStream (FileDescriptor fdObj) { stream = fdObj.Stream; }
 		protected FileOutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public override void Write (byte[] b, int off, int len) => stream.Write (b, off, len);
+
+		public override void Close () => stream?.Dispose ();
 	}
 
 	[Register ("java/io/FileNotFoundException", DoNotGenerateAcw = true)]

@@ -4,8 +4,14 @@
 // element to it with SetElement, and disposes it when the element leaves the screen. Elements with
 // no registered renderer get none, since nothing is drawn here. There is no Java side here: a
 // renderer that fails on a JNI stand-in's null or zero answer is written to the console and the app
-// goes on without it.
+// goes on without it. A page on screen is platform-enabled, so its DisplayActionSheet and DisplayAlert
+// reach the platform (Forms sends them through MessagingCenter); each is written to the console as
+// "[kind] title | message [buttons]", as the Acr.UserDialogs stand-in writes its dialogs, and
+// AnswerProvider, which the host may set, is given that text and returns the label of the button
+// pressed. With no provider, or a null answer, an action sheet is answered with its cancel button
+// and an alert with its accept button; an alert with one button is acknowledged at once.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Android.Content;
@@ -27,6 +33,11 @@ namespace Xamarin.Forms.Platform.Android
         readonly Context _context;
         Page _mainPage;
 
+        /// <summary>
+        /// Given the dialog as written, returns the label of the button pressed.
+        /// </summary>
+        public static Func<string, string> AnswerProvider { get; set; }
+
         internal Platform(Context context, Application application)
         {
             _context = context;
@@ -39,6 +50,8 @@ namespace Xamarin.Forms.Platform.Android
             application.DescendantRemoved += (sender, e) => RemoveRenderer(e.Element);
             application.ModalPushed += (sender, e) => AddRenderers(e.Modal);
             application.ModalPopped += (sender, e) => RemoveRenderers(e.Modal);
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, (sender, args) => ShowActionSheet(args));
+            MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (sender, args) => ShowAlert(args));
 
             SetPage(application.MainPage);
             foreach (var modal in application.MainPage?.Navigation.ModalStack ?? Enumerable.Empty<Page>())
@@ -90,6 +103,8 @@ namespace Xamarin.Forms.Platform.Android
 
         void AddRenderer(Element element)
         {
+            if (element is Page page)
+                page.IsPlatformEnabled = true;
             if (!(element is VisualElement visual) || GetRenderer(visual) != null)
                 return;
 
@@ -110,6 +125,9 @@ namespace Xamarin.Forms.Platform.Android
             if (!(element is VisualElement visual))
                 return;
 
+            if (visual is Page)
+                visual.IsPlatformEnabled = false;
+
             var renderer = GetRenderer(visual);
             if (renderer == null)
                 return;
@@ -123,6 +141,27 @@ namespace Xamarin.Forms.Platform.Android
             {
                 Log(visual, e);
             }
+        }
+
+        static void ShowActionSheet(ActionSheetArguments args)
+        {
+            var buttons = args.Buttons.Concat(new[] { args.Destruction, args.Cancel }).Where(b => b != null).ToList();
+            var answer = AnswerProvider?.Invoke(Show("action sheet", args.Title, null, buttons))?.Trim();
+            args.SetResult(buttons.FirstOrDefault(b => string.Equals(b, answer, StringComparison.OrdinalIgnoreCase)) ?? args.Cancel);
+        }
+
+        static void ShowAlert(AlertArguments args)
+        {
+            var text = Show("alert", args.Title, args.Message, new[] { args.Accept, args.Cancel }.Where(b => b != null));
+            var answer = args.Accept == null ? null : AnswerProvider?.Invoke(text);
+            args.SetResult(args.Accept != null && (answer == null || string.Equals(answer.Trim(), args.Accept, StringComparison.OrdinalIgnoreCase)));
+        }
+
+        static string Show(string kind, string title, string message, IEnumerable<string> buttons)
+        {
+            var text = $"[{kind}] {title} | {message} [{string.Join("] [", buttons)}]";
+            Console.WriteLine(text);
+            return text;
         }
 
         static void Log(VisualElement element, Exception e)

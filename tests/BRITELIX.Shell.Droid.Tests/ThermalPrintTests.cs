@@ -36,15 +36,25 @@ namespace BRITELIX.Shell.Droid.Tests
             _app = app;
         }
 
-        private IPrintThermalService PrinterAt(int port)
+        private IPrintThermalService PrinterAt(params int[] ports)
         {
             var settings = ((PrismApplicationBase)Application.Current).Container.GetContainer().Resolve<ISettingsManager>();
             var configuration = settings.GetConfiguration<MobileUniversalThermalPrintConfiguration>();
             configuration.Emulation = PrinterEmulation.Epson.ToString();
             configuration.ConnectionMode = PrinterConnectionMode.WiFi.ToString();
-            configuration.EpsonPrinterSettings = JsonConvert.SerializeObject(new[] { new { PrinterName = "Desk", IPAddress = "127.0.0.1", Port = port.ToString() } });
+            configuration.EpsonPrinterSettings = JsonConvert.SerializeObject(ports.Select((port, i) => new { PrinterName = "Desk " + (i + 1), IPAddress = "127.0.0.1", Port = port.ToString() }));
             Assert.True(configuration.EpsonPrinterSettingsVisibility);
             return _app.Service<IPrintThermalService>();
+        }
+
+        private static async Task<byte[]> ReceivedBy(TcpListener listener)
+        {
+            using (var client = await listener.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(20)))
+            using (var buffer = new MemoryStream())
+            {
+                await client.GetStream().CopyToAsync(buffer);
+                return buffer.ToArray();
+            }
         }
 
         private ThermalPrintJob Job(string layout)
@@ -69,13 +79,7 @@ namespace BRITELIX.Shell.Droid.Tests
 
                 printer.Print(Job("<center><b>TAX FREE</b></center>\nForm 42<tearoff/>"));
 
-                byte[] received;
-                using (var client = await listener.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(20)))
-                using (var buffer = new MemoryStream())
-                {
-                    await client.GetStream().CopyToAsync(buffer);
-                    received = buffer.ToArray();
-                }
+                byte[] received = await ReceivedBy(listener);
 
                 Assert.Equal("printed", await done.Task.WaitAsync(TimeSpan.FromSeconds(20)));
                 printer.OnThermalPrintingSuccess -= success;
@@ -90,6 +94,40 @@ namespace BRITELIX.Shell.Droid.Tests
             finally
             {
                 listener.Stop();
+            }
+        }
+
+        [Fact]
+        public async Task OfTwoPrintersTheOneChosenInTheSheetPrints()
+        {
+            var first = new TcpListener(IPAddress.Loopback, 0);
+            var second = new TcpListener(IPAddress.Loopback, 0);
+            first.Start();
+            second.Start();
+            var shown = new List<string>();
+            Xamarin.Forms.Platform.Android.Platform.AnswerProvider = dialog => { shown.Add(dialog); return "Desk 2"; };
+            try
+            {
+                var printer = PrinterAt(((IPEndPoint)first.LocalEndpoint).Port, ((IPEndPoint)second.LocalEndpoint).Port);
+                var done = new TaskCompletionSource<bool>();
+                EventHandler<EvtThermalPrintingSuccess> success = (s, e) => done.TrySetResult(true);
+                printer.OnThermalPrintingSuccess += success;
+
+                printer.Print(Job("Form 44"));
+
+                var received = await ReceivedBy(second);
+                Assert.True(await done.Task.WaitAsync(TimeSpan.FromSeconds(20)));
+                printer.OnThermalPrintingSuccess -= success;
+
+                Assert.Contains(shown, d => d.Contains(i18n.SelectPrinter) && d.Contains("Desk 1"));
+                Assert.Contains("Form 44", Encoding.ASCII.GetString(received));
+                Assert.False(first.Pending());
+            }
+            finally
+            {
+                Xamarin.Forms.Platform.Android.Platform.AnswerProvider = null;
+                first.Stop();
+                second.Stop();
             }
         }
 
