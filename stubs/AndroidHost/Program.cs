@@ -1,20 +1,20 @@
 // The Android host's stand-in, the program the README starts (dotnet run --project stubs/AndroidHost):
 // starts the app as Android would, prints each screen as text and reads the screen's touches from
 // standard input, one command a line; the end of input quits. A dialog that waits for an answer
-// (Acr.UserDialogs stand-in) takes the next line as the label of the button pressed. When nothing
-// listens at the API gateway address that the app's settings name, the sign-in service's stand-in
-// (MelsatixGateway) is started there first, so that a user can log in.
+// (Acr.UserDialogs stand-in) takes the next line as the label of the button pressed. The stand-ins
+// of the remote services (MelsatixGateway: web API, issuing configuration host, web app's info) are
+// started first at the addresses that the app's shipped settings name, each where nothing listens yet.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
-using BRITELIX.Shell.Common.Models;
 using BRITELIX.Shell.Common.Services;
 using MelsatixGateway;
-using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Plugin.EmbeddedResource;
 
 namespace AndroidHost
@@ -41,7 +41,7 @@ namespace AndroidHost
             }) { IsBackground = true };
             reader.Start();
 
-            StartSignInService();
+            StartRemoteServices();
 
             var screen = new AndroidScreen();
             UserDialogs.AnswerProvider = dialog => Answer(screen);
@@ -99,21 +99,37 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// The API gateway address that the app's shipped settings (ICWebApiConfig.json) name.
+        /// A setting of the app's shipped configuration file (Assets/Configuration of BRITELIX.Shell.Common).
         /// </summary>
-        public static string WebApiBaseUrl()
+        private static string ShippedSetting(string file, string name)
         {
-            var json = ResourceLoader.GetEmbeddedResourceString(typeof(ApiGatewayService).Assembly, "Assets.Configuration.ICWebApiConfig.json");
-            return JsonConvert.DeserializeObject<ICWebApiConfig>(json).BaseUrl;
+            var json = ResourceLoader.GetEmbeddedResourceString(typeof(ApiGatewayService).Assembly, "Assets.Configuration." + file);
+            return (string)JObject.Parse(json)[name];
         }
 
-        private static void StartSignInService()
+        /// <summary>
+        /// Starts the stand-ins of the remote services at the addresses that the shipped settings name
+        /// (ICWebApiConfig.json, OfflineIssuingConfig.json, IC2WebConfig.json), each only where
+        /// nothing listens yet, and returns those it started.
+        /// </summary>
+        public static List<LoopbackService> StartRemoteServices()
         {
-            var address = WebApiBaseUrl();
+            var started = new List<LoopbackService>();
+            Start(started, () => new WebApiService(ShippedSetting("ICWebApiConfig.json", "BaseUrl")),
+                "MELSATIX web API: any user name with a password signs in; desk configuration, offline uploads, payment targets");
+            Start(started, () => new IssuingConfigurationHost(ShippedSetting("OfflineIssuingConfig.json", "IssuingConfigBaseUri")),
+                "issuing configuration host: layouts, refund manual, document ids, counters");
+            Start(started, () => new WebAppInfoService(ShippedSetting("IC2WebConfig.json", "BaseUrl")), "IC2 web app: appinfo");
+            return started;
+        }
+
+        private static void Start(List<LoopbackService> started, Func<LoopbackService> create, string what)
+        {
             try
             {
-                var service = new SignInService(address);
-                Console.WriteLine($"[stand-in] MELSATIX sign-in service at {service.BaseUrl}: any user name with a password signs in");
+                var service = create();
+                started.Add(service);
+                Console.WriteLine($"[stand-in] {what}, at {service.BaseUrl}");
             }
             catch (Exception e) when (e is HttpListenerException || e is SocketException)
             {

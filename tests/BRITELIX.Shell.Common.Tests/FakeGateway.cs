@@ -9,14 +9,14 @@ namespace BRITELIX.Shell.Common.Tests
 {
     /// <summary>
     /// Stands in for the API gateway at the address the shipped ICWebApiConfig.json names
-    /// (127.0.0.1:8081): answers each request path with the JSON the test gives for it.
+    /// (127.0.0.1:8081): answers each request path with the JSON the test gives for it, for the
+    /// replies the MelsatixGateway stand-in does not give (a refused login, an offline payment target).
     /// </summary>
     internal sealed class FakeGateway : IDisposable
     {
         public const string BaseUrl = "http://127.0.0.1:8081/";
         private readonly HttpListener _listener = new HttpListener();
         private readonly Dictionary<string, string> _replies;
-        public readonly List<string> Requests = new List<string>();
 
         public FakeGateway(Dictionary<string, string> replies)
         {
@@ -35,7 +35,6 @@ namespace BRITELIX.Shell.Common.Tests
                 catch { return; }
 
                 var path = context.Request.Url.AbsolutePath;
-                lock (Requests) Requests.Add(path);
                 using (var reader = new StreamReader(context.Request.InputStream)) await reader.ReadToEndAsync();
                 var found = _replies.TryGetValue(path, out var reply);
                 var bytes = Encoding.UTF8.GetBytes(found ? reply : "{}");

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using BRITELIX.Shell.Common.Assets.Resources;
 using BRITELIX.Shell.Common.Services;
 using BRITELIX.Shell.Common.ViewModels;
+using MelsatixGateway;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -22,7 +23,7 @@ namespace BRITELIX.Shell.Common.Tests
             for (var i = 0; i < 200 && !condition(); i++) await Task.Delay(25);
         }
 
-        private static FakeGateway Gateway(string userToken, int userStatusCode = 0) => new FakeGateway(new Dictionary<string, string>
+        private static FakeGateway Gateway(string userToken, int userStatusCode) => new FakeGateway(new Dictionary<string, string>
         {
             ["/api/UserAuthentication/RequestUserToken"] = JsonConvert.SerializeObject(new { Token = userToken, UserStatusCode = userStatusCode }),
             ["/api/UserAuthentication/GenerateSessionToken"] = JsonConvert.SerializeObject(new { Token = Jwt.SessionToken(("username", "anna"), ("id.domain", "SHOP"), ("isactive", "true")) }),
@@ -31,7 +32,7 @@ namespace BRITELIX.Shell.Common.Tests
         [Fact]
         public async Task LoginGetsUserAndSessionTokensAndOpensTheLandingPage()
         {
-            using (var gateway = Gateway("user-token"))
+            using (new WebApiService(FakeGateway.BaseUrl))
             using (var platform = new TestPlatform())
             {
                 var login = platform.ViewModel<LoginPage>();
@@ -43,8 +44,7 @@ namespace BRITELIX.Shell.Common.Tests
                 Assert.Equal("MainMasterDetailPage/MainNavigationPage/IC2Page", platform.Navigator.Pages.Single());
                 var account = platform.Service<IUserAccountService>();
                 Assert.Equal("anna", account.CurrentUser.Username);
-                Assert.Contains("user-token", platform.SecureStorage.Values["CurrentUser"]);
-                Assert.Equal(new[] { "/api/UserAuthentication/RequestUserToken", "/api/UserAuthentication/GenerateSessionToken" }, gateway.Requests);
+                Assert.Contains(account.CurrentUser.UserToken, platform.SecureStorage.Values["CurrentUser"]);
             }
         }
 

@@ -1,11 +1,9 @@
 using System;
-using System.Collections.Concurrent;
 using System.IO;
-using System.IO.Compression;
-using System.Net;
 using System.Text;
 using System.Threading.Tasks;
 using CyroNia.OfflineIssuing;
+using MelsatixGateway;
 using Newtonsoft.Json;
 using Unity;
 using Xunit;
@@ -18,8 +16,8 @@ namespace BRITELIX.Shell.Tests
 {
     /// <summary>
     /// The offline jobs from the offline status report, with the offline issuing library as the
-    /// app registers it, against the web API and issuing configuration hosts that the shipped
-    /// settings name on this machine.
+    /// app registers it, against the stand-ins (MelsatixGateway) of the web API and issuing
+    /// configuration host at the addresses that the shipped settings name on this machine.
     /// </summary>
     public class OfflineJobTests
     {
@@ -58,19 +56,29 @@ namespace BRITELIX.Shell.Tests
         [Fact]
         public async Task Upload_SendsTheFormsIssuedOffline_AndTheReportShowsAllUploaded()
         {
-            using (var hosts = new OfflineHosts())
+            using (new OfflineHosts())
             {
                 await SignIn();
                 await Initialize();
-                ShellApp.Container.Resolve<IConfigurationReader>().ConfigurationInfo.FinancialIntermediaryTaxIdentificationNumber = "509999999";
                 var issued = ShellApp.Container.Resolve<IOfflineIssuing>().Issue(Form());
                 var service = Services.GetService<IOfflineStatusReportService>();
                 Assert.Equal(1, service.CountOfflineTransactions());
+                var console = Console.Out;
+                var written = new StringWriter();
+                Console.SetOut(TextWriter.Synchronized(written));
 
-                var uploaded = await service.Upload(new OfflineConfigurationOptions { ShopId = 100, DeskId = 1, AuthenticationToken = Session });
+                try
+                {
+                    var uploaded = await service.Upload(new OfflineConfigurationOptions { ShopId = 100, DeskId = 1, AuthenticationToken = Session });
 
-                Assert.Equal((1, 0), (uploaded.Uploaded, uploaded.Remaining));
-                Assert.Contains(hosts.Uploads, upload => upload.Contains(issued.NumericDocIdentifier));
+                    Assert.Equal((1, 0), (uploaded.Uploaded, uploaded.Remaining));
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+
+                Assert.Contains("document " + issued.NumericDocIdentifier + " uploaded", written.ToString());
                 var report = ShellApp.Container.Resolve<MobileOfflineStatusReportContentViewModel>();
                 await report.UploadTask;
                 Assert.Equal(OfflineStepResult.ResultEnum.UpToDate, report.UploadTransactionsStatus.Result);
@@ -117,7 +125,7 @@ namespace BRITELIX.Shell.Tests
         {
             var form = new TaxFreeFormInput
             {
-                Shop = new ShopInput { ShopId = 100, DeskId = 1, ShopCountryCode = 620, ShopAssistant = "Ana" },
+                Shop = new ShopInput { ShopId = 100, DeskId = 1, ShopCountryCode = 372, ShopAssistant = "Ana" },
                 Refund = new RefundInput { ServiceId = 10 },
                 Purchase = new PurchaseInput { PurchaseDate = DateTime.Today },
                 ShopInvoiceNumber = "INV-1",
@@ -137,74 +145,19 @@ namespace BRITELIX.Shell.Tests
         private static string Part(object o) => Convert.ToBase64String(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(o))).TrimEnd('=').Replace('+', '-').Replace('/', '_');
 
         /// <summary>
-        /// The web API (127.0.0.1:8081, as ICWebApiConfig.json names it) and the issuing
-        /// configuration host (127.0.0.1:8085, as OfflineIssuingConfig.json names it), serving the
-        /// offline library's test data: the desk configuration only for the signed-in user's
-        /// session, and recording the uploads.
+        /// The stand-ins of the web API (127.0.0.1:8081, as ICWebApiConfig.json names it) and of the
+        /// issuing configuration host (127.0.0.1:8085, as OfflineIssuingConfig.json names it), with
+        /// their own data; afterwards the user is logged out and the desk is no longer ready.
         /// </summary>
         private sealed class OfflineHosts : IDisposable
         {
-            private readonly HttpListener _listener = new HttpListener();
-
-            public ConcurrentQueue<string> Uploads { get; } = new ConcurrentQueue<string>();
-
-            public OfflineHosts()
-            {
-                _listener.Prefixes.Add("http://127.0.0.1:8081/");
-                _listener.Prefixes.Add("http://127.0.0.1:8085/");
-                _listener.Start();
-                Task.Run(Serve);
-            }
-
-            private async Task Serve()
-            {
-                while (_listener.IsListening)
-                {
-                    HttpListenerContext context;
-                    try { context = await _listener.GetContextAsync(); } catch { return; }
-                    var request = context.Request;
-                    var path = request.Url.AbsolutePath;
-                    string body;
-                    using (var reader = new StreamReader(request.InputStream)) body = await reader.ReadToEndAsync();
-
-                    if (path == "/api/UserAuthentication/RequestUserToken") body = JsonConvert.SerializeObject(new { Token = "user-token", UserStatusCode = 0 });
-                    else if (path == "/api/UserAuthentication/GenerateSessionToken") body = JsonConvert.SerializeObject(new { Token = Session });
-                    else if (path.StartsWith("/api/TfsIssuingService/DeskConfiguration/100/1")) body = request.Headers["GB-SessionToken"] == Session ? Read("DeskConfiguration.json") : null;
-                    else if (path.StartsWith("/api/TfsIssuingService/Offline")) { Uploads.Enqueue(body); body = "{}"; }
-                    else if (path == "/layouts") body = Read("Layouts.json");
-                    else if (path.StartsWith("/layouts/")) body = Read(path.Substring("/layouts/".Length));
-                    else if (path == "/erm") body = Compressed(Read("RefundManual.json"));
-                    else if (path.StartsWith("/ecb/")) body = Compressed(Read("DocumentIds.json"));
-                    else if (path == "/counter") body = JsonConvert.SerializeObject(new { Key = request.QueryString["key"], RangeStart = 1, RangeEnd = int.Parse(request.QueryString["count"]) });
-                    else body = null;
-
-                    context.Response.StatusCode = body == null ? 401 : 200;
-                    var bytes = Encoding.UTF8.GetBytes(body ?? "{}");
-                    context.Response.ContentType = "application/json";
-                    await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length);
-                    context.Response.Close();
-                }
-            }
-
-            private static string Read(string name) => File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Data", name));
-
-            private static string Compressed(string text)
-            {
-                using (var output = new MemoryStream())
-                {
-                    using (var zip = new GZipStream(output, CompressionMode.Compress))
-                    {
-                        var bytes = Encoding.UTF8.GetBytes(text);
-                        zip.Write(bytes, 0, bytes.Length);
-                    }
-
-                    return JsonConvert.SerializeObject(new { Value = Convert.ToBase64String(output.ToArray()) });
-                }
-            }
+            private readonly WebApiService _webApi = new WebApiService("http://127.0.0.1:8081/");
+            private readonly IssuingConfigurationHost _configurationHost = new IssuingConfigurationHost("http://127.0.0.1:8085/");
 
             public void Dispose()
             {
-                _listener.Close();
+                _webApi.Dispose();
+                _configurationHost.Dispose();
                 Services.GetService<IUserAccountService>().Logout();
                 Services.GetService<ISystemUtilitiesService>().IsOfflineModeInitSuccess = false;
             }

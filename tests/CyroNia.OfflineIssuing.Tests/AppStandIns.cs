@@ -47,12 +47,10 @@ namespace CyroNia.OfflineIssuing.Tests
 
     public class TestConfigurationReader : IConfigurationReader
     {
-        public TestConfigurationReader(string baseUri)
+        public TestConfigurationReader()
         {
             ConfigurationInfo = new ConfigurationInfo
             {
-                IssuingConfigBaseUri = baseUri,
-                WebApiBaseUrl = baseUri,
                 WebApiKey = "key",
                 WebApiSecret = "secret",
                 LayoutConfigurationUri = "/layouts",
@@ -70,7 +68,9 @@ namespace CyroNia.OfflineIssuing.Tests
 
     public class TestSessionTokenProvider : ISessionTokenProvider
     {
-        public string GetSessionToken() => "session";
+        public string Session { get; set; }
+
+        public string GetSessionToken() => Session;
     }
 
     public class TestCountryInfoReader : ICountryInfoReader
@@ -78,6 +78,7 @@ namespace CyroNia.OfflineIssuing.Tests
         private static readonly Country[] Countries =
         {
             new Country { CountryCode = 620, CountryAlpha2Code = "PT", CountryAlpha3Code = "PRT", CountryName = "Portugal" },
+            new Country { CountryCode = 372, CountryAlpha2Code = "IE", CountryAlpha3Code = "IRL", CountryName = "Ireland" },
             new Country { CountryCode = 840, CountryAlpha2Code = "US", CountryAlpha3Code = "USA", CountryName = "United States" }
         };
 

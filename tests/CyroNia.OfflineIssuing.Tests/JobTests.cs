@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
@@ -23,7 +24,7 @@ namespace CyroNia.OfflineIssuing.Tests
             Assert.True(result.DeskConfigurationInitialized);
             Assert.True(result.ErmInitialized);
             Assert.True(result.LayoutsInfoInitialized);
-            Assert.True(result.LayoutInfos.Single().TemplateInitialized && result.LayoutInfos.Single().MappingInitialized);
+            Assert.Equal(new[] { "EXP", "ISS" }, result.LayoutInfos.Where(l => l.TemplateInitialized && l.MappingInitialized).Select(l => l.PurposeCode).OrderBy(c => c));
             Assert.Equal(3, result.EcbInfos.Single(e => e.ServiceId == OfflineEngine.ServiceId).Available);
             Assert.Equal(3, result.AvailableCounters);
             Assert.Empty(engine.Logger.Errors);
@@ -59,9 +60,9 @@ namespace CyroNia.OfflineIssuing.Tests
         [Fact]
         public void IssueRendered_AssignsDocumentIdAndCustomsCodeStoresAndRendersTheForm()
         {
-            var engine = OfflineEngine.Initialized();
+            var engine = OfflineEngine.Initialized(OfflineEngine.Portugal);
 
-            var form = engine.OfflineIssuing.IssueRendered(OfflineEngine.Form(123.00m));
+            var form = engine.OfflineIssuing.IssueRendered(OfflineEngine.Form(123.00m, 620));
 
             Assert.Equal("Doc-ID 620.1234.000000000001.7", form.DelimitedDocIdentifier);
             Assert.Equal(20, form.NumericDocIdentifier.Length);
@@ -87,7 +88,7 @@ namespace CyroNia.OfflineIssuing.Tests
             Assert.Null(result.Content.Error);
             var text = Encoding.UTF8.GetString(result.Content.Data);
             Assert.Contains("Watch", text);
-            Assert.Contains("620.1234.000000000001", text);
+            Assert.Contains("372.1234.000000000001", text);
             Assert.DoesNotContain("01.01.0001", text); // a traveller without a birth date prints none
         }
 
@@ -136,22 +137,29 @@ namespace CyroNia.OfflineIssuing.Tests
             var engine = OfflineEngine.Initialized();
             var issued = engine.OfflineIssuing.Issue(OfflineEngine.Form(123.00m));
             var uploader = engine.Container.Resolve<IOfflineTransactionsUploader>();
-            while (engine.Server.Uploads.TryDequeue(out _))
+            var console = Console.Out;
+            var written = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(written));
+
+            try
             {
+                var result = await uploader.Upload(engine.Options);
+
+                Assert.Equal(1, result.Uploaded);
+                Assert.Equal(0, result.Remaining);
+            }
+            finally
+            {
+                Console.SetOut(console);
             }
 
-            var result = await uploader.Upload(engine.Options);
-
-            Assert.Equal(1, result.Uploaded);
-            Assert.Equal(0, result.Remaining);
             Assert.Empty(engine.Storage.GetObject<TaxFreeFormData>("Transaction").TaxFreeForms);
-            Assert.True(engine.Server.Uploads.TryDequeue(out var upload));
-            Assert.Contains(issued.NumericDocIdentifier, upload);
+            Assert.Contains("OfflineIssueCheque: document " + issued.NumericDocIdentifier + " uploaded", written.ToString());
         }
 
         private static Models.TaxFreeForm ModelForm(decimal grossAmount)
         {
-            var shop = new Models.Shop { ShopId = OfflineEngine.ShopId, DeskId = OfflineEngine.DeskId, ShopCountryCode = 620 };
+            var shop = new Models.Shop { ShopId = OfflineEngine.ShopId, DeskId = OfflineEngine.DeskId, ShopCountryCode = 372 };
             return new Models.TaxFreeForm
             {
                 Shop = shop,

@@ -60,8 +60,8 @@ namespace CyroNia.OfflineIssuing.Tests
         {
             var documentId = Generator(OfflineEngine.Initialized()).GetDocumentIdentifier(Anonymous(7));
 
-            Assert.Equal("Doc-ID 620.0007.000000000001.8", documentId.DelimitedCode);
-            Assert.Equal("62000070000000000018", documentId.NumericCode);
+            Assert.Equal("Doc-ID 372.0007.000000000001.6", documentId.DelimitedCode);
+            Assert.Equal("37200070000000000016", documentId.NumericCode);
         }
 
         [Fact]
