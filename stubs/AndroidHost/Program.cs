@@ -102,7 +102,7 @@ namespace AndroidHost
         /// <summary>
         /// A setting of the app's shipped configuration file (Assets/Configuration of BRITELIX.Shell.Common).
         /// </summary>
-        private static string ShippedSetting(string file, string name)
+        public static string ShippedSetting(string file, string name)
         {
             var json = ResourceLoader.GetEmbeddedResourceString(typeof(ApiGatewayService).Assembly, "Assets.Configuration." + file);
             return (string)JObject.Parse(json)[name];

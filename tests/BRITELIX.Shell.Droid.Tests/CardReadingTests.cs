@@ -39,7 +39,7 @@ namespace BRITELIX.Shell.Droid.Tests
             var registered = new TaskCompletionSource<JObject>();
 
             using var gateway = new HttpListener();
-            gateway.Prefixes.Add(Program.WebApiBaseUrl());
+            gateway.Prefixes.Add(Program.ShippedSetting("ICWebApiConfig.json", "BaseUrl"));
             gateway.Start();
             _ = Task.Run(async () =>
             {
