@@ -1,12 +1,15 @@
 // The Android host's stand-in, the program the README starts (dotnet run --project stubs/AndroidHost):
 // starts the app as Android would, prints each screen as text and reads the screen's touches from
 // standard input, one command a line; the end of input quits. A dialog that waits for an answer
-// (Acr.UserDialogs stand-in) takes the next line as the label of the button pressed. The stand-ins
-// of the remote services (MelsatixGateway: web API, issuing configuration host, web app's info) are
-// started first at the addresses that the app's shipped settings name, each where nothing listens yet.
+// (Acr.UserDialogs stand-in, or a page's action sheet or alert) takes the next line as the label of
+// the button pressed. The stand-ins of the remote services (MelsatixGateway: web API, issuing
+// configuration host, web app's info) are started first at the addresses that the app's shipped
+// settings name, each where nothing listens yet.
+// The configuration host keeps its numbering in the app's data folder, so both start afresh together.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -15,6 +18,7 @@ using Acr.UserDialogs;
 using BRITELIX.Shell.Common.Services;
 using MelsatixGateway;
 using Newtonsoft.Json.Linq;
+using PCLStorage;
 using Plugin.EmbeddedResource;
 
 namespace AndroidHost
@@ -118,7 +122,8 @@ namespace AndroidHost
             var started = new List<LoopbackService>();
             Start(started, () => new WebApiService(ShippedSetting("ICWebApiConfig.json", "BaseUrl")),
                 "MELSATIX web API: any user name with a password signs in; desk configuration, offline uploads, payment targets");
-            Start(started, () => new IssuingConfigurationHost(ShippedSetting("OfflineIssuingConfig.json", "IssuingConfigBaseUri")),
+            Start(started, () => new IssuingConfigurationHost(ShippedSetting("OfflineIssuingConfig.json", "IssuingConfigBaseUri"), null,
+                Path.Combine(FileSystem.Current.LocalStorage.Path, "issuing-configuration-host.json")),
                 "issuing configuration host: layouts, refund manual, document ids, counters");
             Start(started, () => new WebAppInfoService(ShippedSetting("IC2WebConfig.json", "BaseUrl")), "IC2 web app: appinfo");
             return started;

@@ -7,6 +7,8 @@
 //   and rule for the service (numbers that move on with each call, ending in a Luhn check digit),
 //   compressed the same way; a service without a refund rule gets 404.
 // - /counter?key=&count=: the next range of that many numbers for the key ({Key, RangeStart, RangeEnd}).
+// The next numbers are kept in the state file it is given (else only while it runs), so a restart
+// hands out no number twice.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,13 +24,20 @@ namespace MelsatixGateway
     public sealed class IssuingConfigurationHost : LoopbackService
     {
         private readonly Dictionary<string, long> _next = new Dictionary<string, long>();
+        private readonly string _stateFile;
 
         /// <summary>
         /// Starts listening at the given base address, e.g. "http://127.0.0.1:8085/", serving the
-        /// given data folder (else the stand-in's own Data).
+        /// given data folder (else the stand-in's own Data), numbering on from the given state file.
         /// </summary>
-        public IssuingConfigurationHost(string baseUrl, string dataFolder = null) : base(baseUrl, dataFolder)
+        public IssuingConfigurationHost(string baseUrl, string dataFolder = null, string stateFile = null) : base(baseUrl, dataFolder)
         {
+            _stateFile = stateFile;
+            if (File.Exists(stateFile))
+            {
+                _next = JsonConvert.DeserializeObject<Dictionary<string, long>>(File.ReadAllText(stateFile));
+            }
+
             Start();
         }
 
@@ -96,6 +105,11 @@ namespace MelsatixGateway
             {
                 var first = _next.TryGetValue(key, out var next) ? next : 1;
                 _next[key] = first + count;
+                if (_stateFile != null)
+                {
+                    File.WriteAllText(_stateFile, JsonConvert.SerializeObject(_next));
+                }
+
                 return first;
             }
         }
