@@ -1,9 +1,6 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Net;
-using System.Text;
-using System.Threading.Tasks;
+using MelsatixGateway;
 
 namespace BRITELIX.Shell.Common.Tests
 {
@@ -12,40 +9,21 @@ namespace BRITELIX.Shell.Common.Tests
     /// (127.0.0.1:8081): answers each request path with the JSON the test gives for it, for the
     /// replies the MelsatixGateway stand-in does not give (a refused login, an offline payment target).
     /// </summary>
-    internal sealed class FakeGateway : IDisposable
+    internal sealed class FakeGateway : LoopbackService
     {
         public const string BaseUrl = "http://127.0.0.1:8081/";
-        private readonly HttpListener _listener = new HttpListener();
         private readonly Dictionary<string, string> _replies;
 
-        public FakeGateway(Dictionary<string, string> replies)
+        public FakeGateway(Dictionary<string, string> replies) : base(BaseUrl, null)
         {
             _replies = replies;
-            _listener.Prefixes.Add(BaseUrl);
-            _listener.Start();
-            Task.Run(Serve);
+            Start();
         }
 
-        private async Task Serve()
+        protected override (HttpStatusCode, object) Answer(HttpListenerRequest request, string body)
         {
-            while (_listener.IsListening)
-            {
-                HttpListenerContext context;
-                try { context = await _listener.GetContextAsync(); }
-                catch { return; }
-
-                var path = context.Request.Url.AbsolutePath;
-                using (var reader = new StreamReader(context.Request.InputStream)) await reader.ReadToEndAsync();
-                var found = _replies.TryGetValue(path, out var reply);
-                var bytes = Encoding.UTF8.GetBytes(found ? reply : "{}");
-                context.Response.StatusCode = found ? 200 : 404;
-                context.Response.ContentType = "application/json";
-                context.Response.ContentLength64 = bytes.Length;
-                await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length);
-                context.Response.Close();
-            }
+            var path = request.Url.AbsolutePath;
+            return _replies.TryGetValue(path, out var reply) ? (HttpStatusCode.OK, reply) : NotFound(path);
         }
-
-        public void Dispose() => _listener.Close();
     }
 }
