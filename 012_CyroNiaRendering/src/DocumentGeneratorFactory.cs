@@ -84,6 +84,11 @@ namespace CyroNia.Rendering
                 throw new NotImplementedException();
             }
 
+            if (string.Equals(layoutType, LayoutTypes.TXT, StringComparison.OrdinalIgnoreCase))
+            {
+                return new PlainTextGenerator(this.Interpreter);
+            }
+
             return null;
         }
 

@@ -14,7 +14,7 @@ namespace CyroNia.Rendering
     /// Fills a UTF-8 text template: list blocks first, then leftover list tags are blanked, then
     /// plain tags.
     /// </summary>
-    internal sealed class PlainTextGenerator : CyroNia.Issuing.Abstractions.IDocumentGenerator<RenderedData>, IDisposable
+    internal sealed class PlainTextGenerator : CyroNia.Issuing.Abstractions.IDocumentGenerator<RenderedData>, CyroNia.Issuing.Abstractions.IDocumentGenerator<ExportListRenderedData>, IDisposable
     {
         private readonly IRenderedDataInterpreter interpreter;
 
@@ -35,6 +35,18 @@ namespace CyroNia.Rendering
 
         public byte[] Generate(LayoutDefinition layout, RenderedData data)
         {
+            var layoutData = ReadMapping(layout, data);
+            return this.Generate(layout, layoutData, this.interpreter.GetValues(data), this.interpreter.GetListValues(data, layoutData?.Lists));
+        }
+
+        public byte[] Generate(LayoutDefinition layout, ExportListRenderedData data)
+        {
+            var layoutData = ReadMapping(layout, data);
+            return this.Generate(layout, layoutData, this.interpreter.GetValues(data), this.interpreter.GetListValues(data, layoutData?.Lists));
+        }
+
+        private static global::CyroNia.Rendering.Mapping.Mapping ReadMapping(LayoutDefinition layout, object data)
+        {
             if (layout == null)
             {
                 throw new ArgumentNullException("layout");
@@ -45,11 +57,13 @@ namespace CyroNia.Rendering
                 throw new ArgumentNullException("data");
             }
 
-            var layoutFileDataInString = global::System.Text.Encoding.UTF8.GetString(layout.Template, 0, layout.Template.Length);
             // Lists are dereferenced later without null checks, so a mapping without lists throws.
-            var layoutData = JsonConvert.DeserializeObject<LayoutMappingData>(layout.Mapping).Mapping;
-            var tagValues = this.interpreter.GetValues(data);
-            var layoutTagLists = this.interpreter.GetListValues(data, layoutData?.Lists);
+            return JsonConvert.DeserializeObject<LayoutMappingData>(layout.Mapping).Mapping;
+        }
+
+        private byte[] Generate(LayoutDefinition layout, global::CyroNia.Rendering.Mapping.Mapping layoutData, IReadOnlyDictionary<string, string> tagValues, IReadOnlyCollection<LayoutListTagValues> layoutTagLists)
+        {
+            var layoutFileDataInString = global::System.Text.Encoding.UTF8.GetString(layout.Template, 0, layout.Template.Length);
 
             // Lists must be expanded before plain tags so a plain tag name inside a list row is
             // not filled with a single value.

@@ -93,6 +93,29 @@ namespace CyroNia.OfflineIssuing.Tests
         }
 
         [Fact]
+        public void RenderExportList_RendersThePackagesItemsWithTheirQuantities()
+        {
+            var engine = OfflineEngine.Initialized();
+            var items = new[]
+            {
+                new Models.PurchaseItem { GoodDescription = "Watch", GoodCategory = "NonConsumable", Quantity = 1 },
+                new Models.PurchaseItem { GoodDescription = "Scarf", GoodCategory = "NonConsumable", Quantity = 2 }
+            };
+            var exportList = new Models.ExportList
+            {
+                GeneratedDate = DateTime.Today,
+                ServiceId = OfflineEngine.ServiceId,
+                ExportPackages = new[] { new Models.ExportPackage { Traveller = new Models.Traveller(), PurchaseItems = items } }
+            };
+
+            var rendered = engine.OfflineIssuing.RenderExportList(exportList);
+
+            var text = Encoding.UTF8.GetString(rendered.Data);
+            Assert.Contains("Watch x 1", text);
+            Assert.Contains("Scarf x 2", text);
+        }
+
+        [Fact]
         public void Void_MarksTheStoredFormVoidedOnce()
         {
             var engine = OfflineEngine.Initialized();
