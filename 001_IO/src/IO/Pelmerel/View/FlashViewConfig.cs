@@ -408,10 +408,12 @@ namespace IO.Pelmerel.View
 			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			__args [1] = new JniArgumentValue ((flashJson == null) ? IntPtr.Zero : ((global::Java.Lang.Object) flashJson).Handle);
 			// Both creation steps receive the same argument buffer. The context and JSON
-			// references stay valid because the caller's wrappers hold them for the whole call.
+			// references stay valid because their wrappers are kept alive until both steps end.
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			GC.KeepAlive (context);
+			GC.KeepAlive (flashJson);
 		}
 
 		/// <summary>
