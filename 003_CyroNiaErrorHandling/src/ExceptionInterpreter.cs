@@ -134,8 +134,8 @@ namespace CyroNia.ErrorHandling
                     // filters matching 2 and 3 times give 5.
                     foreach (string filter in candidate.Filters ?? Enumerable.Empty<string>())
                     {
-                        // A null message reaching a filter makes Regex throw.
-                        int matchCount = Regex.Matches(originalErrorMessage, filter).Count;
+                        // A null message is matched as an empty string.
+                        int matchCount = Regex.Matches(originalErrorMessage ?? string.Empty, filter).Count;
                         matchScore += matchCount;
 
                         if (matchCount == 0)

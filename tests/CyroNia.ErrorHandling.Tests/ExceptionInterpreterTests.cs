@@ -55,6 +55,7 @@ namespace CyroNia.ErrorHandling.Tests
         [InlineData("E42", "timeout timeout card 1", "1010000", "Issuing timed out")] // tie 2:2 goes to the lower code
         [InlineData("E42", "printer jam", "1030000", "Confirmation configured")] // no match: configured fallback
         [InlineData("E99", "timeout", "1030000", "Confirmation configured")]     // other ErrorId: configured fallback
+        [InlineData("E42", null, "1030000", "Confirmation configured")]          // no message: configured fallback
         public void Interpret_MapsCyroNiaExceptionToBestScoredCode(string errorId, string message, string expectedCode, string expectedMessage)
         {
             var code = NewInterpreter().Interpret(Raised(errorId, message), ErrorCode.ConfirmationFailed);
