@@ -603,13 +603,13 @@ namespace CyroNia.Issuing
             if (this.issueResult.Shop?.ShopCountryCode == CountryCode.Japan)
             {
                 this.data.TotalNetAmountPerVATRateA = refundPerVatRates
-                    .FirstOrDefault(x => x.VATRate == 8.0M)?.Amount.NetAmount ?? 0;
+                    .FirstOrDefault(x => x.VATRate == 8.0M)?.Amount?.NetAmount ?? 0;
                 this.data.TotalVATAmountPerVATRateA = refundPerVatRates
-                    .FirstOrDefault(x => x.VATRate == 8.0M)?.Amount.VATAmount ?? 0;
+                    .FirstOrDefault(x => x.VATRate == 8.0M)?.Amount?.VATAmount ?? 0;
                 this.data.TotalNetAmountPerVATRateB = refundPerVatRates
-                    .FirstOrDefault(x => x.VATRate == 10.0M)?.Amount.NetAmount ?? 0;
+                    .FirstOrDefault(x => x.VATRate == 10.0M)?.Amount?.NetAmount ?? 0;
                 this.data.TotalVATAmountPerVATRateB = refundPerVatRates
-                    .FirstOrDefault(x => x.VATRate == 10.0M)?.Amount.VATAmount ?? 0;
+                    .FirstOrDefault(x => x.VATRate == 10.0M)?.Amount?.VATAmount ?? 0;
             }
 
             return this;

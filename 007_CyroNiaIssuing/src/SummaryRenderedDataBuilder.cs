@@ -261,10 +261,10 @@ namespace CyroNia.Issuing
 		  {
 			  // Rate A is the 8% entry and rate B the 10% entry, matched by exact decimal
 			  // equality; a form with only 10% goods gets zero for A.
-			  item.TotalNetAmountPerVATRateA = result.RefundDetail?.RefundPerVATRate?.FirstOrDefault(x => x.VATRate == 8.0m)?.Amount.NetAmount ?? decimal.Zero;
-			  item.TotalVATAmountPerVATRateA = result.RefundDetail?.RefundPerVATRate?.FirstOrDefault(x => x.VATRate == 8.0m)?.Amount.VATAmount ?? decimal.Zero;
-			  item.TotalNetAmountPerVATRateB = result.RefundDetail?.RefundPerVATRate?.FirstOrDefault(x => x.VATRate == 10.0m)?.Amount.NetAmount ?? decimal.Zero;
-			  item.TotalVATAmountPerVATRateB = result.RefundDetail?.RefundPerVATRate?.FirstOrDefault(x => x.VATRate == 10.0m)?.Amount.VATAmount ?? decimal.Zero;
+			  item.TotalNetAmountPerVATRateA = result.RefundDetail?.RefundPerVATRate?.FirstOrDefault(x => x.VATRate == 8.0m)?.Amount?.NetAmount ?? decimal.Zero;
+			  item.TotalVATAmountPerVATRateA = result.RefundDetail?.RefundPerVATRate?.FirstOrDefault(x => x.VATRate == 8.0m)?.Amount?.VATAmount ?? decimal.Zero;
+			  item.TotalNetAmountPerVATRateB = result.RefundDetail?.RefundPerVATRate?.FirstOrDefault(x => x.VATRate == 10.0m)?.Amount?.NetAmount ?? decimal.Zero;
+			  item.TotalVATAmountPerVATRateB = result.RefundDetail?.RefundPerVATRate?.FirstOrDefault(x => x.VATRate == 10.0m)?.Amount?.VATAmount ?? decimal.Zero;
 		  }
 	  }
   }
