@@ -379,9 +379,12 @@ namespace CyroNia.Issuing
 				options,
 				result =>
 				{
-					this.taxFreeFormRenderer.Culture = result.IssueResult.Shop?.Culture;
-					var renderResult = this.taxFreeFormRenderer.Render(result.TaxFreeForm.Layout, result.TaxFreeForm, result.IssueResult, grandTotals);
-					collector.Add(result.TaxFreeForm?.Sequence ?? 0, renderResult);
+					lock (this.taxFreeFormRenderer)
+					{
+						this.taxFreeFormRenderer.Culture = result.IssueResult.Shop?.Culture;
+						var renderResult = this.taxFreeFormRenderer.Render(result.TaxFreeForm.Layout, result.TaxFreeForm, result.IssueResult, grandTotals);
+						collector.Add(result.TaxFreeForm?.Sequence ?? 0, renderResult);
+					}
 				});
 		}
 
@@ -506,7 +509,7 @@ namespace CyroNia.Issuing
 				{
 					// The shop is filled from the submitted form when the service returned none.
 					// Only ShopId and DeskId are copied here.
-					issuingResult.IssueResult.Shop = new ShopData { ShopId = issuingResult.TaxFreeForm.Shop.ShopId, DeskId = issuingResult.TaxFreeForm.Shop.DeskId };
+					issuingResult.IssueResult.Shop = new ShopData { ShopId = issuingResult.TaxFreeForm.Shop?.ShopId ?? 0, DeskId = issuingResult.TaxFreeForm.Shop?.DeskId ?? 0 };
 				}
 				renderedResult.IssueResults.Add(issuingResult.IssueResult);
 			}
