@@ -17,9 +17,8 @@ namespace CyroNia.OfflineIssuing
         /// <returns>formatted value</returns>
         public decimal Format(decimal valueTobeFormatted, int pricision)
         {
-            // The group separator is copied from the current culture, so any culture whose
-            // separators differ from the invariant ones can make the invariant parse fail or read
-            // the value wrongly.
+            // The separators are copied from the current culture, so the value is parsed back
+            // with the same format info to read them consistently.
             NumberFormatInfo numInfo = new NumberFormatInfo
             {
                 NumberDecimalDigits = pricision,
@@ -32,7 +31,7 @@ namespace CyroNia.OfflineIssuing
 
             // Formatting with "N" rounds to the given digits and pads with zeros, so 12.3 at
             // precision 2 keeps its scale and comes back as 12.30.
-            return decimal.Parse(valueTobeFormatted.ToString("N", numInfo), CultureInfo.InvariantCulture);
+            return decimal.Parse(valueTobeFormatted.ToString("N", numInfo), numInfo);
         }
     }
 }

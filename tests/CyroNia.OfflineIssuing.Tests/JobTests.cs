@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -30,12 +31,23 @@ namespace CyroNia.OfflineIssuing.Tests
             Assert.Empty(engine.Logger.Errors);
         }
 
-        [Fact]
-        public void Calculate_AppliesRefundTableAndRoundingToTheForm()
+        [Theory]
+        [InlineData("en-US")]
+        [InlineData("de-DE")] // a decimal comma on the device
+        public void Calculate_AppliesRefundTableAndRoundingToTheForm(string culture)
         {
             var engine = OfflineEngine.Initialized();
-
-            var form = engine.OfflineIssuing.Calculate(OfflineEngine.Form(123.00m));
+            var deviceCulture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo(culture);
+            TaxFreeFormInfo form;
+            try
+            {
+                form = engine.OfflineIssuing.Calculate(OfflineEngine.Form(123.00m));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = deviceCulture;
+            }
 
             // 123.00 gross at 23% VAT: net 100.00, VAT 23.00; 70% of VAT = 16.10, rounded down to the 0.50 step.
             Assert.Equal(100.00m, form.TotalAmountsInfo.NetAmount);
