@@ -31,9 +31,8 @@ namespace CyroNia.OfflineIssuing
             lock (Lock)
             {
                 var docIdData = this.dataStorage.GetObject<DocumentIdData>(storeKey);
-                // The first group that still has any ids is chosen, even if none of its ids are
-                // valid, which then throws below.
-                var docIdInfo = docIdData?.DocumentIds?.FirstOrDefault(r => r?.DocumentIdData?.DocumentIds?.Any() == true);
+                // The first group that still has any valid id is chosen.
+                var docIdInfo = docIdData?.DocumentIds?.FirstOrDefault(r => r?.DocumentIdData?.DocumentIds?.Any(d => d.IsDocumentIdValid) == true);
 
                 if (docIdInfo == null)
                 {
