@@ -35,7 +35,7 @@ namespace CyroNia.OfflineIssuing
             // received no rows.
             layoutFileInString = RemoveUnusedListTags(layoutInfo.MappingData.Lists, layoutFileInString);
 
-            layoutFileInString = ReplaceTagValues(layoutFileInString, layoutInfo.MappingData.Tags.Tag, layoutInfo.TagValues, layoutInfo.LayoutConfiguration?.ShopCulture);
+            layoutFileInString = ReplaceTagValues(layoutFileInString, layoutInfo.MappingData.Tags?.Tag ?? new List<Tag>(), layoutInfo.TagValues, layoutInfo.LayoutConfiguration?.ShopCulture);
 
             return System.Text.Encoding.UTF8.GetBytes(layoutFileInString);
         }
@@ -47,7 +47,7 @@ namespace CyroNia.OfflineIssuing
         /// </summary>
         private static string AssignValuesToListTags(string listLineWithNoNewLine, LayoutListTagValues layoutListTagValues, string shopCulture)
         {
-            if (layoutListTagValues.TagValuesRows == null)
+            if (layoutListTagValues?.TagValuesRows == null)
             {
                 return string.Empty;
             }
@@ -102,6 +102,11 @@ namespace CyroNia.OfflineIssuing
 
         private static string RemoveUnusedListTags(Lists lists, string updatedListValues)
         {
+            if (lists == null)
+            {
+                return updatedListValues;
+            }
+
             foreach (var mappingList in lists.List)
             {
                 foreach (var tag in mappingList.Tag)
@@ -119,6 +124,11 @@ namespace CyroNia.OfflineIssuing
         /// </summary>
         private static string ReplaceListTagValues(string layoutFileDataInString, ICollection<LayoutListTagValues> layoutListTagValuesList, Lists layoutData, string shopCulture)
         {
+            if (layoutData == null)
+            {
+                return layoutFileDataInString;
+            }
+
             foreach (var mappingList in layoutData.List)
             {
                 string startTag = "<list:" + mappingList.Id + ">";
