@@ -33,7 +33,7 @@ namespace CyroNia.OfflineIssuing
                 EndOfDocumentHashKey = qrCodeContentData.ExternalDocumentReference,
                 InvoiceDate = qrCodeContentData.IssuingDateTime,
                 InvoiceAmount = qrCodeContentData.TotalAmountInfo?.NetAmount ?? 0.0m,
-                TotalAmount = qrCodeContentData.TotalAmountInfo?.VatAmount ?? 0.0m,
+                TotalAmount = qrCodeContentData.TotalAmountInfo?.GrossAmount ?? 0.0m,
                 VatAmount = qrCodeContentData.TotalAmountInfo?.VatAmount ?? 0.0m,
                 TransactionType = qrCodeContentData.InvoiceType,
                 FinancialIntermediaryTaxIdentificationNumber = configurationReader.ConfigurationInfo.FinancialIntermediaryTaxIdentificationNumber

@@ -80,6 +80,7 @@ namespace CyroNia.OfflineIssuing.Tests
             Assert.Equal(20, form.NumericDocIdentifier.Length);
             Assert.StartsWith("PT.500100200.AAA.1.", form.CustomsInfo.CustomsReference);
             Assert.Contains("PT.500100200.AAA.1.", form.CustomsInfo.CustomsQRCodeContent);
+            Assert.Contains("*100,00*123,00*23,00*", form.CustomsInfo.CustomsQRCodeContent); // net, gross total, VAT
             var text = Encoding.UTF8.GetString(form.RenderedLayoutInfo.Value);
             Assert.Contains(form.DelimitedDocIdentifier, text);
             Assert.Contains("Watch", text);
