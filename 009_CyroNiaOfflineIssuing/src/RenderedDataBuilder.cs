@@ -99,11 +99,11 @@ namespace CyroNia.OfflineIssuing
                 renderedData.TouristCountryCode = (int)countryInfo.CountryCode;
                 renderedData.TouristCountryName = countryInfo.CountryName;
             }
-            else if (travelerInfo.Address?.CountryCode > 0 && !string.IsNullOrEmpty(travelerInfo.Address?.ToString()))
+            else if (!string.IsNullOrEmpty(travelerInfo.Address?.CountryName))
             {
                 countryInfo = countryInfoReader.GetCountryByCountryName(travelerInfo.Address?.CountryName);
-                renderedData.TouristCountryCode = (int)countryInfo.CountryCode;
-                renderedData.TouristCountryName = countryInfo.CountryName;
+                renderedData.TouristCountryCode = countryInfo?.CountryCode ?? travelerInfo.Address.CountryCode;
+                renderedData.TouristCountryName = countryInfo?.CountryName ?? travelerInfo.Address.CountryName;
             }
             else
             {
