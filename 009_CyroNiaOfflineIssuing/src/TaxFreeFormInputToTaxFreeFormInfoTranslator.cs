@@ -217,7 +217,7 @@ namespace CyroNia.OfflineIssuing
                 {
                     CardCompanyName = paymentTargetInput.PaymentCard.CardCompanyName,
                     CardHolderName = paymentTargetInput.PaymentCard.CardHolderName,
-                    CardNumberMasked = paymentTargetInput.PaymentCard.EncryptedValue,
+                    CardNumberMasked = paymentTargetInput.PaymentCard.CardNumberMasked,
                     ExpirationMonth = paymentTargetInput.PaymentCard.ExpirationMonth,
                     ExpirationYear = paymentTargetInput.PaymentCard.ExpirationYear,
                     EncryptedValue = paymentTargetInput.PaymentCard.EncryptedValue,

@@ -293,13 +293,13 @@ namespace CyroNia.OfflineIssuing
                 return null;
             }
 
-            // The masked card number field is filled from the encrypted value; the clear card
-            // number is never mapped.
+            // The masked card number comes from the display value; the clear card number is never
+            // mapped.
             return new PaymentCard
             {
                 CardCompanyName = paymentCard.CompanyName,
                 CardHolderName = paymentCard.CardHolderName,
-                CardNumberMasked = paymentCard.EncryptedValue,
+                CardNumberMasked = paymentCard.DisplayValue,
                 ExpirationMonth = paymentCard.ExpiryMonth,
                 ExpirationYear = paymentCard.ExpiryYear,
                 EncryptedValue = paymentCard.EncryptedValue,
