@@ -13,10 +13,10 @@ namespace CyroNia.OfflineIssuing.Unity.PCL.NullClasses
         /// </summary>
         public ILogger Logger
         {
-            // Even assigning a logger throws, so a factory that sets Logger on a generator it
-            // creates fails here before Generate is ever called.
-            get => throw new System.NotSupportedException(ERRORMESSAGE);
-            set => throw new System.NotSupportedException(ERRORMESSAGE);
+            // Assigning a logger is accepted, so a factory that sets Logger on a generator it
+            // creates succeeds; only Generate and the output properties throw.
+            get;
+            set;
         }
 
         /// <summary>
