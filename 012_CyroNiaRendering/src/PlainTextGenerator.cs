@@ -57,7 +57,7 @@ namespace CyroNia.Rendering
                 throw new ArgumentNullException("data");
             }
 
-            // Lists are dereferenced later without null checks, so a mapping without lists throws.
+            // A mapping without lists skips list expansion and list tag clearing.
             return JsonConvert.DeserializeObject<LayoutMappingData>(layout.Mapping).Mapping;
         }
 
@@ -73,7 +73,7 @@ namespace CyroNia.Rendering
             // that tag.
             layoutFileDataInString = RemoveUnusedListTags(layoutData?.Lists, layoutFileDataInString);
 
-            layoutFileDataInString = ReplaceTagValues(layoutFileDataInString, layoutData?.Tags?.Tag, tagValues, this.Culture);
+            layoutFileDataInString = ReplaceTagValues(layoutFileDataInString, layoutData?.Tags?.Tag ?? new List<Tag>(), tagValues, this.Culture);
 
             return global::System.Text.Encoding.UTF8.GetBytes(layoutFileDataInString);
         }
@@ -88,7 +88,7 @@ namespace CyroNia.Rendering
         /// </summary>
         private static string AssignValuesToListTags(string listLineWithNoNewLine, LayoutListTagValues layoutListTagValues, string shopCulture)
         {
-            if (layoutListTagValues.TagValuesRows == null)
+            if (layoutListTagValues == null || layoutListTagValues.TagValuesRows == null)
             {
                 return string.Empty;
             }
@@ -144,6 +144,11 @@ namespace CyroNia.Rendering
 
         private static string RemoveUnusedListTags(global::CyroNia.Rendering.Mapping.Lists lists, string updatedListValues)
         {
+            if (lists == null)
+            {
+                return updatedListValues;
+            }
+
             foreach (var list in lists.List)
             {
                 foreach (var listTag in list.Tag)
@@ -161,6 +166,11 @@ namespace CyroNia.Rendering
         /// </summary>
         private static string ReplaceListTagValues(string layoutFileDataInString, IReadOnlyCollection<LayoutListTagValues> layoutListTagValuesList, global::CyroNia.Rendering.Mapping.Lists layoutData, string shopCulture)
         {
+            if (layoutData == null)
+            {
+                return layoutFileDataInString;
+            }
+
             foreach (var mappingList in layoutData.List)
             {
                 var listStartTag = "<list:" + mappingList.Id + ">";
@@ -185,8 +195,8 @@ namespace CyroNia.Rendering
                 // Replace the same string with fixed value.
                 layoutFileDataInString = layoutFileDataInString.Replace(listLineWitNewLine, listLineWithNoNewLine);
 
-                // A list with no interpreted values yields null here, and the next call
-                // dereferences it.
+                // A list with no interpreted values yields null here, which gives an empty
+                // block.
                 var layoutListTagValues = layoutListTagValuesList.FirstOrDefault(r => r.Id == mappingList.Id);
 
                 var updatedListLineWithNoNewLine = AssignValuesToListTags(listLineWithNoNewLine, layoutListTagValues, shopCulture);
