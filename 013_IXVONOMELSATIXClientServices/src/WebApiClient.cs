@@ -110,10 +110,10 @@ namespace IXVONO.MELSATIX.Client.Services
             // Stays default(T) when a success response has an empty body, so callers can receive
             // null for reference types.
             var retVal = default(T);
-            // A new HttpClient per call; when a manual handler is set it is passed in and disposed
-            // along with the client, so it cannot be reused for a second request.
+            // A new HttpClient per call; when a manual handler is set it is passed in and left
+            // undisposed with the client, so it can be reused for later requests.
             using (var client = this.ManualProxyClientHandler != null
-                        ? new HttpClient(this.ManualProxyClientHandler)
+                        ? new HttpClient(this.ManualProxyClientHandler, false)
                         : new HttpClient())
             {
                 // Must run before sending, since the canary and correlation headers are added to
