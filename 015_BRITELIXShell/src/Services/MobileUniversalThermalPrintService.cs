@@ -93,7 +93,7 @@ namespace BRITELIX.Shell.Services
             string result = await _dialogService.DisplayActionSheetAsync(
                 i18n.SelectPrinter,
                 items,
-                "Cancel", null, optional);
+                i18n.Cancel, null, optional);
 
             // An empty result and the Cancel label both count as no selection.
             if (string.IsNullOrEmpty(result) || result == i18n.Cancel)
