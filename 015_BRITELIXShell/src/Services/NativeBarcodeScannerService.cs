@@ -125,7 +125,7 @@ namespace BRITELIX.Shell.Services
                 if (await CrossPermissions.Current.ShouldShowRequestPermissionRationaleAsync(Permission.Camera))
                 {
                     // Cancel on the rationale alert only closes it; the scan is not started.
-                    dialogService?.DisplayAlertAsync("Error", "BRITELIX Mobile requires camera permission to scan barcodes", i18n.Ok, i18n.Cancel, (d) => DoGetPermissionThenScanBarcode(viewModel, success, error, cancel, barcodeType), (d) => { return; });
+                    dialogService?.DisplayAlertAsync("Error", "BRITELIX Mobile requires camera permission to scan barcodes", i18n.Ok, i18n.Cancel, (d) => DoGetPermissionThenScanBarcode(viewModel, success, error, cancel, barcodeType), (d) => cancel());
                 }
                 else
                 {
@@ -152,6 +152,7 @@ namespace BRITELIX.Shell.Services
                     "BRITELIX Mobile was not granted permission to use the camera. Please update your device settings in order to use this feature.",
                     i18n.Ok,
                     null, null, null);
+                cancel();
             }
         }
 
