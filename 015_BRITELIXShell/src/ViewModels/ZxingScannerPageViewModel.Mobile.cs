@@ -85,6 +85,7 @@ namespace BRITELIX.Shell.ViewModels
         public void OnScannerResult(Result result)
         {
             // Navigation back is requested before the caller gets the barcode.
+            _cb_cancel = null;
             ViewNavigator.NavigateBack();
 
             _cb_success?.Invoke(new EvtBarcodeData { Barcode = result.Text });
@@ -102,7 +103,7 @@ namespace BRITELIX.Shell.ViewModels
             //------------------------------------------------------------------
 
             IsScanning = false;
-            // Runs on every departure from the page, including the hardware back button.
+            // Runs on every departure from the page except after a scan result, including the hardware back button.
             _cb_cancel?.Invoke();
 
             //------------------------------------------------------------------
