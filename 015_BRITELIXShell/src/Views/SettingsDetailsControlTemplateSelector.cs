@@ -57,7 +57,7 @@ namespace BRITELIX.Shell.Views
                     template = (categoryItem.DeviceType == DeviceType.Phone.ToString()) ? this.InputControlTemplatePhone : this.InputControlTemplate;
                     break;
                 case ControlTypes.CheckBox:
-                    template = (categoryItem.DeviceType == DeviceType.Phone.ToString()) ? this.CheckControlTemplate : this.CheckControlTemplate;
+                    template = (categoryItem.DeviceType == DeviceType.Phone.ToString()) ? this.CheckControlTemplatePhone : this.CheckControlTemplate;
                     break;
                 case ControlTypes.Separator:
                     // Separators use one template on every device type.
