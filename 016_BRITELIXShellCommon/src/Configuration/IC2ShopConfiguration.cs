@@ -471,10 +471,12 @@ namespace BRITELIX.Shell.Common.Configuration
                     else if (ParentShop.ShopId == shopId)
                     {
                         var shopIdStr = ShopID;
-                        // When the id is the parent itself, look up the current ShopID instead. If
-                        // that id has no config it can lead back here through the same branch and
-                        // recurse without end.
-                        return GetSelectedDeskId(int.Parse(shopIdStr), true);
+                        // When the id is the parent itself, look up the current ShopID instead,
+                        // unless the current ShopID is that same id.
+                        if (int.Parse(shopIdStr) != shopId)
+                        {
+                            return GetSelectedDeskId(int.Parse(shopIdStr), true);
+                        }
                     }
                 }
             }
