@@ -139,7 +139,7 @@ namespace BRITELIX.Shell.Common.Events
             lock (list)
             {
                 //// For each subscriber
-                foreach (IEventSubscriber subscriber in list)
+                foreach (IEventSubscriber subscriber in list.ToList())
                 {
                     subscriber.Dispatch(@event);
                 }
