@@ -26,6 +26,7 @@ namespace BRITELIX.Shell.Common.Tests
         [InlineData("https://web.shop.example/admin", URL_NAVIGATION_ACTION.BLOCKED)]
         [InlineData("ftp://web.shop.example/file", URL_NAVIGATION_ACTION.BLOCKED)]
         [InlineData("https://www.elsewhere.example/", URL_NAVIGATION_ACTION.OPEN_IN_BROWSER)]
+        [InlineData("https://otherpartner.example/", URL_NAVIGATION_ACTION.OPEN_IN_BROWSER)]
         public void UrlNavigationFilterKeepsAllowedPagesInTheApp(string url, URL_NAVIGATION_ACTION expected)
         {
             var filter = new UrlNavigationFilter("https://web.shop.example/", new List<string> { "https", "http" },

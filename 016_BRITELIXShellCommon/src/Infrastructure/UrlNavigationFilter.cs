@@ -74,7 +74,7 @@ namespace BRITELIX.Shell.Common.Infrastructure
 
                 if(domainWithStarReplaced.StartsWith("*."))
                 {
-                    domainRegex = @"\w*.*" + domainWithStarReplaced.Substring(2).Replace(".", "\\.").Replace("*", @"\w*");
+                    domainRegex = @"([\w-]+\.)*" + domainWithStarReplaced.Substring(2).Replace(".", "\\.").Replace("*", @"\w*");
                 }
                 else
                 {
@@ -88,7 +88,7 @@ namespace BRITELIX.Shell.Common.Infrastructure
                     port = ":" + inputUri.Port;
                 }
 
-                urlRegex = inputUri.Scheme + "://" + domainRegex + port + inputUri.PathAndQuery;
+                urlRegex = inputUri.Scheme + "://" + domainRegex + port + Regex.Escape(inputUri.PathAndQuery);
             }
             catch(Exception)
             {
@@ -156,8 +156,8 @@ namespace BRITELIX.Shell.Common.Infrastructure
 
             var urlEndingInBar = url;
 
-            // Appending an ending bar for just the host (without the path) URL and relative URLs
-            if(inputUri.PathAndQuery == "/" && !urlEndingInBar.EndsWith("/"))
+            // Appending an ending bar for just the host (without the path) URL
+            if(inputUri.IsAbsoluteUri && inputUri.PathAndQuery == "/" && !urlEndingInBar.EndsWith("/"))
             {
                 urlEndingInBar = url + '/';
             }
@@ -165,7 +165,7 @@ namespace BRITELIX.Shell.Common.Infrastructure
             foreach(string pattern in list)
             {
                 // The whole URL matches
-                if(Regex.IsMatch(urlEndingInBar, pattern))
+                if(inputUri.IsAbsoluteUri && Regex.IsMatch(urlEndingInBar, pattern))
                 {
                     // The pattern either matches the whole host or does not match the path alone
                     if(Regex.IsMatch(inputUri.Scheme + "://" + inputUri.Host + "/", pattern) ||
