@@ -285,7 +285,7 @@ namespace BRITELIX.Shell.Common.Models
                 {
                     if (!ProxyUrl.StartsWith("http://") && !ProxyUrl.StartsWith("https://"))
                     {
-                        this.ProxyUrl = "http://" + ProxyUrl;
+                        return "http://" + this.ProxyUrl;
                     }
                     return this.ProxyUrl;
                 }
