@@ -356,7 +356,7 @@ namespace BRITELIX.Shell.Common.Services
             if ( !Settings.ActiveServices.ContainsKey(serviceType) || Settings.ActiveServices[serviceType] == null)
             {
                 var firstTime = false;
-                if(Settings.ActiveServices[serviceType] == null)
+                if(!Settings.ActiveServices.ContainsKey(serviceType) || Settings.ActiveServices[serviceType] == null)
                     firstTime = true;
                 Settings.ActiveServices[serviceType] = newServiceImplType;
                 GetService(serviceType);
