@@ -91,6 +91,33 @@ namespace BRITELIX.Shell.Common.Tests
         }
 
         [Fact]
+        public void WebAppAmountsAreReadWithADecimalPointOnACommaCultureDevice()
+        {
+            var (platform, bridge, library) = OpenIC2Page(("IssueRendered", args => new TaxFreeFormInfo()), ("Void", args => new VoidedTaxFreeFormInfo()));
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            using (platform)
+            {
+                try
+                {
+                    System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                    var request = Request();
+                    request.PurchaseDetails = new System.Collections.Generic.List<PurchaseDetail> { new PurchaseDetail { GrossAmount = "123.00", VatRate = "23" } };
+                    bridge.FromWebApp(new EvtOfflineIssueCheque { IssueModelRequest = request });
+                    bridge.FromWebApp(new EvtOfflineVoid { ActionRequest = new ActionRequest { NumericDocId = "1234", TotalGrossAmount = "184.50" } });
+                }
+                finally
+                {
+                    System.Globalization.CultureInfo.CurrentCulture = culture;
+                }
+
+                var item = ((TaxFreeFormInput)library.Calls[0][0]).PurchaseItems.Single();
+                Assert.Equal(123.00m, item.GrossAmount);
+                Assert.Equal(23m, item.VatRate);
+                Assert.Equal(184.50m, ((VoidTaxFreeFormInput)library.Calls[1][0]).TotalGrossAmount);
+            }
+        }
+
+        [Fact]
         public void SearchListsTheNewestFormFirst()
         {
             var older = new TaxFreeFormInfo { NumericDocIdentifier = "1", IssuingDateTime = new DateTime(2024, 1, 1) };

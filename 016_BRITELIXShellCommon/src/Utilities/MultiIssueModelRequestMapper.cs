@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using CyroNia.Issuing.Models;
 using BRITELIX.Shell.Common.Events;
@@ -133,11 +134,11 @@ namespace BRITELIX.Shell.Common.Utilities
                 {
                     Amount = new CyroNia.Issuing.Models.Amount
                     {
-                        GrossAmount = Convert.ToDecimal(purchase.TravellerFee.Amount.GrossAmount),
-                        NetAmount = Convert.ToDecimal(purchase.TravellerFee.Amount.NetAmount),
-                        VATAmount = Convert.ToDecimal(purchase.TravellerFee.Amount.VatAmount)
+                        GrossAmount = Convert.ToDecimal(purchase.TravellerFee.Amount.GrossAmount, CultureInfo.InvariantCulture),
+                        NetAmount = Convert.ToDecimal(purchase.TravellerFee.Amount.NetAmount, CultureInfo.InvariantCulture),
+                        VATAmount = Convert.ToDecimal(purchase.TravellerFee.Amount.VatAmount, CultureInfo.InvariantCulture)
                     },
-                    VATRate = Convert.ToDecimal(purchase.TravellerFee.VATRate)
+                    VATRate = Convert.ToDecimal(purchase.TravellerFee.VATRate, CultureInfo.InvariantCulture)
                 }
             };
 
@@ -169,8 +170,8 @@ namespace BRITELIX.Shell.Common.Utilities
             return new CyroNia.Issuing.Models.AmountsPerVATRate
             {
                 Amount = MapAmount(amountsPerVATRate.Amount),
-                RefundAmount = Decimal.TryParse(amountsPerVATRate.RefundAmount, out var refundAmount) ? refundAmount : Decimal.Zero,
-                VATRate = Decimal.TryParse(amountsPerVATRate.VATRate, out var vatRate) ? vatRate : Decimal.Zero
+                RefundAmount = Decimal.TryParse(amountsPerVATRate.RefundAmount, NumberStyles.Number, CultureInfo.InvariantCulture, out var refundAmount) ? refundAmount : Decimal.Zero,
+                VATRate = Decimal.TryParse(amountsPerVATRate.VATRate, NumberStyles.Number, CultureInfo.InvariantCulture, out var vatRate) ? vatRate : Decimal.Zero
             };
         }
 
@@ -185,9 +186,9 @@ namespace BRITELIX.Shell.Common.Utilities
             }
             return new CyroNia.Issuing.Models.Amount
             {
-                GrossAmount = Convert.ToDecimal(amount.GrossAmount),
-                NetAmount = Convert.ToDecimal(amount.NetAmount),
-                VATAmount = Convert.ToDecimal(amount.VatAmount)
+                GrossAmount = Convert.ToDecimal(amount.GrossAmount, CultureInfo.InvariantCulture),
+                NetAmount = Convert.ToDecimal(amount.NetAmount, CultureInfo.InvariantCulture),
+                VATAmount = Convert.ToDecimal(amount.VatAmount, CultureInfo.InvariantCulture)
             };
         }
 
@@ -213,7 +214,7 @@ namespace BRITELIX.Shell.Common.Utilities
                 Quantity = int.TryParse(purchaseItem.Quantity, out var quantity) ? quantity : 0,
                 SerialNumber = purchaseItem.SerialNumber,
                 UnitAmount = MapAmount(purchaseItem.UnitAmount),
-                VATRate = Decimal.TryParse(purchaseItem.VatRate, out var vatRate) ? vatRate : Decimal.Zero,
+                VATRate = Decimal.TryParse(purchaseItem.VatRate, NumberStyles.Number, CultureInfo.InvariantCulture, out var vatRate) ? vatRate : Decimal.Zero,
                 AdditionalProperties = purchaseItem.AdditionalProperties?.Select(MapAdditionalProperties).ToArray(),
             };
             return result;

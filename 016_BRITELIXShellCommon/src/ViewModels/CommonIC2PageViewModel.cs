@@ -498,7 +498,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                                 var response = OfflineIssuingService?.Void(new VoidTaxFreeFormInput()
                                 {
                                     NumericDocIdentifier = evtvoidTfRequest.ActionRequest.NumericDocId,
-                                    TotalGrossAmount = Convert.ToDecimal(evtvoidTfRequest.ActionRequest.TotalGrossAmount)
+                                    TotalGrossAmount = Convert.ToDecimal(evtvoidTfRequest.ActionRequest.TotalGrossAmount, System.Globalization.CultureInfo.InvariantCulture)
                                 });
                                 var evtvoidTfResponse = new EvtOfflineVoid()
                                 {
@@ -1884,6 +1884,11 @@ namespace BRITELIX.Shell.Common.ViewModels
                 ReceiptScanner.OnReceiptScannerError -= OnPeripheralError;
             }
 
+            if (CashDispenser != null)
+            {
+                CashDispenser.OnOperationResponse -= ForwardEventToWebApp;
+            }
+
             if (POSAdapter != null)
             {
                 POSAdapter.OnPOSAdapterData -= ForwardEventToWebApp;
@@ -2344,7 +2349,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                     {
                         tfRequest.Refund.TravellerFee = new TravellerFeeInput()
                         {
-                            NetAmount = Convert.ToDecimal(issueModelRequest.TravellerFee)
+                            NetAmount = Convert.ToDecimal(issueModelRequest.TravellerFee, System.Globalization.CultureInfo.InvariantCulture)
                         };
                     }
 
@@ -2464,42 +2469,42 @@ namespace BRITELIX.Shell.Common.ViewModels
 
                         if (!string.IsNullOrEmpty(purDetail.UnitQty))
                         {
-                            purItem.UnitQuantity = Convert.ToDecimal(purDetail.UnitQty);
+                            purItem.UnitQuantity = Convert.ToDecimal(purDetail.UnitQty, System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         if (!string.IsNullOrEmpty(purDetail.VatRate))
                         {
-                            purItem.VatRate = Convert.ToDecimal(purDetail.VatRate);
+                            purItem.VatRate = Convert.ToDecimal(purDetail.VatRate, System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         if (!string.IsNullOrEmpty(purDetail.GrossAmount))
                         {
-                            purItem.GrossAmount = Convert.ToDecimal(purDetail.GrossAmount);
+                            purItem.GrossAmount = Convert.ToDecimal(purDetail.GrossAmount, System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         if (!string.IsNullOrEmpty(purDetail.NetAmount))
                         {
-                            purItem.NetAmount = Convert.ToDecimal(purDetail.NetAmount);
+                            purItem.NetAmount = Convert.ToDecimal(purDetail.NetAmount, System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         if (!string.IsNullOrEmpty(purDetail.VatAmount))
                         {
-                            purItem.VatAmount = Convert.ToDecimal(purDetail.VatAmount);
+                            purItem.VatAmount = Convert.ToDecimal(purDetail.VatAmount, System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         if (!string.IsNullOrEmpty(purDetail.UnitGrossAmount))
                         {
-                            purItem.UnitGrossAmount = Convert.ToDecimal(purDetail.UnitGrossAmount);
+                            purItem.UnitGrossAmount = Convert.ToDecimal(purDetail.UnitGrossAmount, System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         if (!string.IsNullOrEmpty(purDetail.UnitNetAmount))
                         {
-                            purItem.UnitNetAmount = Convert.ToDecimal(purDetail.UnitNetAmount);
+                            purItem.UnitNetAmount = Convert.ToDecimal(purDetail.UnitNetAmount, System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         if (!string.IsNullOrEmpty(purDetail.UnitVatAmount))
                         {
-                            purItem.UnitVatAmount = Convert.ToDecimal(purDetail.UnitVatAmount);
+                            purItem.UnitVatAmount = Convert.ToDecimal(purDetail.UnitVatAmount, System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         if (!string.IsNullOrEmpty(purDetail.GoodCategory))
@@ -2516,7 +2521,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                         {
                             // The good id goes through double, so "123.0" is accepted. Any
                             // fraction is truncated, for example "12.9" becomes 12.
-                            purItem.GoodId = (long)Convert.ToDouble(purDetail.GoodId);
+                            purItem.GoodId = (long)Convert.ToDouble(purDetail.GoodId, System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         if (!string.IsNullOrEmpty(purDetail.DetailDescription))
