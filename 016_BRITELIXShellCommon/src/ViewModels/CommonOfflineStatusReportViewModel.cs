@@ -139,7 +139,14 @@ namespace BRITELIX.Shell.Common.ViewModels
             if (_offlineStatusReportService.InitializationTask != null && !_offlineStatusReportService.InitializationTask.IsCompleted)
             {
                 SetToInitializing();
-                await _offlineStatusReportService.InitializationTask.ConfigureAwait(false);
+                try
+                {
+                    await _offlineStatusReportService.InitializationTask.ConfigureAwait(false);
+                }
+                catch (Exception ex)
+                {
+                    LoggerUtility.Error(this, "Class=OfflineStatusReportViewModel|PopulateInitializationProperties", ex);
+                }
             }
             
             try
@@ -180,7 +187,14 @@ namespace BRITELIX.Shell.Common.ViewModels
                 if (_offlineStatusReportService.UploadTask != null && !_offlineStatusReportService.UploadTask.IsCompleted)
                 {
                     SetToUploading();
-                    await _offlineStatusReportService.UploadTask.ConfigureAwait(false);
+                    try
+                    {
+                        await _offlineStatusReportService.UploadTask.ConfigureAwait(false);
+                    }
+                    catch (Exception ex)
+                    {
+                        LoggerUtility.Error(this, "Class=OfflineStatusReportViewModel|PopulateUploadTransactionsProperties", ex);
+                    }
                 }
 
                 var result = new OfflineStepResult();
