@@ -73,7 +73,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                 // show the errors.
                 if (!ProxySettingsData.HasErrors)
                 {
-                    ProxySettingsService.SaveProxySettings(ProxySettingsData);
+                    ProxySettingsService?.SaveProxySettings(ProxySettingsData);
                     CanCloseWindow = true;
                 }
 
