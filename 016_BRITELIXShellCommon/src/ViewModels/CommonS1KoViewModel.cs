@@ -93,7 +93,8 @@ namespace BRITELIX.Shell.Common.ViewModels
             var scheme = args.Uri.Scheme;
             // The slice starts after "scheme:", so the rest still starts with "//";
             // RetrieveMessageFromURL removes what is left of the prefix.
-            var urlMessage = RetrieveMessageFromURL(args.Uri.ToString().Substring(scheme.Length + 1), Constants.messagekey);
+            var isWebScheme = scheme.Equals("http", StringComparison.OrdinalIgnoreCase) || scheme.Equals("https", StringComparison.OrdinalIgnoreCase);
+            var urlMessage = isWebScheme ? null : RetrieveMessageFromURL(args.Uri.ToString().Substring(scheme.Length + 1), Constants.messagekey);
 
             if (!String.IsNullOrEmpty(urlMessage))
             {
