@@ -149,11 +149,10 @@ namespace BRITELIX.Shell.Common.ViewModels
                         }
                         else
                         {
-                            // For controls between the first and last, the Id is used directly as
-                            // the insert position. Ids come from controlCount in creation order,
-                            // so the position matches only when every lower Id is present; an Id
-                            // past Count throws and the catch drops the control.
-                            var index = settingsControl.Id;
+                            // For controls between the first and last, the control goes before
+                            // the first shown control with a higher Id. Ids come from controlCount
+                            // in creation order.
+                            var index = _settingsControls.IndexOf(_settingsControls.First(x => x.Id.CompareTo(settingsControl.Id) > 0));
                             _settingsControls.Insert(index, settingsControl);
                         }
 
@@ -1166,7 +1165,7 @@ namespace BRITELIX.Shell.Common.ViewModels
             if (hasSaveError == false)
             {
                 /* Get validation if sub tab has any error */
-                var subSettings = SettingsEntry.SubEntries.FirstOrDefault(s => s.Active);
+                var subSettings = SettingsEntry?.SubEntries?.FirstOrDefault(s => s.Active);
                 if (subSettings != null)
                 {
                     var validationData = subSettings.ConfigurationTarget as ISettingValidateData;
@@ -1180,7 +1179,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                 }
             }
 
-            if (!hasSaveError && SettingsEntry.ServiceType != null)
+            if (!hasSaveError && SettingsEntry?.ServiceType != null)
             {
                 // activate the service
                 var activeConfig = SettingsEntry.SubEntries.Where(s => s.Active).First();
