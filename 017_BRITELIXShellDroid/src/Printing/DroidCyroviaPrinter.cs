@@ -108,7 +108,7 @@ namespace BRITELIX.Shell.Droid.Printing
 
         /// <summary>
         /// Maps known status codes to localized errors prefixed with the printer name; any other
-        /// non-zero code passes silently and the caller then skips sending.
+        /// non-zero code raises the general check-your-printer error.
         /// </summary>
         private void ValidatePrinterStatus(int status, string printerName)
         {
@@ -125,6 +125,10 @@ namespace BRITELIX.Shell.Droid.Printing
                     break;
                 case 8:
                     ThrowException($"{printerName} {i18n.PleaseCheckYourPrinterAndTryAgain}");
+                    break;
+                default:
+                    if (status != 0)
+                        ThrowException($"{printerName} {i18n.PleaseCheckYourPrinterAndTryAgain}");
                     break;
             }
         }
