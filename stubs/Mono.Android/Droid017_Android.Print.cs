@@ -27,6 +27,7 @@ namespace Android.Print {
 		public abstract class WriteResultCallback : Java.Lang.Object {
 			protected WriteResultCallback (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 			public virtual void OnWriteFinished (PageRange[] pages) { }
+			public virtual void OnWriteFailed (string error) { }
 		}
 	}
 

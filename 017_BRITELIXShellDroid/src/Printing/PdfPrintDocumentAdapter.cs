@@ -55,19 +55,21 @@ namespace BRITELIX.Shell.Droid.Printing
                     output.Write(buf, 0, bytesRead);
                 }
 
-                // Reported only after the whole copy. On any exception, neither the finished nor
-                // the failed callback is invoked.
+                // Reported only after the whole copy. On any exception, the failed callback is
+                // invoked instead.
                 callback.OnWriteFinished(new PageRange[] { PageRange.AllPages });
             }
             catch (FileNotFoundException ex)
             {
                 //Log exception
                 LoggerUtility.Error(this, "Class=PdfPrintDocumentAdapter|OnWrite", ex);
+                callback.OnWriteFailed(ex.Message);
             }
             catch (System.Exception ex)
             {
                 //Log exception
                 LoggerUtility.Error(this, "Class=PdfPrintDocumentAdapter|OnWrite", ex);
+                callback.OnWriteFailed(ex.Message);
             }
             finally
             {
