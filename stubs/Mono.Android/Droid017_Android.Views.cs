@@ -20,6 +20,7 @@ namespace Android.Views {
 		public void Layout (int l, int t, int r, int b) { }
 		public void PostInvalidate () { }
 		protected virtual void OnDraw (Canvas canvas) { }
+		protected virtual void OnAttachedToWindow () { }
 		protected virtual void OnDetachedFromWindow () { }
 
 		public partial class TouchEventArgs : EventArgs {

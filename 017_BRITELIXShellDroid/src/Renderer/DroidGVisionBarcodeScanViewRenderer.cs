@@ -169,11 +169,12 @@ namespace BRITELIX.Shell.Droid.Renderer
         }
 
         /// <summary>
-        /// Does not call the base Dispose; all cleanup lives in DisposeResources.
+        /// Cleans up through DisposeResources, then lets the base Dispose release the rest.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             DisposeResources();
+            base.Dispose(disposing);
         }
 
         /// <summary>
@@ -388,6 +389,27 @@ namespace BRITELIX.Shell.Droid.Renderer
                 base.OnDetachedFromWindow();
             }
             catch { }
+        }
+
+        protected override void OnAttachedToWindow()
+        {
+            base.OnAttachedToWindow();
+            try
+            {
+                if (this.mCameraSource == null && this.mBarcodeDetector != null && this.mBarcodeDetector.IsOperational && this.mPreview != null)
+                {
+                    this.mCameraSource = new Android.Gms.Vision.CameraSource.Builder(_mainActivity, mBarcodeDetector)
+                                        .SetFacing(Android.Gms.Vision.CameraFacing.Back)
+                                        .SetFocusMode(Android.Hardware.Camera.Parameters.FocusModeContinuousPicture)
+                                        .Build();
+
+                    StartCameraSource();
+                }
+            }
+            catch (System.Exception ex)
+            {
+                ICommon.LoggerUtility.Error(this, "Class=DroidGVisionBarcodeScanViewRenderer|OnAttachedToWindow", ex);
+            }
         }
 
         private void DisposeResources()
