@@ -15,6 +15,7 @@ namespace Android.Hardware {
 		public virtual Parameters GetParameters () => null;
 		public virtual void SetParameters (Parameters @params) { }
 		public virtual void SetDisplayOrientation (int degrees) { }
+		public virtual void Release () { }
 
 		[Android.Runtime.Register ("android/hardware/Camera$CameraInfo", DoNotGenerateAcw = true)]
 		public class CameraInfo : Java.Lang.Object {

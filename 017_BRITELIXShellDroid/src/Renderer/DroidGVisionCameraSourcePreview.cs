@@ -313,6 +313,8 @@ namespace BRITELIX.Shell.Droid.Renderer
 
         private void OnAutoFocus(Camera camera)
         {
+            // Set only when this method opened the camera itself, so it is released here.
+            Camera opened = null;
             try
             {
                 try
@@ -325,6 +327,7 @@ namespace BRITELIX.Shell.Droid.Renderer
                         if (id != -1)
                         {
                             camera = Camera.Open(id);
+                            opened = camera;
                         }
                     }
                 }
@@ -353,6 +356,10 @@ namespace BRITELIX.Shell.Droid.Renderer
             catch (Exception ex)
             {
                 LoggerUtility.Error(this, "Class=DroidGVisionCameraSourcePreview|OnAutoFocus", ex);
+            }
+            finally
+            {
+                opened?.Release();
             }
         }
 
