@@ -134,11 +134,12 @@ namespace BRITELIX.Shell.Droid.Renderer
         }
 
         /// <summary>
-        /// Does not call the base Dispose; all cleanup lives in DisposeResources.
+        /// Releases the scan view in DisposeResources, then runs the base cleanup.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             DisposeResources();
+            base.Dispose(disposing);
         }
 
         /// <summary>
