@@ -34,7 +34,8 @@ namespace BRITELIX.Shell.Droid.Renderer
                 base.OnElementChanged(e);
 
                 // Important for passing JS events
-                Element.WebAppBridge = _webAppBridge;
+                if (Element != null)
+                    Element.WebAppBridge = _webAppBridge;
 
                 if (Control == null)
                 {
@@ -84,7 +85,8 @@ namespace BRITELIX.Shell.Droid.Renderer
 
                 // Repeated after creation: the first assignment ran before the bridge existed on a
                 // first call.
-                Element.WebAppBridge = _webAppBridge;
+                if (Element != null)
+                    Element.WebAppBridge = _webAppBridge;
             }
             catch (Exception ex) { LoggerUtility.Error(this, "Class=DroidWebAppViewRenderer|OnElementChanged", ex); }
         }
