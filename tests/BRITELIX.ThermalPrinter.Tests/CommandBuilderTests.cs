@@ -52,7 +52,7 @@ namespace BRITELIX.ThermalPrinter.Tests
             + "1D763030 01000100 80 00000000000000 1D5642 0A")]
         [InlineData("CyroviaPos", "1B40 1B6131 1B45FF 1B2D31 4142 1D6850 1D7703 1D4832 1D6B49023132 "
             + "1D286B0400314132 00 1D286B0300314531 1D286B0300314304 1D286B04003150 30 51 1D286B0300315130 "
-            + "1D763000 01000100 80 00000000000000")]
+            + "1D763030 01000100 80 00000000000000")]
         // ESC t FF  init  ...  ESC 3 24, ESC $ 191, ESC * 33 width 2: columns of 3 bytes, LF, ESC 3 30
         [InlineData("WsmPos", "1B74FF 1B40 1B6131 1B45FF 1B2D31 4142 1D6850 1D7703 1D4832 1D6B49023132 "
             + "1D286B0400314132 00 1D286B0300314531 1D286B0300314304 1D286B04003150 30 51 1D286B0300315130 "
@@ -84,7 +84,7 @@ namespace BRITELIX.ThermalPrinter.Tests
         // Row 0 packs MSB first with the 9th pixel in a second byte; the blank row 1 ends the strip
         // and becomes a one-dot feed before row 2.
         [InlineData("EscPos", "1D763030 02000100 8080" + "0000000000000000000000000000" + " 1B4A01 1D763030 02000100 4000" + "0000000000000000000000000000")]
-        [InlineData("CyroviaPos", "1D763000 02000100 8080" + "0000000000000000000000000000" + " 1B4A01 1D763000 02000100 4000" + "0000000000000000000000000000")]
+        [InlineData("CyroviaPos", "1D763030 02000100 8080" + "0000000000000000000000000000" + " 1B4A01 1D763030 02000100 4000" + "0000000000000000000000000000")]
         public void RasterBitmap_PacksPixelsIntoBitsAndFeedsBlankRows(string dialect, string expected)
         {
             var builder = NewBuilder(dialect).AppendBitmap(new TextBitmap("X.......X", ".........", ".X......."));

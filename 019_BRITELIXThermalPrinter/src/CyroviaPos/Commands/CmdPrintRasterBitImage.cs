@@ -54,7 +54,7 @@ namespace BRITELIX.ThermalPrinter.CyroviaPos.Commands
                     Ascii.GS,
                     Ascii.Byte('v'),
                     Ascii.Byte('0'),
-                    Ascii.NUL,
+                    _m,
                     _xL,
                     _xH,
                     _yL,
