@@ -41,12 +41,12 @@ namespace CyroNia.Rendering
             // Storage keys are the prefix, the service id and the purpose code joined with no
             // separator. Example: service 12 with purpose "AB" gives "LayoutMapping12AB" and
             // "Layout12AB".
-            var layouMappimgData = this.dataStorage.GetObject<LayoutMappingData>($"LayoutMapping{identifier.ServiceId}{identifier.PurposeCode}");
+            var layoutMappingData = this.dataStorage.GetObject<LayoutMappingData>($"LayoutMapping{identifier.ServiceId}{identifier.PurposeCode}");
             var layoutTemplate = this.dataStorage.GetObject<LayoutMedata>($"Layout{identifier.ServiceId}{identifier.PurposeCode}");
 
             // Both the mapping and the template must exist. When either is missing, the code logs
             // at Info level and throws.
-            if (layouMappimgData == null || layoutTemplate == null)
+            if (layoutMappingData == null || layoutTemplate == null)
             {
                 var message = $"Layout configuration for {identifier.ServiceId} not found.";
                 this.logger.Info(message);
@@ -58,7 +58,7 @@ namespace CyroNia.Rendering
             {
                 LayoutType = layoutTemplate.LayoutType,
                 Template = Convert.FromBase64String(layoutTemplate.Data),
-                Mapping = JsonConvert.SerializeObject(layouMappimgData),
+                Mapping = JsonConvert.SerializeObject(layoutMappingData),
                 PageRows = layoutTemplate.PageRows,
                 CountryCode = identifier.ShopCountryCode
             };

@@ -221,10 +221,10 @@ namespace CyroNia.Rendering
         /// </summary>
         private void AddTranslations(IDictionary<string, string> values, string key, string value)
         {
-            var words = _translator.Translate(key, "Japanese", "English", value);
-            var japanese = _translator.Translate(key, "English", "Japanese", words);
+            var english = _translator.Translate(key, "Japanese", "English", value);
+            var japanese = _translator.Translate(key, "English", "Japanese", english);
 
-            values[key + "_EN"] = words;
+            values[key + "_EN"] = english;
             values[key + "_JP"] = japanese;
         }
 
