@@ -72,7 +72,7 @@ namespace BRITELIX.ThermalPrinter.StarLine
                     lineCount = height - lineNumber;
 
                 // Construct BitImage command bytes
-                for (var lcnt = 0; lcnt < lineCount; ++lcnt)
+                for (var bandLine = 0; bandLine < lineCount; ++bandLine)
                 {
                     // Copy pixel data into print buffer
                     for (var i = 0; i < width; i += 8)
@@ -85,7 +85,7 @@ namespace BRITELIX.ThermalPrinter.StarLine
                             bit = (byte)(bit << 1);
 
                             var x = i + b;
-                            var y = lineNumber + lcnt;
+                            var y = lineNumber + bandLine;
                             if (x < bitmap.Width && y < bitmap.Height)
                             {
                                 // Pixels darker than half brightness print; pixels past the right
@@ -105,7 +105,7 @@ namespace BRITELIX.ThermalPrinter.StarLine
 
                     // Only the first row decides whether the band is blank; a band whose later
                     // rows have ink is still skipped if row 0 is empty.
-                    if (lcnt == 0 && lastBitByte == -1)
+                    if (bandLine == 0 && lastBitByte == -1)
                     {
                         // First line is blank - skip
                         break;
@@ -128,18 +128,18 @@ namespace BRITELIX.ThermalPrinter.StarLine
                     // Feed line(s) without data
                     while (blankLines != 0)
                     {
-                        byte bLines = 0xff;
+                        byte feedLines = 0xff;
                         if (blankLines > 255)
                         {
                             blankLines -= 255;
                         }
                         else
                         {
-                            bLines = (byte)blankLines;
+                            feedLines = (byte)blankLines;
                             blankLines = 0;
                         }
 
-                        Commands.Add(new CmdN8LineFeed(bLines));
+                        Commands.Add(new CmdN8LineFeed(feedLines));
                     }
 
                     // Regardless of the color of the pixel, the data are sent to the printer in the order of left to right for each line from top to bottom.
@@ -165,18 +165,18 @@ namespace BRITELIX.ThermalPrinter.StarLine
             {
                 // Blank rows left at the bottom still advance the paper so the image keeps its
                 // full height.
-                byte bLines = 0xff;
+                byte feedLines = 0xff;
                 if (blankLines > 255)
                 {
                     blankLines -= 255;
                 }
                 else
                 {
-                    bLines = (byte)blankLines;
+                    feedLines = (byte)blankLines;
                     blankLines = 0;
                 }
 
-                Commands.Add(new CmdN8LineFeed(bLines));
+                Commands.Add(new CmdN8LineFeed(feedLines));
             }
 
             return this;

@@ -61,7 +61,7 @@ namespace BRITELIX.ThermalPrinter.WsmPos
         /// </summary>
         public ICommandBuilder AppendBitmap(IBitmap bitmap, int xOffset = 0)
         {
-            const byte n = 24;
+            const byte stripHeight = 24;
 
             try
             {
@@ -84,7 +84,7 @@ namespace BRITELIX.ThermalPrinter.WsmPos
                 var offset = 0;
 
                 // Set line feed amount to ensure no space between strips
-                commandData.AddRange(new[] { Ascii.ESC, Ascii.Byte('3'), n });
+                commandData.AddRange(new[] { Ascii.ESC, Ascii.Byte('3'), stripHeight });
 
                 while (offset < data.Height)
                 {
@@ -108,24 +108,24 @@ namespace BRITELIX.ThermalPrinter.WsmPos
                                 // / 8 is the strip's first byte row.
                                 var y = (((offset / 8) + k) * 8) + b;
                                 // Slice is encoded into the byte MSB first (i.e. top-to-bottom)
-                                var i1 = (y*data.Width) + i;
-                                var v = false;
+                                var dotIndex = (y*data.Width) + i;
+                                var isDot = false;
                                 // Rows below the image bottom in the last strip read as white
                                 // instead of going out of range.
-                                if (i1 < dots.Length)
+                                if (dotIndex < dots.Length)
                                 {
-                                    v = dots[i1];
+                                    isDot = dots[dotIndex];
                                 }
 
                                 // The top dot of each group of 8 goes into the most significant
                                 // bit.
-                                slice |= (byte)((v ? 1 : 0) << (7 - b));
+                                slice |= (byte)((isDot ? 1 : 0) << (7 - b));
                             }
                             commandData.Add(slice);
                         }
                     }
 
-                    offset += n; // Offsets are vertically-adjacent lines, not byte offsets
+                    offset += stripHeight; // Offsets are vertically-adjacent lines, not byte offsets
                     commandData.Add(0x0a); // Line feed
                 }
 
@@ -165,8 +165,8 @@ namespace BRITELIX.ThermalPrinter.WsmPos
                 {
                     var readX = x;
                     var readY = y;
-                    var color = bitmap.GetPixel(readX, readY);
-                    var luminance = (int)((color.Color.Red * .3) + (color.Color.Green * .59) + (color.Color.Blue * .11));
+                    var pixel = bitmap.GetPixel(readX, readY);
+                    var luminance = (int)((pixel.Color.Red * .3) + (pixel.Color.Green * .59) + (pixel.Color.Blue * .11));
                     bool isMarked = false;
                     isMarked = luminance < LuminanceThreshold;
                     dots[index] = isMarked;

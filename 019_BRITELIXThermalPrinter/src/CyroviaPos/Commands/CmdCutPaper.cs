@@ -38,10 +38,10 @@ namespace BRITELIX.ThermalPrinter.CyroviaPos.Commands
             get
             {
                 // Header and cut bytes are joined into a fresh array on each read.
-                var cHeader = new byte[_header.Length + _cutType.Length];
-                Array.Copy(_header, cHeader, _header.Length);
-                Array.Copy(_cutType, 0, cHeader, _header.Length, _cutType.Length);
-                return cHeader;
+                var commandBytes = new byte[_header.Length + _cutType.Length];
+                Array.Copy(_header, commandBytes, _header.Length);
+                Array.Copy(_cutType, 0, commandBytes, _header.Length, _cutType.Length);
+                return commandBytes;
             }
         }
     }

@@ -14,26 +14,26 @@ namespace BRITELIX.ThermalPrinter.CyroviaPos.Commands
             _data = new byte[data.Length + 4];
 
             // Any symbology not listed falls back to the same value as ITF.
-            var system = 0x46;
+            var symbologyCode = 0x46;
 
             switch (symbology)
             {
-                case Constants.BarcodeSymbology.UPCE: system = 0x42; break;
-                case Constants.BarcodeSymbology.UPCA: system = 0x41; break;
-                case Constants.BarcodeSymbology.JAN8: system = 0x44; break;
-                case Constants.BarcodeSymbology.JAN13: system = 0x43; break;
-                case Constants.BarcodeSymbology.Code39: system = 0x45; break;
-                case Constants.BarcodeSymbology.ITF: system = 0x46; break;
-                case Constants.BarcodeSymbology.Code128: system = 0x49; break;
-                case Constants.BarcodeSymbology.Code93: system = 0x48; break;
-                case Constants.BarcodeSymbology.NW7: system = 0x47; break;
+                case Constants.BarcodeSymbology.UPCE: symbologyCode = 0x42; break;
+                case Constants.BarcodeSymbology.UPCA: symbologyCode = 0x41; break;
+                case Constants.BarcodeSymbology.JAN8: symbologyCode = 0x44; break;
+                case Constants.BarcodeSymbology.JAN13: symbologyCode = 0x43; break;
+                case Constants.BarcodeSymbology.Code39: symbologyCode = 0x45; break;
+                case Constants.BarcodeSymbology.ITF: symbologyCode = 0x46; break;
+                case Constants.BarcodeSymbology.Code128: symbologyCode = 0x49; break;
+                case Constants.BarcodeSymbology.Code93: symbologyCode = 0x48; break;
+                case Constants.BarcodeSymbology.NW7: symbologyCode = 0x47; break;
             }
 
             Array.Copy(data, 0, _data, 4, data.Length);
 
             _data[0] = Ascii.GS;
             _data[1] = Ascii.Byte('k');
-            _data[2] = (byte)system;
+            _data[2] = (byte)symbologyCode;
             // The length is a single byte, so data longer than 255 bytes wraps, e.g. 300 is sent
             // as 44.
             _data[3] = (byte)data.Length;
