@@ -18,7 +18,7 @@ namespace CyroNia.Rendering
             }
 
             string purposeCode = GetPurposeCode(source);
-            var layoutIdentifier = new CyroNia.Issuing.LayoutIdentifier
+            return new CyroNia.Issuing.LayoutIdentifier
             {
                 ShopId = source.Shop?.ShopId ?? 0L,
                 ShopCountryCode = source.Shop?.ShopCountryCode ?? 0,
@@ -26,7 +26,6 @@ namespace CyroNia.Rendering
                 ServiceId = source.Refund?.ServiceId ?? 0L,
                 PurposeCode = purposeCode
             };
-            return layoutIdentifier;
         }
 
         private static string GetPurposeCode(CyroNia.Issuing.ILayoutIdentifierSource source)

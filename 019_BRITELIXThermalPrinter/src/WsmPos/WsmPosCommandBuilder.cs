@@ -163,13 +163,9 @@ namespace BRITELIX.ThermalPrinter.WsmPos
             {
                 for (var x = 0; x < width; x++)
                 {
-                    var readX = x;
-                    var readY = y;
-                    var pixel = bitmap.GetPixel(readX, readY);
+                    var pixel = bitmap.GetPixel(x, y);
                     var luminance = (int)((pixel.Color.Red * .3) + (pixel.Color.Green * .59) + (pixel.Color.Blue * .11));
-                    bool isMarked = false;
-                    isMarked = luminance < LuminanceThreshold;
-                    dots[index] = isMarked;
+                    dots[index] = luminance < LuminanceThreshold;
                     index++;
                 }
             }
