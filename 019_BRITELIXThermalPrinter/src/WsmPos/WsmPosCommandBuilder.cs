@@ -126,7 +126,7 @@ namespace BRITELIX.ThermalPrinter.WsmPos
                     }
 
                     offset += stripHeight; // Offsets are vertically-adjacent lines, not byte offsets
-                    commandData.Add(0x0a); // Line feed
+                    commandData.Add(Ascii.LF); // Line feed
                 }
 
                 //Set the line feed value back to default
