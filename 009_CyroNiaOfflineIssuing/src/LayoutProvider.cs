@@ -385,7 +385,7 @@ namespace CyroNia.OfflineIssuing
         {
             var tfeTagValue = new Dictionary<string, string>();
 
-            var propertyNames = ((object)renderedData).GetType().GetTypeInfo().DeclaredProperties;
+            var propertyNames = renderedData.GetType().GetTypeInfo().DeclaredProperties;
 
             foreach (var propertyInfo in propertyNames)
             {

@@ -88,13 +88,13 @@ namespace CyroNia.OfflineIssuing
         {
             switch (paymentMethodId)
             {
-                case (int)PaymentMethodTypes.PaymentCard:
+                case PaymentMethodTypes.PaymentCard:
                     return "Payment Card";
 
-                case (int)PaymentMethodTypes.Cash:
+                case PaymentMethodTypes.Cash:
                     return "Cash";
 
-                case (int)PaymentMethodTypes.BankAccount:
+                case PaymentMethodTypes.BankAccount:
                     return "Bank Account";
 
                 default:

@@ -106,9 +106,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            // The explicit cast to HttpRequestMessage only restates the type returned by Build and
-            // selects the same SendRequest overload as the uncast calls.
-            return await SendRequest<DeskConfiguration>((HttpRequestMessage)request);
+            return await SendRequest<DeskConfiguration>(request);
         }
         
         /// <summary>
@@ -132,7 +130,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<DeskConfiguration>((HttpRequestMessage)request);
+            return await SendRequest<DeskConfiguration>(request);
         }
         
         /// <summary>
@@ -151,7 +149,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<GlobalConfiguration>((HttpRequestMessage)request);
+            return await SendRequest<GlobalConfiguration>(request);
         }
         
         /// <summary>
@@ -174,7 +172,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<Country[]>((HttpRequestMessage)request);
+            return await SendRequest<Country[]>(request);
         }
 
         /// <summary>
@@ -185,13 +183,11 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>TRED table</returns>
         public async Task<CondensedTredTable> GetCondensedTred(string sessionToken, CondensedTredRequest request)
         {
-            // The request body is cast to object before SetContent so the builder serialises it
-            // through its object overload; other methods pass the typed request directly.
             var messages = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_CONDENSEDTRED)
                 .SetMethod(HttpMethod.Post)
-                .SetContent((object)request)
+                .SetContent(request)
                 .AddHeader("GB-ApiKey", ConsumerCredentials.ApiKey)
                 .AddHeader("GB-SessionToken", sessionToken)
                 .AddNonce().AddTimestamp()
@@ -214,7 +210,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_GETTOTALS)
                 .SetMethod(HttpMethod.Post)
-                .SetContent((object)request)
+                .SetContent(request)
                 .AddHeader("GB-ApiKey", ConsumerCredentials.ApiKey)
                 .AddHeader("GB-SessionToken", sessionToken)
                 .AddNonce().AddTimestamp()
@@ -235,7 +231,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_GETTRAVELLER)
                 .SetMethod(HttpMethod.Post)
-                .SetContent((object)request)
+                .SetContent(request)
                 .AddHeader("GB-ApiKey", ConsumerCredentials.ApiKey)
                 .AddHeader("GB-SessionToken", sessionToken)
                 .AddNonce().AddTimestamp()
@@ -256,7 +252,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_ISSUECHEQUE)
                 .SetMethod(HttpMethod.Post)
-                .SetContent((object)request)
+                .SetContent(request)
                 .AddHeader("GB-ApiKey", ConsumerCredentials.ApiKey)
                 .AddHeader("GB-SessionToken", sessionToken)
                 .AddNonce().AddTimestamp()
@@ -279,7 +275,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_ISSUERENDEREDCHEQUE)
                 .SetMethod(HttpMethod.Post)
-                .SetContent((object)request)
+                .SetContent(request)
                 .AddHeader("GB-ApiKey", ConsumerCredentials.ApiKey)
                 .AddHeader("GB-SessionToken", sessionToken)
                 .AddNonce().AddTimestamp()
@@ -363,7 +359,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_REISSUECHEQUE)
                 .SetMethod(HttpMethod.Post)
-                .SetContent((object)request)
+                .SetContent(request)
                 .AddHeader("GB-ApiKey", ConsumerCredentials.ApiKey)
                 .AddHeader("GB-SessionToken", sessionToken)
                 .AddNonce().AddTimestamp()
@@ -384,7 +380,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_REISSUERENDEREDCHEQUE)
                 .SetMethod(HttpMethod.Post)
-                .SetContent((object)request)
+                .SetContent(request)
                 .AddHeader("GB-ApiKey", ConsumerCredentials.ApiKey)
                 .AddHeader("GB-SessionToken", sessionToken)
                 .AddNonce().AddTimestamp()
@@ -405,7 +401,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_REPRINTCHEQUE)
                 .SetMethod(HttpMethod.Post)
-                .SetContent((object)request)
+                .SetContent(request)
                 .AddHeader("GB-ApiKey", ConsumerCredentials.ApiKey)
                 .AddHeader("GB-SessionToken", sessionToken)
                 .AddNonce().AddTimestamp()
@@ -426,7 +422,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_REPRINTRENDEREDCHEQUE)
                 .SetMethod(HttpMethod.Post)
-                .SetContent((object)request)
+                .SetContent(request)
                 .AddHeader("GB-ApiKey", ConsumerCredentials.ApiKey)
                 .AddHeader("GB-SessionToken", sessionToken)
                 .AddNonce().AddTimestamp()
@@ -447,7 +443,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_SEARCH)
                 .SetMethod(HttpMethod.Post)
-                .SetContent((object)item)
+                .SetContent(item)
                 .AddHeader("GB-ApiKey", ConsumerCredentials.ApiKey)
                 .AddHeader("GB-SessionToken", sessionToken)
                 .AddNonce().AddTimestamp()
