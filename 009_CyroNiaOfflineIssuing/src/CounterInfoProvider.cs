@@ -37,8 +37,7 @@ namespace CyroNia.OfflineIssuing
                 throw new ArgumentNullException("options");
             }
 
-            var task = DownloadInternal(options);
-            return task;
+            return DownloadInternal(options);
         }
 
         /// <summary>
@@ -51,8 +50,7 @@ namespace CyroNia.OfflineIssuing
                 throw new ArgumentNullException("options");
             }
 
-            CounterInfo counterInfo = this.TryGetCounterInfo();
-            return counterInfo;
+            return this.TryGetCounterInfo();
         }
 
         private async Task<CounterInfo> DownloadInternal(OfflineConfigurationOptions options)

@@ -40,8 +40,7 @@ namespace CyroNia.OfflineIssuing
                 throw new ArgumentNullException("options");
             }
 
-            var task = DownloadInternal(options);
-            return task;
+            return DownloadInternal(options);
         }
 
         /// <summary>

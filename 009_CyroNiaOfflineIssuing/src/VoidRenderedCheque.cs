@@ -101,9 +101,7 @@ namespace CyroNia.OfflineIssuing
             layoutConfiguration.IsMultipageEnabled = taxFreeFormInfo.ShopInfo?.IsMultipageEnabled ?? false;
             layoutConfiguration.ShopCulture = taxFreeFormInfo.ShopInfo?.Culture;
 
-            var renderLayoutInfo = layoutProvider.GenerateLayout(layoutConfiguration, taxFreeFormInfo);
-
-            return renderLayoutInfo;
+            return layoutProvider.GenerateLayout(layoutConfiguration, taxFreeFormInfo);
         }
     }
 }
