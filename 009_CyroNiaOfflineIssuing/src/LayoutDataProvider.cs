@@ -120,7 +120,7 @@ namespace CyroNia.OfflineIssuing
             // A failed fetch returns null and sets Initialized to false. The code then goes on
             // with the previously stored "Layouts" object.
             ShopDeskServiceLayout shopDeskServiceLayout = await this.GetShopDeskServiceLayouts(options).ConfigureAwait(false);
-            layoutsInfo.Initialized = shopDeskServiceLayout != null?true : false;
+            layoutsInfo.Initialized = shopDeskServiceLayout != null;
             var deskServiceLayouts = dataStorage.GetObject<ShopDeskServiceLayout>("Layouts");
             layoutsInfo.Timestamp = deskServiceLayouts.Timestamp;
             // Each matching layout starts two independent downloads, one for the template and one
