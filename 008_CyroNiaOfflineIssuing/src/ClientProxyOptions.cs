@@ -18,7 +18,7 @@ namespace CyroNia.OfflineIssuing
 
         /// <summary>
         /// Skips validation and yields proxy-disabled options, so
-        /// IsProxyEnableAndIsNotAtutomaticallyDetect is false.
+        /// IsProxyEnableAndIsNotAutomaticallyDetect is false.
         /// </summary>
         internal ClientProxyOptions()
         {
@@ -26,14 +26,14 @@ namespace CyroNia.OfflineIssuing
         }
 
         public ClientProxyOptions(bool isProxyEnable = false
-                                  , bool isProxyAtutomaticallyDetect = false
+                                  , bool isProxyAutomaticallyDetect = false
                                   , string proxyAddress = ""
                                   , string proxyPort = "" 
                                   , bool hasProxyAuthentication = false
                                   , string proxyUsername = ""
                                   , string proxyPassword = "")
         {
-            _IsProxyAutomaticallyDetect = isProxyAtutomaticallyDetect;
+            _IsProxyAutomaticallyDetect = isProxyAutomaticallyDetect;
             _ProxyUsername = proxyUsername;
             _ProxyPassword = proxyPassword;
             _ProxyAddress = proxyAddress;
@@ -42,7 +42,7 @@ namespace CyroNia.OfflineIssuing
             _IsProxyEnable = isProxyEnable;
             // Runs after the fields are set, but a throw here means the caller never gets the
             // instance.
-            CheckExceptions(isProxyEnable, isProxyAtutomaticallyDetect, proxyAddress, proxyPort, hasProxyAuthentication, proxyUsername, proxyPassword);
+            CheckExceptions(isProxyEnable, isProxyAutomaticallyDetect, proxyAddress, proxyPort, hasProxyAuthentication, proxyUsername, proxyPassword);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace CyroNia.OfflineIssuing
             }
         }
 
-        public bool IsProxyEnableAndIsNotAtutomaticallyDetect
+        public bool IsProxyEnableAndIsNotAutomaticallyDetect
         {
             get { return _IsProxyAutomaticallyDetect == false && _IsProxyEnable; }
         }

@@ -16,7 +16,7 @@ namespace CyroNia.OfflineIssuing
             HttpClientHandler httpClientHandler = null;
             try
             {
-                if (clientProxyOptions != null && clientProxyOptions.IsProxyEnableAndIsNotAtutomaticallyDetect)
+                if (clientProxyOptions != null && clientProxyOptions.IsProxyEnableAndIsNotAutomaticallyDetect)
                 {
                     httpClientHandler = new HttpClientHandler();
                     IWebProxy manualProxy = new ManualWebProxy(clientProxyOptions.ProxyUri);

@@ -112,7 +112,7 @@ namespace CyroNia.OfflineIssuing
 
             // Only a manually configured proxy gets a custom handler; otherwise the default
             // handler is used.
-            if (offlineConfigurationOptions.ClientProxyOptions.IsProxyEnableAndIsNotAtutomaticallyDetect)
+            if (offlineConfigurationOptions.ClientProxyOptions.IsProxyEnableAndIsNotAutomaticallyDetect)
             {
                 _HttpClientHandler = HttpProxyClientFactory.GetHttpProxyClientHandler(offlineConfigurationOptions.ClientProxyOptions, _Logger);
 

@@ -81,7 +81,7 @@ namespace CyroNia.OfflineIssuing
 
                 // A custom handler is set only for a proxy that is enabled and not detected
                 // automatically. Otherwise the factory keeps its default handler.
-                if (offlineConfigurationOptions.ClientProxyOptions.IsProxyEnableAndIsNotAtutomaticallyDetect)
+                if (offlineConfigurationOptions.ClientProxyOptions.IsProxyEnableAndIsNotAutomaticallyDetect)
                 {
                     var proxyHandler = HttpProxyClientFactory.GetHttpProxyClientHandler(offlineConfigurationOptions.ClientProxyOptions, logger);
                     apiClientFactory.SetHttpClientHandler(proxyHandler);

@@ -78,7 +78,7 @@ namespace CyroNia.OfflineIssuing
 
             // A custom proxy handler is set only when the proxy is enabled and not auto-detected;
             // otherwise the factory keeps its default handler.
-            if (offlineConfigurationOptions.ClientProxyOptions.IsProxyEnableAndIsNotAtutomaticallyDetect)
+            if (offlineConfigurationOptions.ClientProxyOptions.IsProxyEnableAndIsNotAutomaticallyDetect)
             {
                 var proxyHandler = HttpProxyClientFactory.GetHttpProxyClientHandler(offlineConfigurationOptions.ClientProxyOptions, logger);
                 apiClientFactory.SetHttpClientHandler(proxyHandler);
