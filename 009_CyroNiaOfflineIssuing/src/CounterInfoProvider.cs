@@ -170,8 +170,8 @@ namespace CyroNia.OfflineIssuing
         private CounterInfo TransformLegacyCounterInfoData()
         {
             string legacyData = this.dataStorage.GetObject<string>("CounterInfo");
-            var legacdyCounterInfo = JsonConvert.DeserializeObject<Dictionary<string, CounterInfo>>(legacyData);
-            var newCounterInfo = legacdyCounterInfo?.FirstOrDefault().Value;
+            var legacyCounterInfo = JsonConvert.DeserializeObject<Dictionary<string, CounterInfo>>(legacyData);
+            var newCounterInfo = legacyCounterInfo?.FirstOrDefault().Value;
             return newCounterInfo ?? new CounterInfo();
         }
     }

@@ -173,11 +173,11 @@ namespace CyroNia.OfflineIssuing
 
             var temp = code.Substring(secondIndex + 1);
 
-            var concated = str + value + temp;
+            var concatenated = str + value + temp;
 
-            var concateDocIdWithStaticString = "Doc-ID " + concated;
+            var concatenatedDocIdWithStaticString = "Doc-ID " + concatenated;
 
-            var numericCode = concated.Replace(delimiter, string.Empty);
+            var numericCode = concatenated.Replace(delimiter, string.Empty);
             // The old last character is treated as the check digit and dropped before a new one is
             // appended.
             numericCode = numericCode.Substring(0, numericCode.Length - 1);
@@ -186,13 +186,13 @@ namespace CyroNia.OfflineIssuing
 
             // The delimited form keeps its delimiters; only its last character is swapped for the
             // new check digit.
-            concateDocIdWithStaticString = concateDocIdWithStaticString.Substring(0, concateDocIdWithStaticString.Length - 1);
-            concateDocIdWithStaticString += numericCode.Substring(numericCode.Length - 1, 1);
+            concatenatedDocIdWithStaticString = concatenatedDocIdWithStaticString.Substring(0, concatenatedDocIdWithStaticString.Length - 1);
+            concatenatedDocIdWithStaticString += numericCode.Substring(numericCode.Length - 1, 1);
 
             docId.NumericCode = numericCode;
 
-            // Assigning code to DelimitedCode instead of concated variable bcoz, we need to append "Doc-ID"
-            docId.DelimitedCode = concateDocIdWithStaticString;
+            // Assigning code to DelimitedCode instead of concatenated variable bcoz, we need to append "Doc-ID"
+            docId.DelimitedCode = concatenatedDocIdWithStaticString;
         }
     }
 }

@@ -5,6 +5,6 @@ namespace CyroNia.OfflineIssuing
     /// </summary>
     public interface IDecimalFormatProvider
     {
-        decimal Format(decimal valueTobeFormatted, int pricision);
+        decimal Format(decimal valueToBeFormatted, int precision);
     }
 }

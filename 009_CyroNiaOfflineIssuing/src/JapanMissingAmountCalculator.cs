@@ -556,7 +556,7 @@ namespace CyroNia.OfflineIssuing
             totalNet = totalNet / (1 + vatRate / 100);
             // This copies the shop rule and overrides only the method, so the precision, level and
             // base amount still follow the configuration.
-            var floatingPoinRule = new RoundingRule
+            var floatingPointRule = new RoundingRule
             {
                 BaseAmount = roundingRule.BaseAmount,
                 Precision = roundingRule.Precision,
@@ -564,7 +564,7 @@ namespace CyroNia.OfflineIssuing
                 RoundingMethod = RoundingMethod.Up
             };
 
-            return Round(totalNet, floatingPoinRule);
+            return Round(totalNet, floatingPointRule);
         }
 
         private static decimal CalculateTotalNonConsumableAmountForNetAsInput(ICollection<PurchaseItemInfo> purchaseItemInfos)

@@ -22,17 +22,17 @@ namespace CyroNia.OfflineIssuing
         readonly ITranslator<AbstractLayer.Models.OfflineTaxFreeForm, TaxFreeFormInfo> translator;
         readonly IConfigurationReader configurationReader;
         readonly ILogger logger;
-        readonly ITranslator<AbstractLayer.Models.OfflineMetaData, DomainLayer.OfflineTaxFreeForm> metaDatatranslator;
+        readonly ITranslator<AbstractLayer.Models.OfflineMetaData, DomainLayer.OfflineTaxFreeForm> metaDataTranslator;
 
         public UploadOfflineTransactionsProvider(ISessionTokenProvider sessionTokenProvider, ISecureStorage secureStorage,
-            ITranslator<AbstractLayer.Models.OfflineTaxFreeForm, TaxFreeFormInfo> translator, IConfigurationReader configurationReader, ILogger logger, ITranslator<AbstractLayer.Models.OfflineMetaData, DomainLayer.OfflineTaxFreeForm> metaDatatranslator)
+            ITranslator<AbstractLayer.Models.OfflineTaxFreeForm, TaxFreeFormInfo> translator, IConfigurationReader configurationReader, ILogger logger, ITranslator<AbstractLayer.Models.OfflineMetaData, DomainLayer.OfflineTaxFreeForm> metaDataTranslator)
         {
             this.sessionTokenProvider = sessionTokenProvider;
             this.secureStorage = secureStorage;
             this.translator = translator;
             this.configurationReader = configurationReader;
             this.logger = logger;
-            this.metaDatatranslator = metaDatatranslator;
+            this.metaDataTranslator = metaDataTranslator;
         }
 
         public async Task<UploadResult> Upload(OfflineConfigurationOptions offlineConfigurationOptions)
@@ -94,14 +94,14 @@ namespace CyroNia.OfflineIssuing
                 logger.Debug("Uploading transaction with document Id " + taxFreeFormInfo.NumericDocIdentifier + ".");
                 try
                 {
-                    var translatedTaxFreFormInfo = translator.Translate(taxFreeFormInfo);
-                    var result = AutoMapper.Mapper.Map<DomainLayer.OfflineTaxFreeForm>(translatedTaxFreFormInfo);
+                    var translatedTaxFreeFormInfo = translator.Translate(taxFreeFormInfo);
+                    var result = AutoMapper.Mapper.Map<DomainLayer.OfflineTaxFreeForm>(translatedTaxFreeFormInfo);
 
                     // The flag is read again for each form, so every form follows the setting in
                     // force when it is sent.
                     if (configurationReader.ConfigurationInfo.EnableSendTransactionAsMetaData)
                     {
-                        var offlineMetaData = metaDatatranslator.Translate(result);
+                        var offlineMetaData = metaDataTranslator.Translate(result);
                         // The upload carries the configured version, not a value taken from the
                         // stored form.
                         offlineMetaData.Transaction.Version = configurationReader.ConfigurationInfo.TFFVersion;
