@@ -126,8 +126,8 @@ namespace CyroNia.OfflineIssuing
             {
                 firstIndex = code.IndexOf(".", StringComparison.Ordinal);
                 delimiter = ".";
-                var code1 = code.Substring(firstIndex + 1);
-                var index = code1.IndexOf(delimiter, StringComparison.Ordinal);
+                var afterFirstDelimiter = code.Substring(firstIndex + 1);
+                var index = afterFirstDelimiter.IndexOf(delimiter, StringComparison.Ordinal);
                 // secondIndex points one character before the second delimiter, so len counts the
                 // group from the first delimiter; a later Substring(secondIndex + 1) restarts at
                 // that group's last character.
@@ -138,8 +138,8 @@ namespace CyroNia.OfflineIssuing
             {
                 firstIndex = code.IndexOf(" ", StringComparison.Ordinal);
                 delimiter = " ";
-                var code1 = code.Substring(firstIndex + 1);
-                var index = code1.IndexOf(delimiter, StringComparison.Ordinal);
+                var afterFirstDelimiter = code.Substring(firstIndex + 1);
+                var index = afterFirstDelimiter.IndexOf(delimiter, StringComparison.Ordinal);
                 secondIndex = firstIndex + index;
                 len = secondIndex - firstIndex;
             }
@@ -169,11 +169,11 @@ namespace CyroNia.OfflineIssuing
                 value = value.PadLeft(len, '0');
             }
 
-            var str = code.Substring(0, firstIndex + 1);
+            var prefix = code.Substring(0, firstIndex + 1);
 
-            var temp = code.Substring(secondIndex + 1);
+            var suffix = code.Substring(secondIndex + 1);
 
-            var concatenated = str + value + temp;
+            var concatenated = prefix + value + suffix;
 
             var concatenatedDocIdWithStaticString = "Doc-ID " + concatenated;
 

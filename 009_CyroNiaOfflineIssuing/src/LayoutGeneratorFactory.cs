@@ -17,14 +17,14 @@ namespace CyroNia.OfflineIssuing
         /// </summary>
         public ILayoutGenerator Create(string layoutType)
         {
-            ILayoutGenerator notConfiguredLayoutGenerator = 
+            ILayoutGenerator layoutGenerator = 
                 !string.IsNullOrEmpty(layoutType) && layoutType.Contains("PDF") ?
                     this.instanceProvider.Get<ILayoutGenerator>("pdf") :
                     this.instanceProvider.Get<ILayoutGenerator>("plainText");
             // Each generator created here receives the factory's current logger.
-            notConfiguredLayoutGenerator.Logger = this.Logger;
+            layoutGenerator.Logger = this.Logger;
 
-            return notConfiguredLayoutGenerator;
+            return layoutGenerator;
         }
     }
 }

@@ -385,9 +385,9 @@ namespace CyroNia.OfflineIssuing
         {
             var tfeTagValue = new Dictionary<string, string>();
 
-            var propertyNames = renderedData.GetType().GetTypeInfo().DeclaredProperties;
+            var properties = renderedData.GetType().GetTypeInfo().DeclaredProperties;
 
-            foreach (var propertyInfo in propertyNames)
+            foreach (var propertyInfo in properties)
             {
                 string propertyName = propertyInfo.Name;
 

@@ -29,9 +29,9 @@ namespace CyroNia.OfflineIssuing
                 throw new ArgumentNullException(nameof(shopConfiguration));
             }
 
-            Service postService = shopConfiguration.SelectedService;
+            Service selectedService = shopConfiguration.SelectedService;
 
-            if (postService == null || String.IsNullOrEmpty(postService.ServiceType))
+            if (selectedService == null || String.IsNullOrEmpty(selectedService.ServiceType))
             { 
                 throw new OfflineLibraryException(ErrorMessages.InvalidServiceType);     
             }   
@@ -60,15 +60,15 @@ namespace CyroNia.OfflineIssuing
 
             // MasterAmount is compared case-sensitively against the enum names, so "gross" matches
             // none of the branches and the base amount keeps its default.
-            if (postService.MasterAmount == ValueType.Gross.ToString())
+            if (selectedService.MasterAmount == ValueType.Gross.ToString())
             {
                 ruleSet.DefaultRoundingRule.BaseAmount = BaseAmountType.GrossAmount;
             }
-            else if (postService.MasterAmount == ValueType.Net.ToString())
+            else if (selectedService.MasterAmount == ValueType.Net.ToString())
             {
                 ruleSet.DefaultRoundingRule.BaseAmount = BaseAmountType.NetAmount;
             }
-            else if (postService.MasterAmount == ValueType.Vat.ToString())
+            else if (selectedService.MasterAmount == ValueType.Vat.ToString())
             {
                 ruleSet.DefaultRoundingRule.BaseAmount = BaseAmountType.TaxAmount;
             }

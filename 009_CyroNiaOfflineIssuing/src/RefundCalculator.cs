@@ -105,7 +105,7 @@ namespace CyroNia.OfflineIssuing
 
         private static decimal GetTotalRefund(TaxFreeFormInfo taxFreeFormInfo)
         {
-            return taxFreeFormInfo?.TotalAmountsInfo.AmountsPerVatRate.Aggregate(decimal.Zero, (current, dc) => current + dc.RefundAmount) ?? decimal.Zero;
+            return taxFreeFormInfo?.TotalAmountsInfo.AmountsPerVatRate.Aggregate(decimal.Zero, (current, amountPerVatRate) => current + amountPerVatRate.RefundAmount) ?? decimal.Zero;
         }
 
         /// <summary>
@@ -137,21 +137,21 @@ namespace CyroNia.OfflineIssuing
             }
             else
             {
-                decimal counter = 0;
+                decimal baseAmount = 0;
                 if ( refund.Percent.RefundPercentBase == RefundPercentBase.Gross )
                 {
-                    counter = grossAmount;
+                    baseAmount = grossAmount;
                 }
                 else if ( refund.Percent.RefundPercentBase == RefundPercentBase.Vat )
                 {
-                    counter = vatAmount;
+                    baseAmount = vatAmount;
                 }
                 else if ( refund.Percent.RefundPercentBase == RefundPercentBase.Net )
                 {
-                    counter = netAmount;
+                    baseAmount = netAmount;
                 }
                 // Example: 12% of a VAT base of 50 gives 6.
-                refundAmount = counter * ( refund.Percent.Value / 100.0M );
+                refundAmount = baseAmount * ( refund.Percent.Value / 100.0M );
 
                 debitamount = refund.Amount?.Value ?? decimal.Zero;
             }

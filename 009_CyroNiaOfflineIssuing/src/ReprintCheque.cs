@@ -44,16 +44,16 @@ namespace CyroNia.OfflineIssuing
 
             // The id match is exact and case-sensitive, unlike the trimmed, case-insensitive match
             // in SearchCheque. If several forms share an id, the first stored one wins.
-            var findTaxFreeForm = taxFreeFormData?.TaxFreeForms?.FirstOrDefault(r => r.NumericDocIdentifier == reprintTaxFreeFormInput.NumericDocIdentifier);
+            var taxFreeForm = taxFreeFormData?.TaxFreeForms?.FirstOrDefault(r => r.NumericDocIdentifier == reprintTaxFreeFormInput.NumericDocIdentifier);
 
-            if (findTaxFreeForm == null)
+            if (taxFreeForm == null)
             {
                 throw new OfflineLibraryException("Transaction with Document Id " + reprintTaxFreeFormInput.NumericDocIdentifier + " to reprint not found.");
             }
 
             return new ReprintTaxFreeFormInfo()
                    {
-                       RenderedLayoutInfo = GenerateLayout(findTaxFreeForm)
+                       RenderedLayoutInfo = GenerateLayout(taxFreeForm)
                    };
         }
 

@@ -19,15 +19,15 @@ namespace IXVONO.MELSATIX.Client.Services
             {
 
                 // Passing a null key with verify set to false decodes the payload only.
-                var obj = new JwtDecoder(new JWT.Serializers.JsonNetSerializer(), new JwtValidator(new JWT.Serializers.JsonNetSerializer(), new UtcDateTimeProvider()), new JwtBase64UrlEncoder()).DecodeToObject<Dictionary<string, object>>(sessionToken, (byte[])null, false);
+                var claims = new JwtDecoder(new JWT.Serializers.JsonNetSerializer(), new JwtValidator(new JWT.Serializers.JsonNetSerializer(), new UtcDateTimeProvider()), new JwtBase64UrlEncoder()).DecodeToObject<Dictionary<string, object>>(sessionToken, (byte[])null, false);
 
                 // Takes the first claim whose name contains "stk" anywhere, not only an exact
                 // match, and stops there.
-                foreach (var key in obj.Keys.Where(key => key.Contains("stk")))
+                foreach (var key in claims.Keys.Where(key => key.Contains("stk")))
                 {
                     // Throws if that claim is not a string, which the catch below turns into an
                     // empty result.
-                    canaryFlagValue = (string)obj[key];
+                    canaryFlagValue = (string)claims[key];
                     break;
                 }
             }
