@@ -183,7 +183,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>TRED table</returns>
         public async Task<CondensedTredTable> GetCondensedTred(string sessionToken, CondensedTredRequest request)
         {
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_CONDENSEDTRED)
                 .SetMethod(HttpMethod.Post)
@@ -193,7 +193,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<CondensedTredTable>(messages);
+            return await SendRequest<CondensedTredTable>(httpRequest);
         }
 
         /// <summary>
@@ -206,7 +206,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         {
             // GetTotals posts a ChequeRequest and returns a Cheque with its totals, using the same
             // request type as IssueCheque.
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_GETTOTALS)
                 .SetMethod(HttpMethod.Post)
@@ -216,7 +216,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<Cheque>(messages);
+            return await SendRequest<Cheque>(httpRequest);
         }
 
         /// <summary>
@@ -227,7 +227,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The tourist information</returns>
         public async Task<TouristInformation> GetTraveller(string sessionToken, TravellerRequest request)
         {
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_GETTRAVELLER)
                 .SetMethod(HttpMethod.Post)
@@ -237,7 +237,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<TouristInformation>(messages);
+            return await SendRequest<TouristInformation>(httpRequest);
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The issued cheque</returns>
         public async Task<Cheque> IssueCheque(string sessionToken, ChequeRequest request)
         {
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_ISSUECHEQUE)
                 .SetMethod(HttpMethod.Post)
@@ -258,7 +258,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<Cheque>(messages);
+            return await SendRequest<Cheque>(httpRequest);
         }
 
         /// <summary>
@@ -271,7 +271,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         {
             // Rendered variants return a MimeObject instead of a Cheque, so callers receive the
             // rendered form rather than structured cheque data.
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_ISSUERENDEREDCHEQUE)
                 .SetMethod(HttpMethod.Post)
@@ -281,7 +281,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<MimeObject>(messages);
+            return await SendRequest<MimeObject>(httpRequest);
         }
 
         /// <summary>
@@ -292,7 +292,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The amended cheque</returns>
         public async Task<Cheque> AmendCheque(string sessionToken, AmendRequest request)
         {
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_AMENDCHEQUE)
                 .SetMethod(HttpMethod.Post)
@@ -302,7 +302,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<Cheque>(messages);
+            return await SendRequest<Cheque>(httpRequest);
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The confirmation response</returns>
         public async Task<ConfirmationResponse> ConfirmCheque(string sessionToken, ConfirmationRequest request)
         {
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_CONFIRMCHEQUE)
                 .SetMethod(HttpMethod.Post)
@@ -323,7 +323,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<ConfirmationResponse>(messages);
+            return await SendRequest<ConfirmationResponse>(httpRequest);
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The void result</returns>
         public async Task<VoidResult> VoidCheque(string sessionToken, VoidRequest request)
         {
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_VOIDCHEQUE)
                 .SetMethod(HttpMethod.Post)
@@ -344,7 +344,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<VoidResult>(messages);
+            return await SendRequest<VoidResult>(httpRequest);
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The reissue cheque</returns>
         public async Task<Cheque> ReissueCheque(string sessionToken, ReissueRequest request)
         {
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_REISSUECHEQUE)
                 .SetMethod(HttpMethod.Post)
@@ -365,7 +365,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<Cheque>(messages);
+            return await SendRequest<Cheque>(httpRequest);
         }
 
         /// <summary>
@@ -376,7 +376,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The reissue rendered cheque</returns>
         public async Task<MimeObject> ReissueRenderedCheque(string sessionToken, ReissueRequest request)
         {
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_REISSUERENDEREDCHEQUE)
                 .SetMethod(HttpMethod.Post)
@@ -386,7 +386,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<MimeObject>(messages);
+            return await SendRequest<MimeObject>(httpRequest);
         }
 
         /// <summary>
@@ -397,7 +397,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The reprinted cheque</returns>
         public async Task<Cheque> ReprintCheque(string sessionToken, ReprintRequest request)
         {
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_REPRINTCHEQUE)
                 .SetMethod(HttpMethod.Post)
@@ -407,7 +407,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<Cheque>(messages);
+            return await SendRequest<Cheque>(httpRequest);
         }
 
         /// <summary>
@@ -418,7 +418,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The reprinted rendered cheque</returns>
         public async Task<MimeObject> ReprintRenderedCheque(string sessionToken, ReprintRequest request)
         {
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_REPRINTRENDEREDCHEQUE)
                 .SetMethod(HttpMethod.Post)
@@ -428,7 +428,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<MimeObject>(messages);
+            return await SendRequest<MimeObject>(httpRequest);
         }
 
         /// <summary>
@@ -439,7 +439,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The cheques found</returns>
         public async Task<TransactionResultItem> Search(string sessionToken, TransactionSearchItem item)
         {
-            var messages = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_SEARCH)
                 .SetMethod(HttpMethod.Post)
@@ -449,7 +449,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<TransactionResultItem>(messages);
+            return await SendRequest<TransactionResultItem>(httpRequest);
         }
 
         /// <summary>
@@ -460,8 +460,8 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The checked cheque result</returns>
         public async Task<TouristEligibleData> IsTouristEligible(string sessionToken, TouristEligibleRequest request)
         {
-            // The local is named http_request because the parameter already uses the name request.
-            var http_request = new HttpRequesMessageBuilder()
+            // The local is named httpRequest because the parameter already uses the name request.
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_TOURISTELIGIBLE)
                 .SetMethod(HttpMethod.Post)
@@ -471,7 +471,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<TouristEligibleData>(http_request);
+            return await SendRequest<TouristEligibleData>(httpRequest);
         }
         
         /// <summary>
@@ -482,7 +482,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The checked cheque result</returns>
         public async Task<bool> IsTouristCountryEligible(string sessionToken, TouristCountryEligibilityRequest request)
         {
-            var http_request = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_TOURISTCOUNTRYELIGIBLE)
                 .SetMethod(HttpMethod.Post)
@@ -494,7 +494,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .Build();
             // The response body is deserialised straight to a bool, so the service must return a
             // bare true or false.
-            return await SendRequest<bool>(http_request);
+            return await SendRequest<bool>(httpRequest);
         }
 
         /// <summary>
@@ -551,7 +551,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         {
             // OfflineUploadRegion and OfflineUpload send the same OfflineMetaData and expect the
             // same result type; only the endpoint path differs.
-            var http_request = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_UPLOADREGION)
                 .SetMethod(HttpMethod.Post)
@@ -561,7 +561,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<OfflineIssuedResult>(http_request);
+            return await SendRequest<OfflineIssuedResult>(httpRequest);
         }
 
         /// <summary>
@@ -572,7 +572,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
         /// <returns>The upload result</returns>
         public async Task<OfflineIssuedResult> OfflineUpload(string sessionToken, OfflineMetaData request)
         {
-            var http_request = new HttpRequesMessageBuilder()
+            var httpRequest = new HttpRequesMessageBuilder()
                 .SetBaseUrl(BaseUrl.ToString())
                 .SetApiEndpoint(EP_TIS_UPLOAD)
                 .SetMethod(HttpMethod.Post)
@@ -582,7 +582,7 @@ namespace IXVONO.MELSATIX.Client.Services.Impl
                 .AddNonce().AddTimestamp()
                 .SignRequest(ConsumerCredentials.SharedSecret)
                 .Build();
-            return await SendRequest<OfflineIssuedResult>(http_request);
+            return await SendRequest<OfflineIssuedResult>(httpRequest);
         }
 
 
