@@ -39,7 +39,7 @@ namespace BRITELIX.Shell.Droid.Printing
                 if (printCommands != null && printCommands.Any() && printerInfo != null)
                 {
                     // open printer service
-                    await OpenConnetion(printerInfo, timeout);
+                    await OpenConnection(printerInfo, timeout);
 
                     // Fixed two-second pause after the service opens, before the status query is
                     // made.
@@ -84,7 +84,7 @@ namespace BRITELIX.Shell.Droid.Printing
         /// Opens the printer on the UI thread and completes the returned task once the open
         /// finishes or fails, so the caller can await it from any thread.
         /// </summary>
-        private Task<bool> OpenConnetion(PrinterInfo printerInfo, int timeout)
+        private Task<bool> OpenConnection(PrinterInfo printerInfo, int timeout)
         {
             var printerOpenCompletion = new TaskCompletionSource<bool>();
             Device.BeginInvokeOnMainThread(async () =>

@@ -37,17 +37,17 @@ namespace BRITELIX.Shell.Droid.Printing
         /// </summary>
         public async Task<List<string>> DiscoverPrinters()
         {
-            List<string> registedPrinterNames = null;
+            List<string> registeredPrinterNames = null;
 
             await Task.Run(() =>
             {
                 if (_registeredPrinterModules != null && _registeredPrinterModules.Any())
                 {
-                    registedPrinterNames = _registeredPrinterModules.Select(x => x.PrinterName).ToList();
+                    registeredPrinterNames = _registeredPrinterModules.Select(x => x.PrinterName).ToList();
                 }
             });
 
-            return registedPrinterNames;
+            return registeredPrinterNames;
         }
 
         /// <summary>

@@ -37,17 +37,17 @@ namespace BRITELIX.Shell.Droid.Printing
 
         public async Task<List<string>> DiscoverPrinters()
         {
-            List<string> registedPrintersNames = null;
+            List<string> registeredPrinterNames = null;
 
             await Task.Run(() =>
            {
                if (_registeredPrinterModules != null && _registeredPrinterModules.Any())
                {
-                   registedPrintersNames = _registeredPrinterModules.Select(x => x.PrinterName).ToList();
+                   registeredPrinterNames = _registeredPrinterModules.Select(x => x.PrinterName).ToList();
                }
            });
 
-            return registedPrintersNames;
+            return registeredPrinterNames;
         }
 
         public PrinterInfo GetPrinterInfo(string printerName)

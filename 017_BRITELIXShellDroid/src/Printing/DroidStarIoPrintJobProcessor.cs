@@ -75,7 +75,7 @@ namespace BRITELIX.Shell.Droid.Printing
             byte[] barcodeData;
             StarAlignment alignmentMode = MapAlignment(alignment);
             // The symbology argument is ignored here. Every barcode is built as ITF.
-            StarBarcodeSymbology starSymbolgy = StarBarcodeSymbology.Itf;
+            StarBarcodeSymbology starSymbology = StarBarcodeSymbology.Itf;
             StarBarcodeWidth starWidthMode;
             // Width2 maps to Mode8, and every other width maps to Mode7.
             if (width == StarPrinterBarcodeWidthMode.Width2)
@@ -88,7 +88,7 @@ namespace BRITELIX.Shell.Droid.Printing
             }
             // Barcodes always use UTF-8, whatever encoding the job sets for text.
             barcodeData = Encoding.UTF8.GetBytes(barcode);
-            _builder.AppendBarcodeDataWithAlignment(barcodeData, starSymbolgy, starWidthMode, height, underline, alignmentMode);
+            _builder.AppendBarcodeDataWithAlignment(barcodeData, starSymbology, starWidthMode, height, underline, alignmentMode);
         }
 
         protected override void OnImageData(byte[] image, StarPrinterAlignment alignment)
