@@ -119,12 +119,12 @@ namespace BRITELIX.Shell.Droid.Printing
             Socket connectedSocket = null;
             if (!string.IsNullOrEmpty(printerIpAddress) && port > 0)
             {
-                var m_IpAdressPort = new IPEndPoint(IPAddress.Parse(printerIpAddress), port);
+                var printerEndPoint = new IPEndPoint(IPAddress.Parse(printerIpAddress), port);
                 Socket clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 // WaitOne returns after the timeout even if the connect has not finished.
                 // Connected is then false, so the socket is closed and PrintFailedException is
                 // thrown.
-                clientSocket.BeginConnect(m_IpAdressPort, null, null).AsyncWaitHandle.WaitOne(PrinterConnectTimeOut, true);
+                clientSocket.BeginConnect(printerEndPoint, null, null).AsyncWaitHandle.WaitOne(PrinterConnectTimeOut, true);
                 if (clientSocket.Connected)
                 {
                     connectedSocket = clientSocket;

@@ -93,8 +93,8 @@ namespace BRITELIX.Shell.Droid.Services
             if (cardData != null)
             {
                 //https://github.com/card-io/card.io-Android-SDK/issues/56
-                string expMonthString = cardData.ExpiryYear.ToString()?.Trim();
-                short expYear = (!string.IsNullOrEmpty(expMonthString)) ? expMonthString.Length == 4 ? (short.TryParse(expMonthString.Substring(2, 2), out short year) ? year : (short)0) : (short)cardData.ExpiryYear : (short)0;
+                string expYearString = cardData.ExpiryYear.ToString()?.Trim();
+                short expYear = (!string.IsNullOrEmpty(expYearString)) ? expYearString.Length == 4 ? (short.TryParse(expYearString.Substring(2, 2), out short year) ? year : (short)0) : (short)cardData.ExpiryYear : (short)0;
 
                 Tuple<string, string> encryptedCC = await EncryptCC(cardData.CardNumber?.ToString());
 
@@ -145,9 +145,9 @@ namespace BRITELIX.Shell.Droid.Services
                                     byte[] ski = extension.RawData;
                                     if (ski != null && ski.Length > 2)
                                     {
-                                        byte[] by = new byte[ski.Length - 2];
-                                        Array.Copy(ski, 2, by, 0, by.Length);
-                                        skid = BitConverter.ToString(by).Replace("-", "");
+                                        byte[] keyIdentifier = new byte[ski.Length - 2];
+                                        Array.Copy(ski, 2, keyIdentifier, 0, keyIdentifier.Length);
+                                        skid = BitConverter.ToString(keyIdentifier).Replace("-", "");
                                         break;
                                     }
                                 }

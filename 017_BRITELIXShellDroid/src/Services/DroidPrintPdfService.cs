@@ -25,10 +25,10 @@ namespace BRITELIX.Shell.Droid.Services
                 if (printjob.Type == PrintJobType.Uri)
                 {
                     PrintManager printManager = (PrintManager)Forms.Context.GetSystemService(Android.Content.Context.PrintService);
-                    PdfPrintDocumentAdapter pda = new PdfPrintDocumentAdapter(printjob.Uri.ToString());
+                    PdfPrintDocumentAdapter printDocumentAdapter = new PdfPrintDocumentAdapter(printjob.Uri.ToString());
                     // A non-null job only means the system dialog opened. Success here does not
                     // mean the page printed, and the cancelled event is never raised.
-                    var printingJob = printManager.Print("Tax Free Form", pda, null);
+                    var printingJob = printManager.Print("Tax Free Form", printDocumentAdapter, null);
 
                     // Printing is an asynchronous operation, so we are just publishing the message.
                     if (printingJob != null && OnPdfPrintingSuccess != null)
