@@ -127,8 +127,7 @@ namespace BRITELIX.Shell.Droid.Infrastructure
         public static int PixelsToDp(Context context, float pixelValue)
         {
             // Truncates toward zero, so 33 px at density 2.0 gives 16 dp, not 16.5.
-            var dp = (int) (pixelValue / context.Resources.DisplayMetrics.Density);
-            return dp;
+            return (int) (pixelValue / context.Resources.DisplayMetrics.Density);
         }
     }
 }

@@ -21,9 +21,7 @@ namespace BRITELIX.Shell.Droid.Services
                 var account = AccountStore.Create(Forms.Context).FindAccountsForService(Constants.BRITELIX_APPNAME).FirstOrDefault();
                 // The Properties indexer throws for a missing key. The catch below turns that into
                 // false.
-                bool exist = account != null && account.Properties[identifier] != null;
-
-                return exist;
+                return account != null && account.Properties[identifier] != null;
             }
             catch (Exception ex)
             {
