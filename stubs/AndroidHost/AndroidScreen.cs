@@ -7,7 +7,6 @@
 // the page's web view. Work the app posts to the main thread runs on the host's thread between
 // touches, as on Android's main looper. Nothing is drawn beyond that text.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -624,13 +623,13 @@ namespace AndroidHost
         {
             int row = Grid.GetRow(label), column = Grid.GetColumn(label);
             return inputs.FirstOrDefault(e => e.Parent == label.Parent && label.Parent is Grid
-                    && ((Grid.GetRow((BindableObject)e) == row + 1 && Grid.GetColumn((BindableObject)e) == column) || (Grid.GetRow((BindableObject)e) == row && Grid.GetColumn((BindableObject)e) > column)))
+                    && ((Grid.GetRow(e) == row + 1 && Grid.GetColumn(e) == column) || (Grid.GetRow(e) == row && Grid.GetColumn(e) > column)))
                 ?? inputs.FirstOrDefault();
         }
 
         private static IEnumerable<object> Items(ItemsView view)
         {
-            return (view.ItemsSource as IEnumerable)?.Cast<object>().ToList() ?? new List<object>();
+            return view.ItemsSource?.Cast<object>().ToList() ?? new List<object>();
         }
 
         private static string ItemText(ItemsView view, object item)
