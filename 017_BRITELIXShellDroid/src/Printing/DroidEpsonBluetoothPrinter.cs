@@ -98,7 +98,7 @@ namespace BRITELIX.Shell.Droid.Printing
 
                         // Every current Android level passes this check, so the insecure socket,
                         // which needs no fresh pairing prompt, is what gets used.
-                        if ((int)global::Android.OS.Build.VERSION.SdkInt >= 10)
+                        if (global::Android.OS.Build.VERSION.SdkInt >= global::Android.OS.BuildVersionCodes.GingerbreadMr1)
                         {
                             _bthSocket = connectedDevice.CreateInsecureRfcommSocketToServiceRecord(uuid);
                         }
