@@ -96,7 +96,7 @@ namespace BRITELIX.Shell.Droid.Services
                 string expYearString = cardData.ExpiryYear.ToString()?.Trim();
                 short expYear = (!string.IsNullOrEmpty(expYearString)) ? expYearString.Length == 4 ? (short.TryParse(expYearString.Substring(2, 2), out short year) ? year : (short)0) : (short)cardData.ExpiryYear : (short)0;
 
-                Tuple<string, string> encryptedCC = await EncryptCC(cardData.CardNumber?.ToString());
+                Tuple<string, string> encryptedCC = await EncryptCC(cardData.CardNumber);
 
                 CardDataContent plain = new CardDataContent()
                 {
@@ -140,7 +140,7 @@ namespace BRITELIX.Shell.Droid.Services
                         {
                             foreach (X509Extension extension in publicKey.Extensions)
                             {
-                                if (extension.Oid.Value.ToString().Equals("2.5.29.14"))
+                                if (extension.Oid.Value.Equals("2.5.29.14"))
                                 {
                                     byte[] ski = extension.RawData;
                                     if (ski != null && ski.Length > 2)
