@@ -5,7 +5,7 @@ namespace BRITELIX.Shell.Common.Models.Issuing
 	using Newtonsoft.Json;
 	public class Traveller
     {
-        #region Issue #7084 [Protected] GBID & ProfileId
+        #region [Protected] GBID & ProfileId
 
         /// Traveller identifier.
         [JsonProperty("gbidentifier")]
@@ -14,8 +14,6 @@ namespace BRITELIX.Shell.Common.Models.Issuing
         /// Profile ID.
         [JsonProperty("profileid")]
         public string ProfileId { get; set; }
-
-        #region Issue #8769
 
         /// Passport country code.
         [JsonProperty("passportcountrycode")]
@@ -28,9 +26,7 @@ namespace BRITELIX.Shell.Common.Models.Issuing
         [JsonProperty("passportnumber")]
         public string PassportNumber { get; set; }
 
-        #endregion
-
-        #endregion //#7084 [Protected] GBID & ProfileId
+        #endregion //[Protected] GBID & ProfileId
 
         ///// Traveller's first name.
         [JsonProperty("firstname")]
