@@ -28,7 +28,7 @@ namespace BRITELIX.Shell.ViewModels
         #region Constructor
 
         public IC2PageViewModel(INavigationService navigationService)
-            : base((IViewNavigationService)new MobileViewNavigationService(navigationService))
+            : base(new MobileViewNavigationService(navigationService))
         {
             // Other platforms get no handler. Appearing and disappearing then do nothing, and back
             // press returns true.

@@ -17,7 +17,7 @@ namespace BRITELIX.Shell.ViewModels
         #region Constructor
 
         public LoginPageViewModel(INavigationService navigationService)
-            : base((IViewNavigationService)new MobileViewNavigationService(navigationService))
+            : base(new MobileViewNavigationService(navigationService))
         {            
         }
 

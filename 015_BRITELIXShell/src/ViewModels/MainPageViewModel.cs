@@ -14,7 +14,7 @@ namespace BRITELIX.Shell.ViewModels
     public class MainPageViewModel : CommonMainViewModel, INavigationAware, INavigatedAware, INavigatingAware
     {
         public MainPageViewModel(INavigationService navigationService, IUnityContainer container)
-            : base((IViewNavigationService)new MobileViewNavigationService(navigationService), container)
+            : base(new MobileViewNavigationService(navigationService), container)
         {            
             // Collection synchronization is registered on the main thread so SidebarItems can be
             // changed from other threads. The callback locks on the collection itself.

@@ -22,7 +22,7 @@ namespace BRITELIX.Shell.ViewModels
     {
         #region Constructor
 
-        public PelmerelMrzScanPageViewModel(INavigationService navigationService) : base((IViewNavigationService)new MobileViewNavigationService(navigationService))
+        public PelmerelMrzScanPageViewModel(INavigationService navigationService) : base(new MobileViewNavigationService(navigationService))
         {
 
         }

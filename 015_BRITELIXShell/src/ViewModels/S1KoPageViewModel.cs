@@ -22,7 +22,7 @@ namespace BRITELIX.Shell.ViewModels
         /// it to the shared base.
         /// </summary>
         public S1KoPageViewModel(INavigationService navigationService)
-            : base((IViewNavigationService)new MobileViewNavigationService(navigationService))
+            : base(new MobileViewNavigationService(navigationService))
         {
         }
 

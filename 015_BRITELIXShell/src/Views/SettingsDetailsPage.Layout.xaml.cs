@@ -28,7 +28,7 @@ namespace BRITELIX.Shell.Views
         private void InitializeComponent()
         {
             var stringToUpperConverter = new StringToUpperConverter();
-            var nullValueBoolConverter = ((IMarkupExtension)new NullValueBoolConverter()).ProvideValue(null);
+            var nullValueBoolConverter = new NullValueBoolConverter().ProvideValue(null);
             var booleanToSelectionModeConverter = new BooleanToSelectionModeConverter();
             var selectedItemColorConverter = new CollectionViewSelectedItemColorConverter();
 

@@ -88,7 +88,7 @@ namespace BRITELIX.Shell.Common.Models
             // must be set before any change event arrives.
             if (e.PropertyName.Equals(this.PropertyTarget.Name + VisibilitySuffix))
             {
-                var props = ((Type)_configTarget.GetType()).GetTypeInfo().DeclaredProperties.ToList();
+                var props = _configTarget.GetType().GetTypeInfo().DeclaredProperties.ToList();
                 var visProperty = props.FirstOrDefault(p => p.Name.Equals(PropertyTarget.Name + VisibilitySuffix));
                 if (visProperty != null)
                 {
@@ -115,7 +115,7 @@ namespace BRITELIX.Shell.Common.Models
 
             if (e.PropertyName.Equals(this.PropertyTarget.Name))
             {
-                var props = ((Type)_configTarget.GetType()).GetTypeInfo().DeclaredProperties.ToList();
+                var props = _configTarget.GetType().GetTypeInfo().DeclaredProperties.ToList();
                 var propTarget = props.FirstOrDefault(p => p.Name.Equals(PropertyTarget.Name));
                 if (propTarget != null)
                 {
@@ -130,7 +130,7 @@ namespace BRITELIX.Shell.Common.Models
             }
             if (e.PropertyName.Equals(this.PropertyTarget.Name + ValuesSourceSuffix))
             {
-                var props = ((Type)_configTarget.GetType()).GetTypeInfo().DeclaredProperties.ToList();
+                var props = _configTarget.GetType().GetTypeInfo().DeclaredProperties.ToList();
                 var valProperty = props.FirstOrDefault(p => p.Name.Equals(PropertyTarget.Name + ValuesSourceSuffix));
                 if (valProperty != null)
                 {
