@@ -126,8 +126,7 @@ namespace BRITELIX.Shell.Common.Services.Impl
         /// <inheritdoc />
         public UploadResult GetUploadResult()
         {
-            var savedUploadResult = _fileStorageService.GetObject<UploadResult>(Constants.CONFDIR + Constants.OfflineUploadResultFileName);
-            return savedUploadResult;
+            return _fileStorageService.GetObject<UploadResult>(Constants.CONFDIR + Constants.OfflineUploadResultFileName);
         }
 
         /// <inheritdoc />
