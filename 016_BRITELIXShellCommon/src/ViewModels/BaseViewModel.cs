@@ -103,7 +103,7 @@ namespace BRITELIX.Shell.Common.ViewModels
         {
             get
             {
-                return !string.IsNullOrEmpty(EmbeddedResourceLoader.SELECTED_ENVIRONMENT) ? EmbeddedResourceLoader.SELECTED_ENVIRONMENT.ToUpper() == IC2Environment.PROD.ToString() : true;
+                return string.IsNullOrEmpty(EmbeddedResourceLoader.SELECTED_ENVIRONMENT) || EmbeddedResourceLoader.SELECTED_ENVIRONMENT.ToUpper() == IC2Environment.PROD.ToString();
             }
         }
 
