@@ -39,13 +39,13 @@ namespace BRITELIX.Shell.Common.Events
             if (Transactions != null)
             {
                 strBuilder.Append(",Transactions=[");
-                string coma = "";
+                string separator = "";
                 foreach (var transaction in Transactions)
                 {
                     // Doubled braces give literal braces, and the separator is empty before the
                     // first item.
-                    strBuilder.Append(string.Format("{0}{{DocId={1},Amount={2}}}", coma, transaction.DocId, transaction.Amount));
-                    coma = ",";
+                    strBuilder.Append(string.Format("{0}{{DocId={1},Amount={2}}}", separator, transaction.DocId, transaction.Amount));
+                    separator = ",";
                 }
                 strBuilder.Append("]");
             }

@@ -12,7 +12,7 @@ namespace BRITELIX.Shell.Common.Services
 
         Task<UserAuth> Authenticate(string domain, string username, string password);
 
-        Task<SessionToken> GetSessionToken(bool refershAlways = false);
+        Task<SessionToken> GetSessionToken(bool refreshAlways = false);
 
         Task<UserAuth> IsAuthenticated();
 

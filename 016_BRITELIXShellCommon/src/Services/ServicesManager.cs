@@ -197,7 +197,7 @@ namespace BRITELIX.Shell.Common.Services
                     // The selection is instantiated immediately if the settings already hold a
                     // non-null implementation for the contract, or if the contract does not depend
                     // on a user choice. Otherwise the code only falls back to a default.
-                    if (HasServiceAlredyActivated(tfrom) || !mustHaveUserSelection)
+                    if (HasServiceAlreadyActivated(tfrom) || !mustHaveUserSelection)
                     {
                         service = InstantiateService(selectedService);
 
@@ -592,7 +592,7 @@ namespace BRITELIX.Shell.Common.Services
         /// True only when the settings hold a non-null implementation for the contract. A stored
         /// null, meaning switched off or not chosen yet, counts as not activated.
         /// </summary>
-        private bool HasServiceAlredyActivated(Type serviceType)
+        private bool HasServiceAlreadyActivated(Type serviceType)
         {
             var result = false;
             try

@@ -145,7 +145,7 @@ namespace BRITELIX.Shell.Common.Services
             }
         }
 
-        public async Task<SessionToken> GetSessionToken(bool refershAlways = false)
+        public async Task<SessionToken> GetSessionToken(bool refreshAlways = false)
         {
             // No timeout is set. A hung gateway call blocks every other caller until it finishes.
             await locker.WaitAsync();
@@ -162,7 +162,7 @@ namespace BRITELIX.Shell.Common.Services
                 }
 
                 // If SessionToken is valid, and has more than 15 minutes valid, don't request a new SessionToken.
-                if (!refershAlways)
+                if (!refreshAlways)
                 {
                     if (this.CurrentUser.SessionToken != null)
                     {

@@ -888,7 +888,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                                                 // reports rendered before then, it starts the
                                                 // library earlier, and the in-progress flag makes
                                                 // this delayed call a no-op.
-                                                if (!HasOfflineAlredyInitiated || HasOfflineInitTimedout)
+                                                if (!HasOfflineAlreadyInitiated || HasOfflineInitTimedout)
                                                 {
                                                     HideLogOutMenu();
                                                     _isMenuItemsInitialized = true;
@@ -1116,7 +1116,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                 if (IC2ShopConfig?.ShopInfo?.IsOfflineIssuingEnabled == true &&
                     !IsUWPPlatform && offlineInitInProgress == 0)
                 {
-                    if (!HasOfflineAlredyInitiated || HasOfflineInitTimedout)
+                    if (!HasOfflineAlreadyInitiated || HasOfflineInitTimedout)
                     {
                         LoggerUtility.Info(this, "Call InitOfflineLibraryAsBackgroundTask..", false);
                         // GetIdsForOfflineInitialization may pick the parent shop's ids instead of
@@ -1132,7 +1132,7 @@ namespace BRITELIX.Shell.Common.ViewModels
             }
         }
 
-        private bool HasOfflineAlredyInitiated
+        private bool HasOfflineAlreadyInitiated
         {
             get
             {
@@ -2851,7 +2851,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                     _isSwitchToOnlineProgress = true;
                     var isOfflineEnabledShop = (IC2ShopConfig.ShopInfo != null && IC2ShopConfig.ShopInfo.IsOfflineIssuingEnabled);
                     // Clearing the init success flag and its timestamp makes
-                    // HasOfflineAlredyInitiated false. Initialization is then needed again once
+                    // HasOfflineAlreadyInitiated false. Initialization is then needed again once
                     // the shop is back online.
                     SystemUtilities.IsOfflineMode = false;
                     SystemUtilities.IsOfflineModeInitSuccess = false;

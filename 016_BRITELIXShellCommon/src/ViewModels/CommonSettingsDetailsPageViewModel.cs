@@ -437,7 +437,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                         AddExpandSettingsControl(target, property, displayName,
                             description, valueObject != null ? valueObject.ToString() : null, null,
                             ControlTypes.None, regEx, maxLength, readOnly, instaBind: propertyAttribute.InstaBind,
-                            emptyValue: null,dataContext: valueObject, dataConextType: type, isVisible: isPropertyVisible);
+                            emptyValue: null,dataContext: valueObject, dataContextType: type, isVisible: isPropertyVisible);
                     }
                     else if (propertyAttribute.PropertyType == PropertyTypes.HyperLinkView || propertyAttribute.PropertyType == PropertyTypes.TextWithButton)
                     {
@@ -701,10 +701,10 @@ namespace BRITELIX.Shell.Common.ViewModels
         /// <param name="instaBind"></param>
         /// <param name="emptyValue"></param>
         /// <param name="dataContext"></param>
-        /// <param name="dataConextType"></param>
+        /// <param name="dataContextType"></param>
         private void AddExpandSettingsControl(BaseConfiguration target, PropertyInfo property, string displayName, string description, object currentValue, IList valuesList,
                         ControlTypes type, string regEx, int maxLength, Boolean readOnly, bool instaBind, string emptyValue = null,
-                        object dataContext = null, Type dataConextType = null, bool isVisible = true)
+                        object dataContext = null, Type dataContextType = null, bool isVisible = true)
         {
             SettingsExpandControl settingsControl = new SettingsExpandControl
             {
@@ -717,7 +717,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                 Type = type,
                 Values = valuesList,
                 DataContextObject = dataContext,
-                DataContextType = dataConextType,
+                DataContextType = dataContextType,
                 IsEditable = !readOnly,
                 RegularExpression = regEx,
                 MaxLength = maxLength,

@@ -300,8 +300,8 @@ namespace BRITELIX.Shell.Common.ViewModels
             {
                 try
                 {
-                    var statupAssembly = typeof(CommonStartupPageViewModel).GetTypeInfo().Assembly;
-                    return EmbeddedResourceLoader.GetEmbeddedJsonObject<StartupConfig>(statupAssembly, "Assets\\Configuration\\StartupConfig.json");
+                    var startupAssembly = typeof(CommonStartupPageViewModel).GetTypeInfo().Assembly;
+                    return EmbeddedResourceLoader.GetEmbeddedJsonObject<StartupConfig>(startupAssembly, "Assets\\Configuration\\StartupConfig.json");
                 }
                 catch (Exception ex)
                 {
@@ -468,8 +468,8 @@ namespace BRITELIX.Shell.Common.ViewModels
         {
             get
             {
-                var statupAssembly = typeof(CommonUserPortalPageViewModel).GetTypeInfo().Assembly;
-                return EmbeddedResourceLoader.GetEmbeddedJsonObject<UserPortalConfig>(statupAssembly, "Assets\\Configuration\\UserPortalConfig.json");
+                var userPortalAssembly = typeof(CommonUserPortalPageViewModel).GetTypeInfo().Assembly;
+                return EmbeddedResourceLoader.GetEmbeddedJsonObject<UserPortalConfig>(userPortalAssembly, "Assets\\Configuration\\UserPortalConfig.json");
             }
         }
 
