@@ -63,26 +63,26 @@ namespace BRITELIX.Shell.Views
                 }
             }
          
-            var list1 = SubEntriesList?.ItemsSource as System.Collections.ObjectModel.ObservableCollection<ServiceSettingsSubEntry>;
+            var subEntries = SubEntriesList?.ItemsSource as System.Collections.ObjectModel.ObservableCollection<ServiceSettingsSubEntry>;
             var selectedItem = e?.CurrentSelection?.FirstOrDefault() as ServiceSettingsSubEntry;
 
-            if (list1 != null)
+            if (subEntries != null)
             {
-                if (list1.Any(s => s.Active == true))
+                if (subEntries.Any(s => s.Active == true))
                 {
-                    foreach (var k in list1)
+                    foreach (var subEntry in subEntries)
                     {
                         // Every active entry is switched off before the new one is marked, so at
                         // most one entry is Active after this runs.
-                        if (k != null && k.Active)
+                        if (subEntry != null && subEntry.Active)
                         {
-                            k.Active = false;
+                            subEntry.Active = false;
                             if(selectedItem == null)
                             {
                                 // When nothing is selected, each entry that was active gets a
                                 // blank entry with a null ConfigurationTarget, which lets its
                                 // command clear the open editor.
-                                k?.OnSelected?.Execute(new ServiceSettingsSubEntry() { ConfigurationTarget = null });
+                                subEntry?.OnSelected?.Execute(new ServiceSettingsSubEntry() { ConfigurationTarget = null });
                             }
 
                             

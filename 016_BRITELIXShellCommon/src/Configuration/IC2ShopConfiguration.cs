@@ -336,16 +336,16 @@ namespace BRITELIX.Shell.Common.Configuration
             }
             set
             {
-                var v = value;
+                var delimiter = value;
                 // An unknown delimiter falls back to the first entry, the empty one, so only table
                 // values are stored.
-                if (!InvoiceDelimiterValues.Contains(v))
+                if (!InvoiceDelimiterValues.Contains(delimiter))
                 {
-                    v = InvoiceDelimiterValues.FirstOrDefault();
+                    delimiter = InvoiceDelimiterValues.FirstOrDefault();
                 }
 
-                CurrentShop.InvoiceDelimiter = v;
-                SetProperty(ref _delimiter, v, nameof(InvoiceDelimiter));
+                CurrentShop.InvoiceDelimiter = delimiter;
+                SetProperty(ref _delimiter, delimiter, nameof(InvoiceDelimiter));
             }
         }
 

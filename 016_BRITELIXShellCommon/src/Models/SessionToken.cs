@@ -316,12 +316,12 @@ namespace BRITELIX.Shell.Common.Models
                 chars = Encoding.UTF8.GetChars(decoded);
                 var payload = new string(chars);
 
-                var jj = new StringBuilder();
+                var json = new StringBuilder();
                 // The decoded header and payload JSON are wrapped as {"header": ..., "payload":
                 // ...} so Newtonsoft can fill Header and Payload in a single deserialization.
-                jj.Append("{\"header\": ").Append(header).Append(", \"payload\": ").Append(payload).Append("}");
+                json.Append("{\"header\": ").Append(header).Append(", \"payload\": ").Append(payload).Append("}");
 
-                session = JsonConvert.DeserializeObject<SessionToken>(jj.ToString());
+                session = JsonConvert.DeserializeObject<SessionToken>(json.ToString());
                 // The raw token is set after deserialization so it is kept as given, not taken
                 // from the JSON.
                 session.JwtToken = jwtToken;

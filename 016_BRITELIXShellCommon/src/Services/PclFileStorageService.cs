@@ -232,15 +232,15 @@ namespace BRITELIX.Shell.Common.Services
                 filename += ".json";
             }
 
-            T o = default(T);
-            var stri = this.GetTextFile(filename);
+            T result = default(T);
+            var json = this.GetTextFile(filename);
             // A missing or empty file gives default(T), which is null for reference types.
-            if (!string.IsNullOrEmpty(stri))
+            if (!string.IsNullOrEmpty(json))
             {
-                o = JsonConvert.DeserializeObject<T>(stri);
+                result = JsonConvert.DeserializeObject<T>(json);
             }
 
-            return o;
+            return result;
         }
 
         public void StoreObject(string filename, object o)

@@ -223,8 +223,8 @@ namespace BRITELIX.Shell.Common.Services
                             {
                                 // there is only one service selectable, set as default
                                 var serviceReg = allServices.First();
-                                var service1 = serviceReg?.MappedType?.GetTypeInfo()?.GetCustomAttribute(typeof(ServiceMetadataAttribute)) as ServiceMetadataAttribute;
-                                if (service1 == null || service1 != null && service1.IsDefault)
+                                var metadata = serviceReg?.MappedType?.GetTypeInfo()?.GetCustomAttribute(typeof(ServiceMetadataAttribute)) as ServiceMetadataAttribute;
+                                if (metadata == null || metadata != null && metadata.IsDefault)
                                 {
                                     mustHaveUserSelection = false;
                                     service = InstantiateService(allServices.First());
@@ -236,8 +236,8 @@ namespace BRITELIX.Shell.Common.Services
                             {
                                 foreach (var s in allServices)
                                 {
-                                    var service1 = s?.MappedType?.GetTypeInfo()?.GetCustomAttribute(typeof(ServiceMetadataAttribute)) as ServiceMetadataAttribute;
-                                    if (service1 != null && service1.IsDefault)
+                                    var metadata = s?.MappedType?.GetTypeInfo()?.GetCustomAttribute(typeof(ServiceMetadataAttribute)) as ServiceMetadataAttribute;
+                                    if (metadata != null && metadata.IsDefault)
                                     {
                                         mustHaveUserSelection = false;
                                         service = InstantiateService(s);
@@ -397,13 +397,13 @@ namespace BRITELIX.Shell.Common.Services
             }
 
             // find all type implementations
-            var ocs = GetAllImplementations(serviceType);
+            var implementations = GetAllImplementations(serviceType);
 
             // retrieve the existing service
-            var existingImp = ocs.Where(s => s.MappedType == Settings.ActiveServices[serviceType]).First();
+            var existingImp = implementations.Where(s => s.MappedType == Settings.ActiveServices[serviceType]).First();
 
             // retrieve service implementation to activate
-            var newImpl = ocs.Where(s => s.MappedType == newServiceImplType).First();
+            var newImpl = implementations.Where(s => s.MappedType == newServiceImplType).First();
 
             RuntimeValidation.Requires(newImpl != null, "Requested type " + newServiceImplType.FullName + " is not registered");
 

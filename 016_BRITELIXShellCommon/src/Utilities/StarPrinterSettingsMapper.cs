@@ -90,24 +90,24 @@ namespace BRITELIX.Shell.Common.Utilities
             {
                 if (!string.IsNullOrEmpty(model))
                 {
-                    var pModel = model.ToUpper();
+                    var upperModel = model.ToUpper();
                     // An exact match on the upper-cased name wins. Otherwise any entry whose
                     // printer code occurs inside the model is a candidate; "TSP143IIIW" would
                     // match "TSP100"'s code only if it contained "TSP100".
-                    if (!_portsettingsMap.TryGetValue(pModel, out portSettings))
+                    if (!_portsettingsMap.TryGetValue(upperModel, out portSettings))
                     {
-                        var ps = _portsettingsMap.Values.Where(x => pModel.Contains(x.Item1));
-                        if (ps != null && ps.Any())
+                        var candidates = _portsettingsMap.Values.Where(x => upperModel.Contains(x.Item1));
+                        if (candidates != null && candidates.Any())
                         {
                             // When several codes match, the first one in dictionary enumeration
                             // order is taken, which is not a defined priority.
-                            if (ps.Count() == 1)
+                            if (candidates.Count() == 1)
                             {
-                                portSettings = ps.First();
+                                portSettings = candidates.First();
                             }
                             else
                             {
-                                portSettings = ps.First();
+                                portSettings = candidates.First();
                             }
                         }
                     }

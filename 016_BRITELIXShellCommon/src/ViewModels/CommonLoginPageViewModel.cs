@@ -144,8 +144,8 @@ namespace BRITELIX.Shell.Common.ViewModels
 
                                 // Success is decided by this second check, not by the Authenticate
                                 // result; that result is only used to pick the error text.
-                                var isAutheticated = await UserAccount.IsAuthenticated();
-                                if (isAutheticated.IsAuthenticated)
+                                var authCheck = await UserAccount.IsAuthenticated();
+                                if (authCheck.IsAuthenticated)
                                 {
                                     var details = UserAccount.CurrentUser;
                                     // Users in the "GB.LDAP" domain go to settings; everyone else
@@ -167,7 +167,7 @@ namespace BRITELIX.Shell.Common.ViewModels
                                     // any other failure shows invalid details.
                                     LoginData.HandleError(userAuth.Message.Equals("2000")
                                         ? Resources.i18n.MaxWrongLoginAttemptReached.ToUpper()
-                                        : isAutheticated.Message.Equals("USER_INACTIVE") ?
+                                        : authCheck.Message.Equals("USER_INACTIVE") ?
                                             Resources.i18n.UnableToLoginPleaseTryAgain : Resources.i18n.InvalidUserDetails.ToUpper());
                                 }
                             }
