@@ -124,7 +124,7 @@ namespace BRITELIX.Shell.Services
         /// <summary>
         /// Reports that the printout is incomplete because of layout or data problems.
         /// </summary>
-        public void OnPrintingLayoutErrorEncounted()
+        public void OnPrintingLayoutErrorEncountered()
         {
             OnThermalPrintingLayoutError?.Invoke(this, new EvtThermalPrintingLayoutError()
             {

@@ -261,7 +261,7 @@ namespace BRITELIX.Shell.Droid.Services
 
                     if (_hasLayoutProcessError)
                     {
-                        OnPrintingLayoutErrorEncounted();
+                        OnPrintingLayoutErrorEncountered();
                         return;
                     }
 
