@@ -8,7 +8,7 @@ namespace BRITELIX.Shell.Common.Models
     /// </summary>
     public static class Constants
     {
-        #region Constatns
+        #region Constants
         // Pdf Preview mime type
         public const string MimeTypePdf = "application/pdf";
         /// <summary>

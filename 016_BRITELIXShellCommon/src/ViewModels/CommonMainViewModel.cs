@@ -278,7 +278,7 @@ namespace BRITELIX.Shell.Common.ViewModels
         }
         #endregion
 
-        #region Presentor Member
+        #region Presenter Member
 
         public override void OnActivated(IDictionary<string, object> parameters = null)
         {
