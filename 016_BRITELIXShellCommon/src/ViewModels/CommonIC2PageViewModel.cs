@@ -1624,14 +1624,14 @@ namespace BRITELIX.Shell.Common.ViewModels
                 PassportScanner.OnScannerError += PassportScanner_OnScannerError;
                 // A passport scanner that is also a card reader has its card reader events wired
                 // as well, so card data from that device reaches the web app.
-                if (PassportScanner is ICardReaderService merchanBoardReaderService)
+                if (PassportScanner is ICardReaderService merchantBoardReaderService)
                 {
-                    merchanBoardReaderService.OnStatusChanged += CardService_OnStatusChanged;
-                    merchanBoardReaderService.OnReadCreditCardData += ForwardEventToWebApp;
-                    merchanBoardReaderService.OnReadGbCardData += ForwardEventToWebApp;
-                    merchanBoardReaderService.OnCardReaderDeviceStatus += Cardreader_OnCardReaderDeviceStatus;
-                    merchanBoardReaderService.OnReadGenericPaymentData += ForwardEventToWebApp;
-                    merchanBoardReaderService.OnReadPaxGenericPaymentData += ForwardEventToWebApp;
+                    merchantBoardReaderService.OnStatusChanged += CardService_OnStatusChanged;
+                    merchantBoardReaderService.OnReadCreditCardData += ForwardEventToWebApp;
+                    merchantBoardReaderService.OnReadGbCardData += ForwardEventToWebApp;
+                    merchantBoardReaderService.OnCardReaderDeviceStatus += Cardreader_OnCardReaderDeviceStatus;
+                    merchantBoardReaderService.OnReadGenericPaymentData += ForwardEventToWebApp;
+                    merchantBoardReaderService.OnReadPaxGenericPaymentData += ForwardEventToWebApp;
                 }
             }
 
@@ -1836,14 +1836,14 @@ namespace BRITELIX.Shell.Common.ViewModels
             {
                 PassportScanner.OnPassportScanData -= ForwardEventToWebApp;
                 PassportScanner.OnScannerError -= PassportScanner_OnScannerError;
-                if (PassportScanner is ICardReaderService merchanBoardReaderService)
+                if (PassportScanner is ICardReaderService merchantBoardReaderService)
                 {
-                    merchanBoardReaderService.OnStatusChanged -= CardService_OnStatusChanged;
-                    merchanBoardReaderService.OnReadCreditCardData -= ForwardEventToWebApp;
-                    merchanBoardReaderService.OnReadGbCardData -= ForwardEventToWebApp;
-                    merchanBoardReaderService.OnCardReaderDeviceStatus -= Cardreader_OnCardReaderDeviceStatus;
-                    merchanBoardReaderService.OnReadGenericPaymentData -= ForwardEventToWebApp;
-                    merchanBoardReaderService.OnReadPaxGenericPaymentData -= ForwardEventToWebApp;
+                    merchantBoardReaderService.OnStatusChanged -= CardService_OnStatusChanged;
+                    merchantBoardReaderService.OnReadCreditCardData -= ForwardEventToWebApp;
+                    merchantBoardReaderService.OnReadGbCardData -= ForwardEventToWebApp;
+                    merchantBoardReaderService.OnCardReaderDeviceStatus -= Cardreader_OnCardReaderDeviceStatus;
+                    merchantBoardReaderService.OnReadGenericPaymentData -= ForwardEventToWebApp;
+                    merchantBoardReaderService.OnReadPaxGenericPaymentData -= ForwardEventToWebApp;
                 }
             }
 
