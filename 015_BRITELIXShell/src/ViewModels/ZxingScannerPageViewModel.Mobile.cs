@@ -99,7 +99,7 @@ namespace BRITELIX.Shell.ViewModels
         {
             OnDeactivated(parameters.ToDictionary());
 
-            /* Fix for Bug #22962: Handle OnBackPressed() in ZxingScannerPage* */
+            /* Handle OnBackPressed() in ZxingScannerPage* */
             //------------------------------------------------------------------
 
             IsScanning = false;

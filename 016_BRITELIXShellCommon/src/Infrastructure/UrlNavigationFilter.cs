@@ -7,7 +7,7 @@ namespace BRITELIX.Shell.Common.Infrastructure
     using BRITELIX.Shell.Common.Helpers;
     using BRITELIX.Shell.Common.Validation;
 
-    // Issue #2733 | URL navigation from inside CRM
+    // URL navigation from inside CRM
     public class UrlNavigationFilter
     {
         private readonly string _baseurl;
