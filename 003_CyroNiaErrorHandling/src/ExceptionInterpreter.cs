@@ -79,13 +79,13 @@ namespace CyroNia.ErrorHandling
                 throw new ArgumentNullException("fallback");
             }
 
-            CyroNiaException gibsfException = exception as CyroNiaException;
-            if (gibsfException == null)
+            CyroNiaException cyroNiaException = exception as CyroNiaException;
+            if (cyroNiaException == null)
                 return this.ErrorCodes.ContainsKey(fallback.Code)
                     ? this.ErrorCodes[fallback.Code]
                     : fallback;
 
-            ErrorCode errorCode = this.Interpret(gibsfException);
+            ErrorCode errorCode = this.Interpret(cyroNiaException);
 
             if (errorCode != null)
             {

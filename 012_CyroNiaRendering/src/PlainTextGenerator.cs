@@ -187,13 +187,13 @@ namespace CyroNia.Rendering
                 // it.
                 var listLineWithNewLineEndIndex = layoutFileDataInString.IndexOf(listEndTag, StringComparison.Ordinal) + listEndTag.Length;
                 var listLineWithNewLineLength = listLineWithNewLineEndIndex - listLineWithNewLineStartIndex;
-                var listLineWitNewLine = layoutFileDataInString.Substring(listLineWithNewLineStartIndex, listLineWithNewLineLength);
+                var listLineWithNewLine = layoutFileDataInString.Substring(listLineWithNewLineStartIndex, listLineWithNewLineLength);
 
                 // This is erase the line with newline while assigning values to list.
-                var listLineWithNoNewLine = listLineWitNewLine.Replace(Environment.NewLine, string.Empty);
+                var listLineWithNoNewLine = listLineWithNewLine.Replace(Environment.NewLine, string.Empty);
 
                 // Replace the same string with fixed value.
-                layoutFileDataInString = layoutFileDataInString.Replace(listLineWitNewLine, listLineWithNoNewLine);
+                layoutFileDataInString = layoutFileDataInString.Replace(listLineWithNewLine, listLineWithNoNewLine);
 
                 // A list with no interpreted values yields null here, which gives an empty
                 // block.
