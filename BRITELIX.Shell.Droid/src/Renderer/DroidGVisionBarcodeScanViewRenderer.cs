@@ -89,10 +89,7 @@ namespace BRITELIX.Shell.Droid.Renderer
                     }
 
                     // Continuous picture focus keeps close barcodes sharp without tap-to-focus.
-                    mCameraSource = new Android.Gms.Vision.CameraSource.Builder(_mainActivity, mBarcodeDetector)
-                                        .SetFacing(Android.Gms.Vision.CameraFacing.Back)
-                                        .SetFocusMode(Android.Hardware.Camera.Parameters.FocusModeContinuousPicture)
-                                        .Build();
+                    mCameraSource = BuildCameraSource();
 
                     StartCameraSource();
                 }
@@ -141,6 +138,14 @@ namespace BRITELIX.Shell.Droid.Renderer
                     }
                 }
             });
+        }
+
+        private Android.Gms.Vision.CameraSource BuildCameraSource()
+        {
+            return new Android.Gms.Vision.CameraSource.Builder(_mainActivity, mBarcodeDetector)
+                       .SetFacing(Android.Gms.Vision.CameraFacing.Back)
+                       .SetFocusMode(Android.Hardware.Camera.Parameters.FocusModeContinuousPicture)
+                       .Build();
         }
 
         private void StartCameraSource()
@@ -398,10 +403,7 @@ namespace BRITELIX.Shell.Droid.Renderer
             {
                 if (this.mCameraSource == null && this.mBarcodeDetector != null && this.mBarcodeDetector.IsOperational && this.mPreview != null)
                 {
-                    this.mCameraSource = new Android.Gms.Vision.CameraSource.Builder(_mainActivity, mBarcodeDetector)
-                                        .SetFacing(Android.Gms.Vision.CameraFacing.Back)
-                                        .SetFocusMode(Android.Hardware.Camera.Parameters.FocusModeContinuousPicture)
-                                        .Build();
+                    this.mCameraSource = BuildCameraSource();
 
                     StartCameraSource();
                 }
