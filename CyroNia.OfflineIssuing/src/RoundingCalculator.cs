@@ -72,8 +72,8 @@ namespace CyroNia.OfflineIssuing
         }
 
         /// <summary>
-        /// The multiply and divide by 10^0 are both by 1. Math and Up both round half away from
-        /// zero here, so 2.3 gives 2 under Up as well, while Down truncates toward zero.
+        /// The multiply and divide by 10^0 are both by 1. Math rounds half away from zero, Up
+        /// rounds up, so 2.3 gives 3 under Up, while Down truncates toward zero.
         /// </summary>
         private static decimal RoundWithZeroPrecision(decimal valueToRound, RoundingMethod rounding)
         {
@@ -82,8 +82,10 @@ namespace CyroNia.OfflineIssuing
             switch (rounding)
             {
                 case RoundingMethod.Math:
-                case RoundingMethod.Up:
                     roundValue = Math.Round(valueToRound, 0, MidpointRounding.AwayFromZero);
+                    break;
+                case RoundingMethod.Up:
+                    roundValue = Math.Ceiling(valueToRound);
                     break;
                 case RoundingMethod.Down:
                     roundValue = Math.Truncate(valueToRound);

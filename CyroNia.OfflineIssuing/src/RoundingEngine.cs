@@ -18,20 +18,19 @@ namespace CyroNia.OfflineIssuing
         private readonly IDecimalFormatProvider decimalFormatProvider;
 
         /// <summary>
-        /// ruleSet is set after the chained constructor runs; when the other constructor is used
-        /// directly, ruleSet stays null and Process fails when it selects a rule.
+        /// Uses the default rounding factory and decimal format provider.
         /// </summary>
         public RoundingEngine(RoundingRuleSet ruleSet)
-            : this(new RoundingFactory(), new DecimalFormatProvider())
+            : this(ruleSet, new RoundingFactory(), new DecimalFormatProvider())
         {
-            this.ruleSet = ruleSet;
         }
 
         /// <summary>
         /// Prepare the engine by associating a rounding factory with a decimal format provider
         /// </summary>
-        public RoundingEngine(IRoundingFactory roundingFactory, IDecimalFormatProvider decimalFormatProvider)
+        public RoundingEngine(RoundingRuleSet ruleSet, IRoundingFactory roundingFactory, IDecimalFormatProvider decimalFormatProvider)
         {
+            this.ruleSet = ruleSet;
             this.roundingFactory = roundingFactory;
             this.decimalFormatProvider = decimalFormatProvider;
         }

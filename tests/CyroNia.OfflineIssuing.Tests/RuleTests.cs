@@ -1,4 +1,6 @@
 using System;
+using CyroNia.OfflineIssuing.Data;
+using CyroNia.OfflineIssuing.Enumerations;
 using Unity;
 using Xunit;
 
@@ -23,9 +25,23 @@ namespace CyroNia.OfflineIssuing.Tests
         [InlineData(1.235, 2, RoundingMethod.Math, 1.24)]
         [InlineData(1.9, 0, RoundingMethod.Down, 1)]
         [InlineData(1.5, 0, RoundingMethod.Up, 2)]
+        [InlineData(2.3, 0, RoundingMethod.Up, 3)]
         public void PrecisionRounding(decimal amount, int precision, RoundingMethod method, decimal expected)
         {
             Assert.Equal(expected, new RoundingCalculator().Round(amount, precision, method));
+        }
+
+        [Fact]
+        public void EngineWithItsOwnFactoryRoundsDownToHundreds()
+        {
+            var rule = new RoundingRule { BaseAmount = BaseAmountType.GrossAmount, Precision = -2, RoundingMethod = RoundingMethod.Down, RoundingLevel = RoundingLevel.Transaction };
+            var engine = new RoundingEngine(new RoundingRuleSet { DefaultRoundingRule = rule }, new RoundingFactory(), new DecimalFormatProvider());
+            var form = new TaxFreeForm();
+            form.AddReceipt(new Receipt()).AddPurchaseItem(new PurchaseItem { VatRate = 0, Amount = new Amount { Gross = 1234m } });
+
+            engine.Process(form);
+
+            Assert.Equal(1200m, form.TotalAmount.Gross);
         }
 
         [Fact]
