@@ -5,12 +5,8 @@ namespace CyroNia.OfflineIssuing.Unity.PCL.NullClasses
     /// </summary>
     public class NotImplementedConfigurationReader : IConfigurationReader
     {
-        /// <summary>
-        /// Throws from the constructor, so resolving this type through the container fails.
-        /// </summary>
         public NotImplementedConfigurationReader()
         {
-            throw new System.NotImplementedException();
         }
 
         public ConfigurationInfo ConfigurationInfo => throw new System.NotImplementedException();

@@ -8,8 +8,6 @@ namespace CyroNia.OfflineIssuing.Unity.PCL.NullClasses
         /// <see cref="NotImplementedDataStorage"/>
         public NotImplementedFileDataStorage()
         {
-            // Throws from the constructor, so resolving IDataStorage fails at once.
-            throw new System.NotImplementedException();
         }
     }
 }

@@ -8,8 +8,6 @@ namespace CyroNia.OfflineIssuing.Unity.PCL.NullClasses
         /// <see cref="NotImplementedDataStorage"/>
         public NotImplementedSecureDataStorage()
         {
-            // Throws from the constructor, so resolving ISecureStorage fails at once.
-            throw new System.NotImplementedException();
         }
     }
 }
