@@ -74,8 +74,8 @@ namespace BRITELIX.Shell.Droid.Printing
         {
             byte[] barcodeData;
             StarAlignment alignmentMode = MapAlignment(alignment);
-            // The symbology argument is ignored here. Every barcode is built as ITF.
-            StarBarcodeSymbology starSymbology = StarBarcodeSymbology.Itf;
+            // The layout's symbology names match the Java constants, so ValueOf takes them as they are.
+            StarBarcodeSymbology starSymbology = StarBarcodeSymbology.ValueOf(symbology.ToString());
             StarBarcodeWidth starWidthMode;
             // Width2 maps to Mode8, and every other width maps to Mode7.
             if (width == StarPrinterBarcodeWidthMode.Width2)
