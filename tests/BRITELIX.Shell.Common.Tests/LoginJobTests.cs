@@ -26,13 +26,15 @@ namespace BRITELIX.Shell.Common.Tests
         private static FakeGateway Gateway(string userToken, int userStatusCode) => new FakeGateway(new Dictionary<string, string>
         {
             ["/api/UserAuthentication/RequestUserToken"] = JsonConvert.SerializeObject(new { Token = userToken, UserStatusCode = userStatusCode }),
-            ["/api/UserAuthentication/GenerateSessionToken"] = JsonConvert.SerializeObject(new { Token = Jwt.SessionToken(("username", "anna"), ("id.domain", "SHOP"), ("isactive", "true")) }),
+            ["/api/UserAuthentication/GenerateSessionToken"] = JsonConvert.SerializeObject(new { Token = Jwt.SessionToken(("username", "anna"), ("id.domain", "SHOP"), ("isactive", "true"), ("aud", new[] { "a", "b" })) }),
         });
 
-        [Fact]
-        public async Task LoginGetsUserAndSessionTokensAndOpensTheLandingPage()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public async Task LoginGetsUserAndSessionTokensAndOpensTheLandingPage(bool sessionTokenHasAudienceList)
         {
-            using (new WebApiService(FakeGateway.BaseUrl))
+            using (sessionTokenHasAudienceList ? Gateway("user-token", 0) : (IDisposable)new WebApiService(FakeGateway.BaseUrl))
             using (var platform = new TestPlatform())
             {
                 var login = platform.ViewModel<LoginPage>();

@@ -2,9 +2,11 @@ namespace BRITELIX.Shell.Common.Models
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Text;
     using IXVONO.MELSATIX.Common.Utilities;
     using Newtonsoft.Json;
+    using Newtonsoft.Json.Linq;
 
     /// <summary>
     /// Session token object holding various header and claims attributes
@@ -18,12 +20,14 @@ namespace BRITELIX.Shell.Common.Models
         /// Gets or sets the header attributes
         /// </summary>
         [JsonProperty]
+        [JsonConverter(typeof(ClaimsConverter))]
         public Dictionary<string, string> Header { get; set; }
 
         /// <summary>
         /// Gets or sets the claims map object
         /// </summary>
         [JsonProperty]
+        [JsonConverter(typeof(ClaimsConverter))]
         public Dictionary<string, string> Payload { get; set; }
 
         /// <summary>
@@ -345,6 +349,40 @@ namespace BRITELIX.Shell.Common.Models
             input = input.PadRight(input.Length + ((4 - (input.Length % 4)) % 4), '=');
 
             return input;
+        }
+
+        /// <summary>
+        /// Read-only converter: a string claim is kept as it stands (date-like text is not parsed),
+        /// any other claim (number, boolean, array, object) as its compact JSON text, for example
+        /// "aud": ["a","b"] as ["a","b"]. Writing falls back to default serialization.
+        /// </summary>
+        private class ClaimsConverter : JsonConverter
+        {
+            public override bool CanWrite => false;
+
+            public override bool CanConvert(Type objectType)
+            {
+                return objectType == typeof(Dictionary<string, string>);
+            }
+
+            public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+            {
+                throw new InvalidOperationException("Use default JSON serialization");
+            }
+
+            public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+            {
+                if (reader.TokenType == JsonToken.Null)
+                {
+                    return null;
+                }
+
+                var dateParseHandling = reader.DateParseHandling;
+                reader.DateParseHandling = DateParseHandling.None;
+                var claims = JObject.Load(reader);
+                reader.DateParseHandling = dateParseHandling;
+                return claims.Properties().ToDictionary(c => c.Name, c => c.Value.Type == JTokenType.String || c.Value.Type == JTokenType.Null ? (string)c.Value : c.Value.ToString(Formatting.None));
+            }
         }
     }
 }
