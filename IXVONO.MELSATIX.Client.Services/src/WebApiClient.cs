@@ -137,10 +137,10 @@ namespace IXVONO.MELSATIX.Client.Services
                         retVal = JsonConvert.DeserializeObject<T>(content);
 
                     }
-                    else if (!response.IsSuccessStatusCode && !string.IsNullOrEmpty(content))
+                    else if (!response.IsSuccessStatusCode)
                     {
-                        // A failure response with an empty body throws nothing and returns
-                        // default(T).
+                        // A failure response always throws; with an empty body the error details
+                        // are null.
                         ErrorResponseMessage error = JsonConvert.DeserializeObject<ErrorResponseMessage>(content);
                         throw new ServiceInvokeException(response, error);
 

@@ -236,16 +236,18 @@ namespace IXVONO.MELSATIX.Client.Services.Tests
             }
         }
 
-        [Fact]
-        public async Task FailureStatus_ThrowsServiceInvokeExceptionWithTheErrorBody()
+        [Theory]
+        [InlineData("{\"Message\":\"denied\"}", 401, "denied")]
+        [InlineData("", 500, null)]
+        public async Task FailureStatus_ThrowsServiceInvokeExceptionWithTheErrorBodyIfAny(string body, int status, string message)
         {
-            using (var service = new LoopbackService("{\"Message\":\"denied\"}", 401))
+            using (var service = new LoopbackService(body, status))
             {
                 var error = await Assert.ThrowsAsync<ServiceInvokeException>(
                     () => service.Client<ITfsIssuingServiceClient>().IssueCheque("session", new ChequeRequest()));
 
-                Assert.Equal(HttpStatusCode.Unauthorized, error.ResponseMessage.StatusCode);
-                Assert.Equal("denied", (string)error.ErrorResponseDetails.Details["Message"]);
+                Assert.Equal((HttpStatusCode)status, error.ResponseMessage.StatusCode);
+                Assert.Equal(message, (string)error.ErrorResponseDetails?.Details["Message"]);
             }
         }
     }
